@@ -1,0 +1,28 @@
+using System;
+using System.Windows.Forms;
+
+namespace ArticleInfo {
+    static class Program {
+        /// <summary>
+        /// アプリケーションのメイン エントリ ポイントです。
+        /// </summary>
+        [STAThread]
+        static void Main() {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            //実行中フォームの初期表示
+            FenleTro.ArticleGlobals.ExecutionGuard = new ExcInForm();
+            FenleTro.ArticleGlobals.ExecutionGuard.Text = "商品情報取得 [ArtcileInfo]";
+            FenleTro.ArticleGlobals.ExecutionGuard.lblExc.Text = "プログラム起動中";
+            // Shown modelessly before Application.Run, so the notice stays up while the main form
+            // is built.
+            FenleTro.ArticleGlobals.ExecutionGuard.Show();
+            // No message loop runs yet, so Refresh forces the notice to paint now.
+            FenleTro.ArticleGlobals.ExecutionGuard.Refresh();
+
+            //メインフォームの起動
+            Application.Run(new ArticleInfoForm());
+        }
+    }
+}
