@@ -223,7 +223,7 @@ namespace ArticleInfo
                                     }
                                 }
                             }
-                            value = ConvertData(value, ArticleGlobals.ConvertData.oDat);
+                            value = ConvertData(value, ArticleGlobals.ConvertData.Replacements);
                             // An empty result, after substitutions, is replaced by the default
                             // from the spec.
                             if (value == "") value = conv[1];
@@ -408,9 +408,9 @@ namespace ArticleInfo
             bool result = false;
             try
             {
-                condition = ArticleGlobals.SearchConditionData.oCnd[key];
+                condition = ArticleGlobals.SearchConditionData.Conditions[key];
                 condition.cVal = val;
-                ArticleGlobals.SearchConditionData.oCnd[key] = condition;
+                ArticleGlobals.SearchConditionData.Conditions[key] = condition;
                 result = true;
             }
             catch (Exception ex)
@@ -553,8 +553,8 @@ namespace ArticleInfo
             ArticleGlobals.FolderSettingTable table = ArticleGlobals.FolderSettingTable.New();
             ArticleGlobals.FolderSetting folder;
             // The settings file is read into at most 20 lines; a missing file is first written out
-            // as 20 lines.
-            string[] lines = new string[20];
+            // as 20 empty lines.
+            string[] lines = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat("", 20));
             string fileName = "";
             int count = 20;
             bool result = false;

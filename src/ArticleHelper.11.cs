@@ -11,7 +11,7 @@ using static FenleTro.ArticleGlobals;
 
 namespace ArticleInfo
 {
-    public class ArticleHelper
+    public partial class ArticleHelper
     {
       public static bool filOut(string filNam, string[] linDat, int linCnt, string filCod, string newLin)
         {
@@ -115,9 +115,9 @@ namespace ArticleInfo
 
             try
             {
-                // Only backslash counts as a separator. "C:\a\b.txt" gives "b.txt", and a name
+                // Backslash and slash count as separators. "C:\a\b.txt" gives "b.txt", and a name
                 // without one comes back whole.
-                arg = fldNam.Split('\\');
+                arg = fldNam.Split('\\', '/');
                 filNam = arg[arg.Length - 1];
             }
             catch (Exception e)
@@ -139,14 +139,14 @@ namespace ArticleInfo
                 // then preset to the folder and bare name, so it reopens where the user last was.
                 if (flg == 1)
                 {
-                    filNam = ArticleInfoForm.dlgSavFil.FileName;
-                    ArticleInfoForm.dlgSavFil.InitialDirectory = FldNamGet(ArticleInfoForm.dlgSavFil.FileName);
-                    ArticleInfoForm.dlgSavFil.FileName = FilNamGet(ArticleInfoForm.dlgSavFil.FileName);
+                    filNam = FenleTro.ArticleGlobals.ArticleInfoForm.dlgSavFil.FileName;
+                    FenleTro.ArticleGlobals.ArticleInfoForm.dlgSavFil.InitialDirectory = FldNamGet(FenleTro.ArticleGlobals.ArticleInfoForm.dlgSavFil.FileName);
+                    FenleTro.ArticleGlobals.ArticleInfoForm.dlgSavFil.FileName = FilNamGet(FenleTro.ArticleGlobals.ArticleInfoForm.dlgSavFil.FileName);
                 } else
                 {
-                    filNam = ArticleInfoForm.dlgRedFil.FileName;
-                    ArticleInfoForm.dlgRedFil.InitialDirectory = FldNamGet(ArticleInfoForm.dlgRedFil.FileName);
-                    ArticleInfoForm.dlgRedFil.FileName = FilNamGet(ArticleInfoForm.dlgRedFil.FileName);
+                    filNam = FenleTro.ArticleGlobals.ArticleInfoForm.dlgRedFil.FileName;
+                    FenleTro.ArticleGlobals.ArticleInfoForm.dlgRedFil.InitialDirectory = FldNamGet(FenleTro.ArticleGlobals.ArticleInfoForm.dlgRedFil.FileName);
+                    FenleTro.ArticleGlobals.ArticleInfoForm.dlgRedFil.FileName = FilNamGet(FenleTro.ArticleGlobals.ArticleInfoForm.dlgRedFil.FileName);
                 }
             }
             catch (Exception e)
@@ -167,7 +167,7 @@ namespace ArticleInfo
             {
                 // Keeps every segment but the last, each followed by a backslash, then appends the
                 // built name. "C:\d\old.csv" with "art", "01", "csv" gives "C:\d\art_01.csv".
-                arg = filNam.Split('\\');
+                arg = filNam.Split('\\', '/');
                 for (int i = 0 ; i < (arg.Count() - 1) ; i++)
                 {
                     newNam = newNam + arg[i] + "\\";
@@ -210,7 +210,7 @@ namespace ArticleInfo
 
             try
             {
-                arg = filNam.Split('\\');
+                arg = filNam.Split('\\', '/');
                 // Takes only the last segment of filNam. "C:\x\" with "D:\y\z.txt" gives
                 // "C:\x\z.txt".
                 newNam = TrimTrailingSeparator(fldNam) + "\\" + arg[arg.Count() - 1];
@@ -231,7 +231,7 @@ namespace ArticleInfo
 
             try
             {
-                arg = filNam.Split('\\');
+                arg = filNam.Split('\\', '/');
                 // Joins all but the last segment without a trailing backslash. "C:\a\b.txt" gives
                 // "C:\a", and a bare name gives "".
                 for (int i = 0 ; i < (arg.Length - 1) ; i++)
@@ -319,23 +319,23 @@ namespace ArticleInfo
                     // The label and tooltip are rewritten only when the text or the full message
                     // differs, so repeating the same error returns false and leaves the UI as it
                     // is.
-                    if ((ArticleInfoForm.lblErr.Text != err) || (ArticleInfoForm.tipExp.GetToolTip(ArticleInfoForm.lblErr) != errStrg))
+                    if ((FenleTro.ArticleGlobals.ArticleInfoForm.lblErr.Text != err) || (FenleTro.ArticleGlobals.ArticleInfoForm.tipExp.GetToolTip(FenleTro.ArticleGlobals.ArticleInfoForm.lblErr) != errStrg))
                     {
 
-                        ArticleInfoForm.lblErr.Text = err;
-                        ArticleInfoForm.tipExp.SetToolTip(ArticleInfoForm.lblErr, errStrg);
+                        FenleTro.ArticleGlobals.ArticleInfoForm.lblErr.Text = err;
+                        FenleTro.ArticleGlobals.ArticleInfoForm.tipExp.SetToolTip(FenleTro.ArticleGlobals.ArticleInfoForm.lblErr, errStrg);
 
-                        ArticleInfoForm.lblErr.Visible = flg;
+                        FenleTro.ArticleGlobals.ArticleInfoForm.lblErr.Visible = flg;
                         bChg = true;
                     }
                 }
                 else
                 {
-                    if (ArticleInfoForm.lblErr.Text == err)
+                    if (FenleTro.ArticleGlobals.ArticleInfoForm.lblErr.Text == err)
                     {
-                        ArticleInfoForm.lblErr.Visible = flg;
-                        ArticleInfoForm.lblErr.Text = "";
-                        ArticleInfoForm.tipExp.SetToolTip(ArticleInfoForm.lblErr, "");
+                        FenleTro.ArticleGlobals.ArticleInfoForm.lblErr.Visible = flg;
+                        FenleTro.ArticleGlobals.ArticleInfoForm.lblErr.Text = "";
+                        FenleTro.ArticleGlobals.ArticleInfoForm.tipExp.SetToolTip(FenleTro.ArticleGlobals.ArticleInfoForm.lblErr, "");
 
                         // After clearing the shown error, the label falls back to the first other
                         // entry still flagged in the table, in key enumeration order, so one
@@ -344,9 +344,9 @@ namespace ArticleInfo
                         {
                             if ((errKey != err) && (gsErrTbl.oErr[errKey].HasError))
                             {
-                                ArticleInfoForm.lblErr.Visible = true;
-                                ArticleInfoForm.lblErr.Text = errKey;
-                                ArticleInfoForm.tipExp.SetToolTip(ArticleInfoForm.lblErr, gsErrTbl.oErr[errKey].cSub + gsErrTbl.oErr[errKey].Reason);
+                                FenleTro.ArticleGlobals.ArticleInfoForm.lblErr.Visible = true;
+                                FenleTro.ArticleGlobals.ArticleInfoForm.lblErr.Text = errKey;
+                                FenleTro.ArticleGlobals.ArticleInfoForm.tipExp.SetToolTip(FenleTro.ArticleGlobals.ArticleInfoForm.lblErr, gsErrTbl.oErr[errKey].cSub + gsErrTbl.oErr[errKey].Reason);
                                 break;
                             }
                         }
@@ -475,7 +475,7 @@ namespace ArticleInfo
                 // While the lock timer runs, every request fails at once without touching the
                 // network or the error label. The timer is started below when the drop-shipping
                 // server answers Forbidden.
-                if (ArticleInfoForm.timLck.Enabled) return (bRes);
+                if (FenleTro.ArticleGlobals.ArticleInfoForm.timLck.Enabled) return (bRes);
 
                 // The URL picks which pair of error keys and reasons this call reports under. The
                 // drop-shipping service uses the "(2)" keys and every other host uses the "(1)"
@@ -494,7 +494,7 @@ namespace ArticleInfo
                     rsn2 = "ＬＡＮが非接続、または「ショップサーバー」のサーバーが異常中です。" + "\r\n" + "　　　　　" + "ＬＡＮの状態を確認して下さい。";
                 }
 
-                webReq = (HttpWebRequest)WebRequest.Create(cmd);
+                webReq = (HttpWebRequest)WebRequest.Create(UrlGet(cmd));
                 webReq.Method = "GET";
                 // The timeout is 60000 ms, which is 60 seconds, for the whole GetResponse call.
                 webReq.Timeout = 60000;
@@ -529,7 +529,7 @@ namespace ArticleInfo
                         // the other server is reported but does not block later calls.
                         if ((reqErr1 == "サーバーロック中(2)"))
                         {
-                            ArticleInfoForm.timLck.Enabled = true;
+                            FenleTro.ArticleGlobals.ArticleInfoForm.timLck.Enabled = true;
                         }
                     }
                     else if ((res.StatusDescription == "Not Found") && (reqErr1 == "サーバーロック中(2)"))
@@ -674,6 +674,17 @@ namespace ArticleInfo
             return (bRes);
         }
 
+        // 接続先アドレスの置き換え：設定ファイル（appSettings）にコードのアドレスの先頭部分をキーとする
+        // 項目があれば、その値のアドレスを使う。項目がなければコードのアドレスのまま。
+        public static string UrlGet(string url)
+        {
+            foreach (string key in System.Configuration.ConfigurationManager.AppSettings.AllKeys)
+            {
+                if (key.Contains("://") && url.StartsWith(key)) return System.Configuration.ConfigurationManager.AppSettings[key] + url.Substring(key.Length);
+            }
+            return url;
+        }
+
         public static bool DwnUpReq(string filCli, string filSrv, int flg)
         {
             System.Net.WebClient wc = null;
@@ -695,7 +706,7 @@ namespace ArticleInfo
                 else
                 {
                     // Downloads over HTTPS from the same path layout FtpReq uses over FTP.
-                    wc.DownloadFile(u, filCli);
+                    wc.DownloadFile(UrlGet(u), filCli);
                 }
 
                 ErrDsp(false, "ＦＴＰ失敗", "");

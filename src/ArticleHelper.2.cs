@@ -62,7 +62,7 @@ namespace ArticleInfo
             //--
             FenleTro.ArticleGlobals.gbCanFlg = false;      // キャンセルされたらtrue
             //--
-            FenleTro.ArticleGlobals.ArticleTableAlt.oItm.Clear();
+            FenleTro.ArticleGlobals.ArticleTableAlt.Nodes.Clear();
 
             // Any exception, such as a missing node or a failed request, is caught and written to
             // the console, leaving rtn false.
@@ -425,7 +425,7 @@ namespace ArticleInfo
 
                 // The result table is replaced only after the fetch finishes, so a cancelled
                 // search with "No" leaves the previous results in place.
-                FenleTro.ArticleGlobals.ArticleTableAlt.oItm = oItm;
+                FenleTro.ArticleGlobals.ArticleTableAlt.Nodes = oItm;
 
                 ItmGet(FenleTro.ArticleGlobals.ArticleTableAlt);
                 FenleTro.ArticleGlobals.ArticleOptions = ArtLstGet(FenleTro.ArticleGlobals.ArticleTableAlt, "ArticleId", "Name"); // 製品リスト作成
@@ -500,7 +500,7 @@ namespace ArticleInfo
                 cCtgCod = FenleTro.ArticleGlobals.ArticleOptions[FenleTro.ArticleGlobals.ArticleView.cmbArt.Text];
                 // The lookup by the selected name throws if that name is missing from
                 // ArticleOptions or oItm2. The catch turns this into a false return.
-                itmTbl = FenleTro.ArticleGlobals.ArticleTableAlt.oItm2[cCtgCod];
+                itmTbl = FenleTro.ArticleGlobals.ArticleTableAlt.ItemTables[cCtgCod];
                 cCtgCod = CodGet(FenleTro.ArticleGlobals.ArticleView.cmbArt.Text);
                 FldTblSet("商品画像", FilNamSet2("商品画像", cCtgCod, "jpg"), 1);
                 //--
@@ -565,7 +565,7 @@ namespace ArticleInfo
                         // file name.
                         cUrl = "http://image.moshimo.com/item_image/" + itmTbl.Items["ImageCode"] + "/" + (i + 1) + "/" + FenleTro.ArticleGlobals.gcArtImgSiz + ".jpg";
                         //--
-                        stream = webClient.OpenRead(cUrl);
+                        stream = webClient.OpenRead(UrlGet(cUrl));
                         // The Bitmap is built from the open stream. The stream is closed right
                         // after it is assigned, before the next image.
                         bmp = new Bitmap(stream);

@@ -217,54 +217,54 @@ namespace ArticleInfo
                 else
                 {
                     // 検索条件画面にセット
-                    val = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&article_category_code="].cVal;
+                    val = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&article_category_code="].cVal;
              // A category code found in the category table comes back as "code：label", but an
              // empty code or "?" shows only the label. A code not in the table is shown as it is,
              // so a stored code that no longer exists still appears.
-             if(FenleTro.ArticleGlobals.CategoryTableData.oItm.ContainsKey(val)) FenleTro.ArticleGlobals.ArticleSearchForm.cmbCtgCod.Text = ((val != "") && (val != "?") ? val + "：" : "") + FenleTro.ArticleGlobals.CategoryTableData.oItm[val]; else FenleTro.ArticleGlobals.ArticleSearchForm.cmbCtgCod.Text = val;
+             if(FenleTro.ArticleGlobals.CategoryTableData.Items.ContainsKey(val)) FenleTro.ArticleGlobals.ArticleSearchForm.cmbCtgCod.Text = ((val != "") && (val != "?") ? val + "：" : "") + FenleTro.ArticleGlobals.CategoryTableData.Items[val]; else FenleTro.ArticleGlobals.ArticleSearchForm.cmbCtgCod.Text = val;
                     // Every key read here must have been stored by the flg 1 branch or elsewhere;
                     // the dictionary indexer throws for a missing key, and the catch then leaves
                     // the form partly filled.
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtArtId.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&article_id="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtGrpId.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&article_group_id="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtWrd.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&words="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtWrd2.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&words_2="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtArtId.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&article_id="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtGrpId.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&article_group_id="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtWrd.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&words="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtWrd2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&words_2="].cVal;
                     // Combo boxes are restored by text through SelLstKey, which maps the stored
                     // value back to its list entry; the flg 1 branch turns that entry back into
                     // the value, so a save and restore gives the same result.
-                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbWrd.Text = SelLstKey(FenleTro.ArticleGlobals.WordOptions, FenleTro.ArticleGlobals.SearchConditionData.oCnd["&field="].cVal);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtTag.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&tags="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbWrd.Text = SelLstKey(FenleTro.ArticleGlobals.WordOptions, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&field="].cVal);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtTag.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&tags="].cVal;
                     // Any stored value other than exactly "1", empty included, leaves the check
                     // box clear.
-                    FenleTro.ArticleGlobals.ArticleSearchForm.chkTag.Checked = (FenleTro.ArticleGlobals.SearchConditionData.oCnd["&require_tag_list=1"].cVal == "1" ? true : false);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.chkNew.Checked = (FenleTro.ArticleGlobals.SearchConditionData.oCnd["&is_newly=1"].cVal == "1" ? true : false);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.chkHit.Checked = (FenleTro.ArticleGlobals.SearchConditionData.oCnd["&is_salable=1"].cVal == "1" ? true : false);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.chkDlv.Checked = (FenleTro.ArticleGlobals.SearchConditionData.oCnd["&is_delivery_sameday=1"].cVal == "1" ? true : false);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.chkCar.Checked = (FenleTro.ArticleGlobals.SearchConditionData.oCnd["&is_free_shipping=1"].cVal == "1" ? true : false);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbStkExs.Text = SelLstKey(FenleTro.ArticleGlobals.StockExistsOptions, FenleTro.ArticleGlobals.SearchConditionData.oCnd["&exists_stock="].cVal);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbStkSts.Text = SelLstKey(FenleTro.ArticleGlobals.StockStatusOptions, FenleTro.ArticleGlobals.SearchConditionData.oCnd["&stock_status="].cVal);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbPay.Text = SelLstKey(FenleTro.ArticleGlobals.goLstPay, FenleTro.ArticleGlobals.SearchConditionData.oCnd["&payment_type="].cVal);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtJan.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&jan_code="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtImg.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&image_count_from="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtImg2.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&image_count_to="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtTim.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&start_date_from="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtTim2.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&start_date_to="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtFixPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&fixed_price_from="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtFixPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&fixed_price_to="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtMinPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&minimum_price_from="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtMinPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&minimum_price_to="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtRcmPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&recommended_sales_price_from="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtRcmPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&recommended_sales_price_to="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtWhoPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&wholesale_price_from="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtWhoPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&wholesale_price_to="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtDefPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&default_profit_price_from="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtDefPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&default_profit_price_to="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtDefRat.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&default_profit_rate_from="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtDefRat2.Text = FenleTro.ArticleGlobals.SearchConditionData.oCnd["&default_profit_rate_to="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbPrcSet.Text = SelLstKey(FenleTro.ArticleGlobals.goLstPrcSet, FenleTro.ArticleGlobals.SearchConditionData.oCnd["&has_shop_price="].cVal);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.chkTag.Checked = (FenleTro.ArticleGlobals.SearchConditionData.Conditions["&require_tag_list=1"].cVal == "1" ? true : false);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.chkNew.Checked = (FenleTro.ArticleGlobals.SearchConditionData.Conditions["&is_newly=1"].cVal == "1" ? true : false);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.chkHit.Checked = (FenleTro.ArticleGlobals.SearchConditionData.Conditions["&is_salable=1"].cVal == "1" ? true : false);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.chkDlv.Checked = (FenleTro.ArticleGlobals.SearchConditionData.Conditions["&is_delivery_sameday=1"].cVal == "1" ? true : false);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.chkCar.Checked = (FenleTro.ArticleGlobals.SearchConditionData.Conditions["&is_free_shipping=1"].cVal == "1" ? true : false);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbStkExs.Text = SelLstKey(FenleTro.ArticleGlobals.StockExistsOptions, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&exists_stock="].cVal);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbStkSts.Text = SelLstKey(FenleTro.ArticleGlobals.StockStatusOptions, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&stock_status="].cVal);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbPay.Text = SelLstKey(FenleTro.ArticleGlobals.goLstPay, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&payment_type="].cVal);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtJan.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&jan_code="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtImg.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&image_count_from="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtImg2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&image_count_to="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtTim.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&start_date_from="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtTim2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&start_date_to="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtFixPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&fixed_price_from="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtFixPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&fixed_price_to="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtMinPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&minimum_price_from="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtMinPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&minimum_price_to="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtRcmPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&recommended_sales_price_from="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtRcmPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&recommended_sales_price_to="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtWhoPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&wholesale_price_from="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtWhoPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&wholesale_price_to="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtDefPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&default_profit_price_from="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtDefPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&default_profit_price_to="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtDefRat.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&default_profit_rate_from="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtDefRat2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&default_profit_rate_to="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbPrcSet.Text = SelLstKey(FenleTro.ArticleGlobals.goLstPrcSet, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&has_shop_price="].cVal);
                     // The sort order is restored to the search form only; CndSet copies it on to
                     // the other views.
-                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbSrt.Text = SelLstKey(FenleTro.ArticleGlobals.SortOptions, FenleTro.ArticleGlobals.SearchConditionData.oCnd["&sort_order="].cVal);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbSrt.Text = SelLstKey(FenleTro.ArticleGlobals.SortOptions, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&sort_order="].cVal);
                 }
                 ret = true;
             }

@@ -328,9 +328,9 @@ namespace ArticleInfo
                     // The base name is cut at the first dot anywhere in the path, so each file
                     // becomes base + "_" + the last URL segment.
                     wFilNam = wFilNam.IndexOf(".") < 0 ? wFilNam : wFilNam.Substring(0, wFilNam.IndexOf("."));
-                    foreach (string wKey in FenleTro.ArticleGlobals.MaterialTableAlt.oItm2.Keys)
+                    foreach (string wKey in FenleTro.ArticleGlobals.MaterialTableAlt.ItemTables.Keys)
                     {if (wCod == wKey || flg == 1)
-                        {   wRow = FenleTro.ArticleGlobals.MaterialTableAlt.oItm2[wKey];
+                        {   wRow = FenleTro.ArticleGlobals.MaterialTableAlt.ItemTables[wKey];
                             // Entries whose type maps to a different filter than the displayed one
                             // are skipped and do not count toward the limit.
                             if (FenleTro.ArticleGlobals.MaterialFileFilters[wRow.Items["TypeWord"]] != wTyp) continue;//表示画像に絞る
@@ -349,7 +349,7 @@ namespace ArticleInfo
                             // as text and code-converted.
                             if (FenleTro.ArticleGlobals.MaterialData == "素材画像")
                             { //バイナリ出力
-                                wStm = wCli.OpenRead(wUrlNam);
+                                wStm = wCli.OpenRead(UrlGet(wUrlNam));
                                 wImg = new Bitmap(wStm);
                                 wImg.Save(wSavFil, FenleTro.ArticleGlobals.MaterialImageFormats[wRow.Items["TypeWord"]]);
                             }
@@ -363,7 +363,7 @@ namespace ArticleInfo
                                     wStm = wRes.GetResponseStream();
                                     wDcd = new StreamReader(wStm);
                                     wData = wDcd.ReadToEnd();
-                                    wData = ConvertData(wData, FenleTro.ArticleGlobals.ConvertData.oDat2);  //コード変換
+                                    wData = ConvertData(wData, FenleTro.ArticleGlobals.ConvertData.LineBreakReplacements);  //コード変換
                                     wDcd.Close();
                                     wRes.Close();
                                 }

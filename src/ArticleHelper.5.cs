@@ -112,11 +112,11 @@ namespace ArticleInfo
 
                 // The dictionary is assigned even when the fetch or parse failed, so the table
                 // ends up empty rather than keeping old rows.
-                ArticleGlobals.ReasonTableAlt.oItm = oNodDic;
+                ArticleGlobals.ReasonTableAlt.Nodes = oNodDic;
                 ArticleHelper.ItmGet(ArticleGlobals.ReasonTableAlt);
 
                 ArticleGlobals.ReasonOptions = ArticleHelper.ArtLstGet(ArticleGlobals.ReasonTableAlt, "ArticleId", "ArticleName");
-                ArticleHelper.SelLstSet(ArticleGlobals.ReasonView.cmbArt, ArticleGlobals.ReasonOptions);
+                ArticleHelper.SelLstSet(ArticleGlobals.ReasonView.ArticleComboBox, ArticleGlobals.ReasonOptions);
                 // The new list is filled first, and only then is the selection on the main form
                 // combo synchronised.
                 ArticleHelper.SyncComboSelection(ArticleGlobals.ArticleInfoForm.cmbArt);
@@ -152,15 +152,15 @@ namespace ArticleInfo
             {
                 // The selected combo text maps to a table key. Text that is not in the map throws,
                 // and the method returns false without changing the labels.
-                cRsnTblKey = ArticleGlobals.ReasonOptions[ArticleGlobals.ReasonView.cmbArt.Text];
-                oRsnTblDat = ArticleGlobals.ReasonTableAlt.oItm2[cRsnTblKey];
+                cRsnTblKey = ArticleGlobals.ReasonOptions[ArticleGlobals.ReasonView.ArticleComboBox.Text];
+                oRsnTblDat = ArticleGlobals.ReasonTableAlt.ItemTables[cRsnTblKey];
 
-                ArticleHelper.DisplayInBrowser(ArticleGlobals.ReasonView.brwRsn, ArticleGlobals.ReasonView.lblRsn.Text, oRsnTblDat.Items["Text"]);
-                ArticleGlobals.ReasonView.lblGrpId2.Text = oRsnTblDat.Items["ArticleGroupId"];
-                ArticleGlobals.ReasonView.lblWrtNam2.Text = oRsnTblDat.Items["Name"];
+                ArticleHelper.DisplayInBrowser(ArticleGlobals.ReasonView.ReasonBrowser, ArticleGlobals.ReasonView.ReasonLabel.Text, oRsnTblDat.Items["Text"]);
+                ArticleGlobals.ReasonView.GroupIdValueLabel.Text = oRsnTblDat.Items["ArticleGroupId"];
+                ArticleGlobals.ReasonView.WriterNameValueLabel.Text = oRsnTblDat.Items["Name"];
                 ArticleGlobals.ReasonView.lblAgeWrd2.Text = oRsnTblDat.Items["AetasWord"];
-                ArticleGlobals.ReasonView.lblSexWrd2.Text = oRsnTblDat.Items["GenderWord"];
-                ArticleGlobals.ReasonView.lblEntTim2.Text = oRsnTblDat.Items["CreatedAt"];
+                ArticleGlobals.ReasonView.SexValueLabel.Text = oRsnTblDat.Items["GenderWord"];
+                ArticleGlobals.ReasonView.RegisteredAtValueLabel.Text = oRsnTblDat.Items["CreatedAt"];
 
                 bRet = true;
             }
@@ -264,11 +264,11 @@ namespace ArticleInfo
 
                 // The result is stored even when the fetch failed, so an earlier product's reviews
                 // are not left in the table.
-                ArticleGlobals.ReviewTableAlt.oItm = oNodDic;
+                ArticleGlobals.ReviewTableAlt.Nodes = oNodDic;
                 ArticleHelper.ItmGet(ArticleGlobals.ReviewTableAlt);
 
                 ArticleGlobals.ReviewOptions = ArticleHelper.ArtLstGet(ArticleGlobals.ReviewTableAlt, "ArticleId", "ArticleName");
-                ArticleHelper.SelLstSet(ArticleGlobals.ReviewView.cmbArt, ArticleGlobals.ReviewOptions);
+                ArticleHelper.SelLstSet(ArticleGlobals.ReviewView.articleComboBox, ArticleGlobals.ReviewOptions);
                 ArticleHelper.SyncComboSelection(ArticleGlobals.ArticleInfoForm.cmbArt2);
 
                 ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdRvw, ArticleGlobals.ArticleInfoForm.btnRvwSav, ArticleGlobals.ReviewTableAlt, "ダブルクリックで感想情報の詳細を表示します\r\nシングルクリックで感想を選択します", 5000);
@@ -299,16 +299,16 @@ namespace ArticleInfo
             try
             {
                 // Text that is not in the options map throws, and the method returns false.
-                cRvwTblKey = ArticleGlobals.ReviewOptions[ArticleGlobals.ReviewView.cmbArt.Text];
-                oRvwTblDat = ArticleGlobals.ReviewTableAlt.oItm2[cRvwTblKey];
+                cRvwTblKey = ArticleGlobals.ReviewOptions[ArticleGlobals.ReviewView.articleComboBox.Text];
+                oRvwTblDat = ArticleGlobals.ReviewTableAlt.ItemTables[cRvwTblKey];
 
-                ArticleHelper.DisplayInBrowser(ArticleGlobals.ReviewView.brwRvw, ArticleGlobals.ReviewView.lblRvw.Text, oRvwTblDat.Items["Text"]);
-                ArticleGlobals.ReviewView.lblGrpId2.Text = oRvwTblDat.Items["ArticleGroupId"];
-                ArticleGlobals.ReviewView.lblRat2.Text = oRvwTblDat.Items["Rating"];
-                ArticleGlobals.ReviewView.lblWrtNam2.Text = oRvwTblDat.Items["Name"];
+                ArticleHelper.DisplayInBrowser(ArticleGlobals.ReviewView.reviewBrowser, ArticleGlobals.ReviewView.reviewLabel.Text, oRvwTblDat.Items["Text"]);
+                ArticleGlobals.ReviewView.groupIdValueLabel.Text = oRvwTblDat.Items["ArticleGroupId"];
+                ArticleGlobals.ReviewView.ratingValueLabel.Text = oRvwTblDat.Items["Rating"];
+                ArticleGlobals.ReviewView.writerNameValueLabel.Text = oRvwTblDat.Items["Name"];
                 ArticleGlobals.ReviewView.lblAgeWrd2.Text = oRvwTblDat.Items["AetasWord"];
-                ArticleGlobals.ReviewView.lblSexWrd2.Text = oRvwTblDat.Items["GenderWord"];
-                ArticleGlobals.ReviewView.lblEntTim2.Text = oRvwTblDat.Items["CreatedAt"];
+                ArticleGlobals.ReviewView.sexValueLabel.Text = oRvwTblDat.Items["GenderWord"];
+                ArticleGlobals.ReviewView.entryTimeValueLabel.Text = oRvwTblDat.Items["CreatedAt"];
 
                 bRet = true;
             }
@@ -406,7 +406,7 @@ namespace ArticleInfo
 
                 // The result is stored even when the fetch failed, so earlier materials do not
                 // linger.
-                ArticleGlobals.MaterialTableAlt.oItm = oNodDic;
+                ArticleGlobals.MaterialTableAlt.Nodes = oNodDic;
                 ArticleHelper.ItmGet(ArticleGlobals.MaterialTableAlt);
 
                 // Materials are listed by ArticleId only, with no name field, unlike reasons and
@@ -455,7 +455,7 @@ namespace ArticleInfo
                 // Lookup is by the exact combo text. A missing entry throws, and the method
                 // returns false.
                 cMatTblKey = ArticleGlobals.MaterialOptions[ArticleGlobals.MaterialView.cmbArt.Text];
-                oMatTblDat = ArticleGlobals.MaterialTableAlt.oItm2[cMatTblKey];
+                oMatTblDat = ArticleGlobals.MaterialTableAlt.ItemTables[cMatTblKey];
 
                 // The key is reused from here on to hold the code taken from the combo text. It
                 // goes into the file name below, while the table row stays the one already looked
@@ -485,7 +485,7 @@ namespace ArticleInfo
 
                 if (ArticleGlobals.MaterialData == "素材画像")
                 {
-                    oRdrStm = oWeb.OpenRead(cUri);
+                    oRdrStm = oWeb.OpenRead(UrlGet(cUri));
                     oImg = new Bitmap(oRdrStm);
                     oSiz = oImg.Size;
 
@@ -523,7 +523,7 @@ namespace ArticleInfo
                         oRdrStr = new StreamReader(oRdrStm);
                         cWrk = oRdrStr.ReadToEnd();
 
-                        cWrk = ArticleHelper.ConvertData(cWrk, ArticleGlobals.ConvertData.oDat2);
+                        cWrk = ArticleHelper.ConvertData(cWrk, ArticleGlobals.ConvertData.LineBreakReplacements);
                     }
 
                     ArticleHelper.DisplayInBrowser(ArticleGlobals.MaterialView.brwDoc, "文書", cWrk);
@@ -628,9 +628,9 @@ namespace ArticleInfo
 
                 ArticleGlobals.InfoReplaceForm.btnInfRep.Enabled = false;
 
-                foreach (var key in ArticleGlobals.InfoTableData.oItm2.Keys)
+                foreach (var key in ArticleGlobals.InfoTableData.ItemTables.Keys)
                 {
-                    oInfTblDat = ArticleGlobals.InfoTableData.oItm2[key];
+                    oInfTblDat = ArticleGlobals.InfoTableData.ItemTables[key];
 
                     // 一括置換対象に全件を登録
                     string cItg = "[" + oInfTblDat.Items[ArticleGlobals.InfoReplaceItems[cBas] + "_No"] + "] " + oInfTblDat.Items[ArticleGlobals.InfoReplaceItems[cBas] + "_ArticleId"];

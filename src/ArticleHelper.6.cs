@@ -16,7 +16,7 @@ namespace ArticleInfo
     {
         public static bool ExportIntegratedPages(string ttl)
         {
-            ArticleGlobals.ItemTable oItmTy = null;
+            ArticleGlobals.ItemTable oItmTy = default;
 
             // Fixed buffers: a template longer than 10000 lines overruns them, and the exception
             // makes the method return false.
@@ -71,7 +71,7 @@ namespace ArticleInfo
                             // table is then looked up by that key and throws if it is absent,
                             // ending the export with false.
                             cIdx = CodGet2(ArticleGlobals.InfoReplaceForm.lstItgPagInfOut.Items[lLoopCnt2].ToString());
-                            oItmTy = ArticleGlobals.InfoTableData.oItm2[cIdx];
+                            oItmTy = ArticleGlobals.InfoTableData.ItemTables[cIdx];
 
                             //------------------------------
                             foreach (string k in oItmTy.Items.Keys)
@@ -131,7 +131,7 @@ namespace ArticleInfo
         //------------------------------
         public static bool ExportListPages(string ttl)
         {
-            ArticleGlobals.ItemTable oItmTy = null;
+            ArticleGlobals.ItemTable oItmTy = default;
 
             string[] cIpnTmp = new string[10000];
             string[] cDatBuf = new string[10000];
@@ -177,7 +177,7 @@ namespace ArticleInfo
                     int lCouCnt = 0;
                     // Keys are copied once so later code can index products by position; pages
                     // follow this enumeration order.
-                    foreach (string c in ArticleGlobals.InfoTableData.oItm2.Keys)
+                    foreach (string c in ArticleGlobals.InfoTableData.ItemTables.Keys)
                     {
                         cNamBuf = c;
                         cItmCol[lCouCnt] = cNamBuf;
@@ -198,14 +198,14 @@ namespace ArticleInfo
                                 // The last page may have fewer products than lItmCnt; once the
                                 // overall index passes the product count the remaining slots are
                                 // left unreplaced in the output.
-                                if ((lLstCou * lItmCnt + lItmCou) >= ArticleGlobals.InfoTableData.oItm2.Keys.Count)
+                                if ((lLstCou * lItmCnt + lItmCou) >= ArticleGlobals.InfoTableData.ItemTables.Keys.Count)
                                 {
                                     break;
                                 }
 
                                 //------------------------------
                                 cKey = cItmCol[lLstCou * lItmCnt + lItmCou];
-                                oItmTy = ArticleGlobals.InfoTableData.oItm2[cKey];
+                                oItmTy = ArticleGlobals.InfoTableData.ItemTables[cKey];
 
                                 //------------------------------
                                 foreach (string k in oItmTy.Items.Keys)
@@ -271,7 +271,7 @@ namespace ArticleInfo
         //------------------------------
         public static bool ExportSeparatePages(string ttl)
         {
-            ArticleGlobals.ItemTable oItmTy = null;
+            ArticleGlobals.ItemTable oItmTy = default;
 
             string[] cIpnTmp = new string[10000];
             string[] cDatBuf = new string[10000];
@@ -307,9 +307,9 @@ namespace ArticleInfo
                 //------------------------------
                 if (lIpnCnt > 0)
                 {
-                    foreach (string k in ArticleGlobals.InfoTableData.oItm2.Keys)
+                    foreach (string k in ArticleGlobals.InfoTableData.ItemTables.Keys)
                     {
-                        oItmTy = ArticleGlobals.InfoTableData.oItm2[k];
+                        oItmTy = ArticleGlobals.InfoTableData.ItemTables[k];
 
                         //------------------------------
                         for (Int32 lLoopCnt = 0; lLoopCnt < lIpnCnt; lLoopCnt++)
@@ -562,13 +562,13 @@ namespace ArticleInfo
             //------------------------------
             try
             {
-                if (ArticleGlobals.InfoTableData.oItm2 == null)
+                if (ArticleGlobals.InfoTableData.ItemTables == null)
                 {
                     return bInfRepLst;
                 }
 
                 //------------------------------
-                lInfCnt = ArticleGlobals.InfoTableData.oItm2.Keys.Count;
+                lInfCnt = ArticleGlobals.InfoTableData.ItemTables.Keys.Count;
                 lInfPagCnt = ArticleGlobals.InfoReplaceForm.lstItgPagInfOut.Items.Count;
 
                 //------------------------------

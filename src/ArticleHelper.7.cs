@@ -129,7 +129,7 @@ namespace ArticleInfo
 							WK.ArticleGlobals.ArticleInfoForm.lblArtImgSiz.ForeColor = cl;
 							WK.ArticleGlobals.ArticleInfoForm.lblInfChrCod.ForeColor = cl;
 							WK.ArticleGlobals.ArticleInfoForm.lblInfNewLin.ForeColor = cl;
-							WK.ArticleGlobals.ArticleInfoForm.lblPagChrCod.ForeColor = cl;
+							WK.ArticleGlobals.ArticleInfoForm.PageCharCodeLabel.ForeColor = cl;
 							WK.ArticleGlobals.ArticleInfoForm.lblPagNewLin.ForeColor = cl;
 							WK.ArticleGlobals.ArticleInfoForm.lblPrgDvl.ForeColor = cl;
 							WK.ArticleGlobals.ArticleInfoForm.lblPrgNam.ForeColor = cl;
@@ -343,9 +343,9 @@ namespace ArticleInfo
 					if (!flg) WK.ArticleGlobals.ArticleInfoForm.btnArtFnd2.Enabled = flg;
 					if (!flg) WK.ArticleGlobals.ArticleInfoForm.btnRsnDsp.Enabled = flg;
 					WK.ArticleGlobals.ArticleInfoForm.btnRsnFnd.Enabled = flg;
-					if (!flg) WK.ArticleGlobals.ArticleInfoForm.btnRvwDsp.Enabled = flg;
+					if (!flg) WK.ArticleGlobals.ArticleInfoForm.ReviewDisplayButton.Enabled = flg;
 					WK.ArticleGlobals.ArticleInfoForm.btnRvwFnd.Enabled = flg;
-					if (!flg) WK.ArticleGlobals.ArticleInfoForm.btnRvwDsp.Enabled = flg;
+					if (!flg) WK.ArticleGlobals.ArticleInfoForm.btnMatDsp.Enabled = flg;
 					WK.ArticleGlobals.ArticleInfoForm.btnMatFnd.Enabled = flg;
 
 					WK.ArticleGlobals.ArticleInfoForm.grdCtg.Enabled = flg;
@@ -355,7 +355,7 @@ namespace ArticleInfo
 					WK.ArticleGlobals.ArticleInfoForm.grdMat.Enabled = flg;
 
 					WK.ArticleGlobals.ArticleInfoForm.btnCtgSav.Enabled = WK.ArticleGlobals.ArticleInfoForm.grdCtg.Rows.Count > 0 & flg;
-					WK.ArticleGlobals.ArticleInfoForm.btnCtgSav2.Enabled = WK.ArticleGlobals.CategoryTableData.oItm.Keys.Count() > 1 & flg;
+					WK.ArticleGlobals.ArticleInfoForm.btnCtgSav2.Enabled = WK.ArticleGlobals.CategoryTableData.Items.Keys.Count() > 1 & flg;
 					WK.ArticleGlobals.ArticleInfoForm.btnArtSav.Enabled = dat & flg;
 					WK.ArticleGlobals.ArticleInfoForm.btnRsnSav.Enabled = WK.ArticleGlobals.ArticleInfoForm.grdRsn.Rows.Count > 0 & flg;
 					WK.ArticleGlobals.ArticleInfoForm.btnRvwSav.Enabled = WK.ArticleGlobals.ArticleInfoForm.grdRvw.Rows.Count > 0 & flg;
@@ -378,7 +378,7 @@ namespace ArticleInfo
 						WK.ArticleGlobals.ArticleInfoForm.lblUse2.Text = "使用不可";
 						WK.ArticleGlobals.ArticleInfoForm.lblUse2.ForeColor = Color.FromKnownColor(KnownColor.Red);
 						WK.ArticleGlobals.ArticleInfoForm.lblUse2.BackColor = Color.FromArgb(255, 255, 192);
-						WK.ArticleGlobals.ArticleInfoForm.tipExp.SetToolTip(WK.ArticleGlobals.ArticleInfoForm.lblUse2, WK.ArticleGlobals.gsErrTbl.oErr["プログラム使用不可"].cSub + WK.ArticleGlobals.gsErrTbl.oErr["プログラム使用不可"].cRsn);
+						WK.ArticleGlobals.ArticleInfoForm.tipExp.SetToolTip(WK.ArticleGlobals.ArticleInfoForm.lblUse2, WK.ArticleGlobals.gsErrTbl.oErr["プログラム使用不可"].cSub + WK.ArticleGlobals.gsErrTbl.oErr["プログラム使用不可"].Reason);
 					}
 
 					if (!flg)

@@ -40,7 +40,7 @@ namespace ArticleInfo
 
                 FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrAdd.Enabled = true;
                 FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrDel.Enabled = false;
-                FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrChg.Enabled = false;
+                FenleTro.ArticleGlobals.ArticleInfoForm.UserChangeButton.Enabled = false;
             }
 
             // Lets the wait cursor and the reset count and button states paint before the blocking
@@ -48,17 +48,17 @@ namespace ArticleInfo
             Application.DoEvents();
 
             // Cleared before the request, so a failed or thrown request leaves the table empty.
-            FenleTro.ArticleGlobals.UserTableAlt.oItm.Clear();
+            FenleTro.ArticleGlobals.UserTableAlt.ItemTables.Clear();
 
             try
             {
-                foreach (String key in FenleTro.ArticleGlobals.UserTableAlt.oCnv.Keys)
+                foreach (String key in FenleTro.ArticleGlobals.UserTableAlt.Conversions.Keys)
                 {
                     // Each oCnv value is a '?'-separated record, and only keys whose fifth field
                     // (index 4) is empty are requested as columns. A value with fewer than five
                     // parts throws here, the catch below swallows it, and the method returns false
                     // without sending any request.
-                    iCls = FenleTro.ArticleGlobals.UserTableAlt.oCnv[key].Split('?');
+                    iCls = FenleTro.ArticleGlobals.UserTableAlt.Conversions[key].Split('?');
 
                     if (iCls[4] == "")
                     {
@@ -185,7 +185,7 @@ namespace ArticleInfo
 
                 if (sBtn == "ユーザー情報追加" || sBtn == "ユーザー登録要求")
                 {
-                    foreach (String key in FenleTro.ArticleGlobals.UserTableAlt.oCnv.Keys)
+                    foreach (String key in FenleTro.ArticleGlobals.UserTableAlt.Conversions.Keys)
                     {
                         sItm = key;
 
@@ -215,11 +215,11 @@ namespace ArticleInfo
                     if (sBtn != "ユーザー登録結果") sKey = FenleTro.ArticleGlobals.UserOptions[FenleTro.ArticleGlobals.UserView.cmbUsr.Text];
                     else sKey = 1.ToString("000000");
 
-                    foreach (String key in FenleTro.ArticleGlobals.UserTableAlt.oItm2[sKey].Items.Keys)
+                    foreach (String key in FenleTro.ArticleGlobals.UserTableAlt.ItemTables[sKey].Items.Keys)
                     {
                         sItm = key;
 
-                        FenleTro.ArticleGlobals.UserItemData.Items[sItm] = FenleTro.ArticleGlobals.UserTableAlt.oItm2[sKey].Items[sItm];
+                        FenleTro.ArticleGlobals.UserItemData.Items[sItm] = FenleTro.ArticleGlobals.UserTableAlt.ItemTables[sKey].Items[sItm];
                     }
                 }
 

@@ -59,8 +59,8 @@ namespace ArticleInfo
                 FenleTro.ArticleGlobals.ArticleSearchForm = new ArtFnd();
                 FenleTro.ArticleGlobals.ConditionView = new CndDsp();
                 FenleTro.ArticleGlobals.ArticleView = new ArtDsp();
-                FenleTro.ArticleGlobals.ReasonView = new RsnDsp();
-                FenleTro.ArticleGlobals.ReviewView = new RvwDsp();
+                FenleTro.ArticleGlobals.ReasonView = new ReasonDisplayForm();
+                FenleTro.ArticleGlobals.ReviewView = new ReviewDisplay();
                 FenleTro.ArticleGlobals.MaterialView = new MatDsp();
                 FenleTro.ArticleGlobals.goDocDsp = new DocDsp();
                 FenleTro.ArticleGlobals.InfoReplaceForm = new InfRep();
@@ -77,7 +77,7 @@ namespace ArticleInfo
                 //共通表示
                 ((Form)FenleTro.ArticleGlobals.ArticleInfoForm).Text = "商品情報取得 [ArtcileInfo]";
                 ((Form)FenleTro.ArticleGlobals.UserView).Text = "ユーザー情報表示";
-                ((Button)FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrChg).Text = "ユーザー情報変更";
+                ((Button)FenleTro.ArticleGlobals.ArticleInfoForm.UserChangeButton).Text = "ユーザー情報変更";
                 ((Button)FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrDel).Text = "ユーザー情報削除";
                 ((Button)FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrAdd).Text = "ユーザー情報追加";
 
@@ -213,6 +213,9 @@ namespace ArticleInfo
 
                 // Loading an empty page first makes Document exist, so the Click handler below has
                 // something to attach to.
+                // WebBrowser without an HTML engine (Mono) has no Document: the click handlers are skipped then.
+                try
+                {
                 FenleTro.ArticleGlobals.ArticleView.brwDsc.DocumentText = "";
                 FenleTro.ArticleGlobals.ArticleView.brwDsc.Document.Click += new HtmlElementEventHandler(brwDoc_Click);
                 FenleTro.ArticleGlobals.ArticleView.brwPnt.DocumentText = "";
@@ -227,10 +230,15 @@ namespace ArticleInfo
                 FenleTro.ArticleGlobals.ArticleView.brwMdl.Document.Click += new HtmlElementEventHandler(brwDoc_Click);
                 FenleTro.ArticleGlobals.ArticleView.brwTag.DocumentText = "";
                 FenleTro.ArticleGlobals.ArticleView.brwTag.Document.Click += new HtmlElementEventHandler(brwDoc_Click);
-                FenleTro.ArticleGlobals.ReasonView.brwRsn.DocumentText = "";
-                FenleTro.ArticleGlobals.ReasonView.brwRsn.Document.Click += new HtmlElementEventHandler(brwDoc_Click);
-                FenleTro.ArticleGlobals.ReviewView.brwRvw.DocumentText = "";
-                FenleTro.ArticleGlobals.ReviewView.brwRvw.Document.Click += new HtmlElementEventHandler(brwDoc_Click);
+                FenleTro.ArticleGlobals.ReasonView.ReasonBrowser.DocumentText = "";
+                FenleTro.ArticleGlobals.ReasonView.ReasonBrowser.Document.Click += new HtmlElementEventHandler(brwDoc_Click);
+                FenleTro.ArticleGlobals.ReviewView.reviewBrowser.DocumentText = "";
+                FenleTro.ArticleGlobals.ReviewView.reviewBrowser.Document.Click += new HtmlElementEventHandler(brwDoc_Click);
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(ex.Message);
+                }
 
                 // These two browsers also get an empty page, but no click handler. Clicking inside
                 // them opens no popup.

@@ -1,4 +1,5 @@
 using System;
+using FenleTro;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 
@@ -293,7 +294,7 @@ namespace ArticleInfo {
                 // ユーザー情報変更
                 ArticleHelper.ChangeUserField(lblUsr, "shop_id", ((TextBox)sender).Text);
                 // ユーザーＩＤを更新
-                ArticleGlobals.UserItemData.oItm["shop_id"] = ((TextBox)sender).Text;
+                ArticleGlobals.UserItemData.Items["shop_id"] = ((TextBox)sender).Text;
                 // ユーザーＩＤが入力済みの場合
                 if (((TextBox)sender).Text != "") {
                     // ユーザー情報を追加中なら

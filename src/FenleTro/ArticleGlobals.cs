@@ -492,15 +492,15 @@ namespace FenleTro
 		public static  int     giArtCntPag;//商品情報の１ページ当たりの取得件数
 		public static  string  ArticleInfoCode;//商品情報のレスポンスの理由コード
 //子画面情報
-		public static  ExcIn       ExecutionGuard;//実行中
+		public static  ExcInForm   ExecutionGuard;//実行中
 		public static  ArticleInfo.ArticleInfoForm
 		                           ArticleInfoForm;//商品情報取得
 		public static  CtgAll      goCtgAll;//全カテゴリ情報選択
 		public static  ArtFnd      ArticleSearchForm;//商品情報検索
 		public static  CndDsp      ConditionView;//検索条件表示
 		public static  ArtDsp      ArticleView;//商品情報表示
-		public static  RsnDsp      ReasonView;//理由情報表示
-		public static  RvwDsp      ReviewView;//感想情報表示
+		public static  ReasonDisplayForm ReasonView;//理由情報表示
+		public static  ReviewDisplay ReviewView;//感想情報表示
 		public static  MatDsp      MaterialView;//素材情報表示
 		public static  DocDsp      goDocDsp;//素材文書情報表示
 		public static  InfRep      InfoReplaceForm;//情報置換
@@ -1061,7 +1061,7 @@ namespace FenleTro
 				// other handle leaves the record size at 0, and the method returns false without
 				// copying.
 				if( hNo >= 1 && hNo <= 100 ) {
-					lRecCnt= ( int ) ValroNexApi.FileInfos [ hNo - 1 ].lSiz;
+					lRecCnt= ( int ) ValroNexApi.FileInfos [ hNo - 1 ].lRec;
 				}
 				// A record size of zero or less means nothing is copied and the result is false.
 				// With iCnt of 0 or less the loop does nothing, yet the result is still true.
@@ -1103,7 +1103,7 @@ namespace FenleTro
 // 項目からバイト配列cDatに転写
 				lRecCnt= 0;
 				if( hNo >= 1 && hNo <= 100 ) {
-					lRecCnt= ( int ) ValroNexApi.FileInfos [ hNo - 1 ].lSiz;
+					lRecCnt= ( int ) ValroNexApi.FileInfos [ hNo - 1 ].lRec;
 				}
 				if( lRecCnt > 0 )
 				{
