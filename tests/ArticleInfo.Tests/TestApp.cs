@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using FenleTro;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ArticleInfo.Tests
+{
+    /// <summary>
+    /// Starts the program through Program.Main on its own UI thread, in a fresh working folder,
+    /// and answers its modal boxes from a WinForms timer on that thread.
+    /// </summary>
+    public sealed class TestApp : IDisposable
+    {
+        public static readonly Encoding SJIS = Encoding.GetEncoding("Shift_JIS");
+        public readonly string Dir;
+        public readonly List<string> Messages = new List<string>();
+        readonly Queue<DialogResult> answers = new Queue<DialogResult>();
+        readonly Queue<string> saveNames = new Queue<string>();
+        readonly Thread ui;
+        Exception failure;
+
+        public ArticleInfoForm Form => ArticleGlobals.ArticleInfoForm;
+
+        /// <param name="files">files to lay in the working folder before the start (name, Shift_JIS text)</param>
+        public TestApp(params (string name, string text)[] files)
+        {
+            Dir = Path.Combine(Path.GetTempPath(), "articleinfo-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Dir);
+            foreach (var f in files) System.IO.File.WriteAllText(Path.Combine(Dir, f.name), f.text, SJIS);
+            Environment.CurrentDirectory = Dir;
+            ArticleGlobals.ArticleInfoForm = null;
+            ui = new Thread(() =>
+            {
+                try
+                {
+                    var timer = new System.Windows.Forms.Timer { Interval = 100 };
+                    timer.Tick += (s, e) => AnswerOpenDialogs();
+                    timer.Start();
+                    typeof(ArticleInfoForm).Assembly.GetType("ArticleInfo.Program")
+                        .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                    timer.Dispose();
+                }
+                catch (Exception ex) { failure = ex; }
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            WaitFor(() => Form != null && Form.IsHandleCreated && Form.Visible, 60);
+        }
+
+        /// <summary>Answers for the next boxes, in order; a box without one gets OK (Yes).</summary>
+        public void Answer(params DialogResult[] results) { lock (answers) foreach (var r in results) answers.Enqueue(r); }
+
+        /// <summary>Full paths for the next save dialogs, in order; without one the dialog's own name is kept.</summary>
+        public void SaveAs(params string[] names) { lock (saveNames) foreach (var n in names) saveNames.Enqueue(n); }
+
+        void AnswerOpenDialogs()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                string type = f.GetType().Name;
+                if (type == "MessageBoxForm")
+                {
+                    var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    lock (Messages) Messages.Add(text != null ? (string)text.GetValue(f) : f.Text);
+                    DialogResult r;
+                    lock (answers) r = answers.Count > 0 ? answers.Dequeue() : DialogResult.OK;
+                    f.DialogResult = r == DialogResult.OK && HasButton(f, DialogResult.Yes) ? DialogResult.Yes : r;
+                }
+            }
+        }
+
+        static bool HasButton(Form f, DialogResult r) =>
+            f.Controls.OfType<Button>().Any(b => b.DialogResult == r);
+
+        /// <summary>Runs an action on the UI thread and waits for it.</summary>
+        public void Run(Action action) => Form.Invoke(action);
+
+        public T Get<T>(Func<T> read) => (T)Form.Invoke(read);
+
+        /// <summary>Starts an action on the UI thread without waiting (for one that opens a modal dialog).</summary>
+        public void Post(Action action) => Form.BeginInvoke(action);
+
+        public void WaitFor(Func<bool> done, int seconds = 30)
+        {
+            var end = DateTime.Now.AddSeconds(seconds);
+            while (true)
+            {
+                if (failure != null) throw new Exception("program failed", failure);
+                try { if (done()) return; } catch (InvalidOperationException) { }
+                if (DateTime.Now > end) throw new TimeoutException("condition not met; boxes: " + string.Join(" | ", Messages));
+                Thread.Sleep(100);
+            }
+        }
+
+        public string File(string name) => Path.Combine(Dir, name);
+
+        public void Dispose()
+        {
+            try
+            {
+                if (Form != null && Form.IsHandleCreated)
+                    Form.BeginInvoke((Action)(() =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close();
+                        Form.Close();
+                    }));
+            }
+            catch (Exception) { }
+            ui.Join(30000);
+        }
+    }
+}
