@@ -2,7 +2,7 @@
 # Builds ArticleInfo and starts it, or with "test" builds it and runs every test. Either way it
 # first starts the stand-in servers of stubs/ on 127.0.0.1:8931 and, when no display is set, Xvfb.
 #   ./run.sh [folder]   starts the program in its own working folder (default: run/), whose
-#                       Servers.config points it at the stand-ins; the stand-ins' user table and
+#                       config (stubs/ArticleInfo.exe.config) points it at the stand-ins; the stand-ins' user table and
 #                       mail outbox are kept in <folder>/stub/
 #   ./run.sh test       runs the tests (stand-in state in a new temporary folder)
 set -euo pipefail
@@ -28,6 +28,6 @@ if [ "${1:-}" = test ]; then
   dotnet test "$top/tests/ArticleInfo.Tests" --logger "console;verbosity=normal"
 else
   dotnet build "$top/src" -nologo -v q -o "$work/app"
-  cp "$top/stubs/Servers.config" "$work/app/"
+  cp "$top/stubs/ArticleInfo.exe.config" "$work/app/"
   cd "$work" && mono app/ArticleInfo.exe
 fi

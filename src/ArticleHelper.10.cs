@@ -126,7 +126,7 @@ namespace ArticleInfo
                 tipKey = "Name";
                 // The tooltip field depends on the hosting panel: reason and review panels show
                 // ArticleName, the material and user panels show no tooltip, others show Name.
-                if (oCtl.Parent.Name == "RsnDsp" || oCtl.Parent.Name == "RvwDsp")
+                if (oCtl.Parent.Name == "ReasonDisplayForm" || oCtl.Parent.Name == "ReviewDisplay")
                 {
                     tipKey = "ArticleName";
                 }

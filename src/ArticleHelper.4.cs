@@ -418,12 +418,12 @@ namespace ArticleInfo
                 FenleTro.ArticleGlobals.CategoryOptions["指定しない"] = "";
                 FenleTro.ArticleGlobals.CategoryTableData = FenleTro.ArticleGlobals.CategoryTable.New(); FenleTro.ArticleGlobals.CategoryTableData.Flags[""] = 1;
 
-                wFilNam = "全カテゴリ.csv";
+                wFilNam = "AllCategory.csv";
                 wFilUrl = "AllCategory.csv";
                 wFilLoc = "AllCategory2.csv";
                 // A local AllCategory2.csv takes priority. Only when it is absent is the file
-                // downloaded under the Japanese name, and that downloaded copy is then the one
-                // parsed.
+                // downloaded as AllCategory.csv (not the all-category save's default name, so a
+                // saved 全カテゴリ.csv is never deleted), and that downloaded copy is then parsed.
                 if (!System.IO.File.Exists(wFilLoc))
                     {
                         // Returning here still runs the finally block, so a partly downloaded file

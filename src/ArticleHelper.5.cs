@@ -50,6 +50,9 @@ namespace ArticleInfo
                     return bRet;
                 }
 
+                // Selected before the request: its TextChanged clears the list, which must not
+                // happen after the list is filled.
+                ArticleHelper.SyncComboSelection(ArticleGlobals.ArticleInfoForm.cmbArt);
                 cRstUrl = "http://api.moshimo.com/article/reason?authorization_code=" + ArticleGlobals.gcApiAthCod;
 
                 //** 商品ＩＤ
@@ -119,7 +122,6 @@ namespace ArticleInfo
                 ArticleHelper.SelLstSet(ArticleGlobals.ReasonView.ArticleComboBox, ArticleGlobals.ReasonOptions);
                 // The new list is filled first, and only then is the selection on the main form
                 // combo synchronised.
-                ArticleHelper.SyncComboSelection(ArticleGlobals.ArticleInfoForm.cmbArt);
 
                 ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdRsn, ArticleGlobals.ArticleInfoForm.btnRsnSav, ArticleGlobals.ReasonTableAlt, "ダブルクリックで理由情報の詳細を表示します\r\nシングルクリックで理由を選択します", 5000);
                 // The save target name combines the information kind with the product code, using
@@ -204,6 +206,9 @@ namespace ArticleInfo
                     return bRet;
                 }
 
+                // Selected before the request: its TextChanged clears the list, which must not
+                // happen after the list is filled.
+                ArticleHelper.SyncComboSelection(ArticleGlobals.ArticleInfoForm.cmbArt2);
                 cRstUrl = "http://api.moshimo.com/article/review?authorization_code=" + ArticleGlobals.gcApiAthCod;
 
                 //** 商品ＩＤ
@@ -269,7 +274,6 @@ namespace ArticleInfo
 
                 ArticleGlobals.ReviewOptions = ArticleHelper.ArtLstGet(ArticleGlobals.ReviewTableAlt, "ArticleId", "ArticleName");
                 ArticleHelper.SelLstSet(ArticleGlobals.ReviewView.articleComboBox, ArticleGlobals.ReviewOptions);
-                ArticleHelper.SyncComboSelection(ArticleGlobals.ArticleInfoForm.cmbArt2);
 
                 ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdRvw, ArticleGlobals.ArticleInfoForm.btnRvwSav, ArticleGlobals.ReviewTableAlt, "ダブルクリックで感想情報の詳細を表示します\r\nシングルクリックで感想を選択します", 5000);
                 ArticleHelper.FldTblSet("感想情報", ArticleHelper.FilNamSet2("感想情報", cArtIdSel, "csv"), 1);
@@ -358,6 +362,9 @@ namespace ArticleInfo
                     return bRet;
                 }
 
+                // Selected before the request: its TextChanged clears the list, which must not
+                // happen after the list is filled.
+                ArticleHelper.SyncComboSelection(ArticleGlobals.ArticleInfoForm.cmbArt3);
                 cRstUrl = "http://api.moshimo.com/article/material?authorization_code=" + ArticleGlobals.gcApiAthCod;
 
                 //** 商品ＩＤ
@@ -413,7 +420,6 @@ namespace ArticleInfo
                 // reviews.
                 ArticleGlobals.MaterialOptions = ArticleHelper.ArtLstGet(ArticleGlobals.MaterialTableAlt, "ArticleId", "");
                 ArticleHelper.SelLstSet(ArticleGlobals.MaterialView.cmbArt, ArticleGlobals.MaterialOptions);
-                ArticleHelper.SyncComboSelection(ArticleGlobals.ArticleInfoForm.cmbArt3);
 
                 ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdMat, ArticleGlobals.ArticleInfoForm.btnMatSav, ArticleGlobals.MaterialTableAlt, "ダブルクリックで素材情報の詳細を表示します\r\nシングルクリックで素材を選択します", 5000);
                 ArticleHelper.FldTblSet("素材情報", ArticleHelper.FilNamSet2("素材情報", cArtIdSel, "csv"), 1);

@@ -319,11 +319,11 @@ namespace ArticleInfo
                             cIpnTmp[lLoopCnt] = cDatBuf[lLoopCnt];
 
                             //------------------------------
-                            foreach (string i in oItmTy.Items.Keys)
+                            foreach (string i in oItmTy.Items.Keys.OrderByDescending(n => n.Length))
                             {
                                 // Separate pages replace bare field names with no numeric suffix,
-                                // so a name that is a prefix of another name can overwrite part of
-                                // the longer placeholder depending on key order.
+                                // so longer names go first: a name that is a prefix of another
+                                // (RSN_Gender of RSN_GenderWord) must not eat the longer one.
                                 cIpnTmp[lLoopCnt] = cIpnTmp[lLoopCnt].Replace(i, oItmTy.Items[i]);
                             }
 

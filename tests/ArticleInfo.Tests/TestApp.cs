@@ -24,6 +24,7 @@ namespace ArticleInfo.Tests
         public readonly List<string> Messages = new List<string>();
         readonly Queue<DialogResult> answers = new Queue<DialogResult>();
         readonly Queue<string> saveNames = new Queue<string>();
+        readonly HashSet<Form> handled = new HashSet<Form>();
         readonly Thread ui;
         Exception failure;
 
@@ -56,6 +57,22 @@ namespace ArticleInfo.Tests
             WaitFor(() => Form != null && Form.IsHandleCreated && Form.Visible, 60);
         }
 
+        /// <summary>Usr.ini of a registered user with the stand-in API's authorization code.</summary>
+        public static (string, string) User(string id = "1", string pass = "pw0001") =>
+            ("Usr.ini", "User Id=" + id + "\r\nPassword=" + pass + "\r\nShop ID=100\r\nAPI Authorization Code=TESTAPI001\r\n");
+
+        /// <summary>Enables the tabs as a passed use check would (the stand-in always refuses).</summary>
+        public void PassUseCheck(TabPage tab) => Run(() =>
+        {
+            ArticleGlobals.gcUseTim = "2099/12/31";
+            ArticleHelper.UseEnb(true);
+            Form.tabArtOpr.SelectedTab = tab;
+        });
+
+        /// <summary>Calls one of a form's own event handlers, as the control would.</summary>
+        public void Raise(object form, string handler, EventArgs e) => Run(() =>
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e }));
+
         /// <summary>Answers for the next boxes, in order; a box without one gets OK (Yes).</summary>
         public void Answer(params DialogResult[] results) { lock (answers) foreach (var r in results) answers.Enqueue(r); }
 
@@ -67,6 +84,15 @@ namespace ArticleInfo.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
                 string type = f.GetType().Name;
+                if (type == "DialogForm" && f.Visible && handled.Add(f))
+                {
+                    // A file dialog: type the queued path into its file name box, then press Save / Open.
+                    string name;
+                    lock (saveNames) name = saveNames.Count > 0 ? saveNames.Dequeue() : null;
+                    var box = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (name != null && box != null) box.Text = name;
+                    f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                }
                 if (type == "MessageBoxForm")
                 {
                     var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
