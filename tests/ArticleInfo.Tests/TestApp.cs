@@ -24,7 +24,7 @@ namespace ArticleInfo.Tests
         public readonly List<string> Messages = new List<string>();
         readonly Queue<DialogResult> answers = new Queue<DialogResult>();
         readonly Queue<string> saveNames = new Queue<string>();
-        readonly HashSet<Form> handled = new HashSet<Form>();
+        readonly Dictionary<Form, string> handled = new Dictionary<Form, string>();
         readonly Thread ui;
         Exception failure;
 
@@ -37,6 +37,9 @@ namespace ArticleInfo.Tests
             Directory.CreateDirectory(Dir);
             foreach (var f in files) System.IO.File.WriteAllText(Path.Combine(Dir, f.name), f.text, SJIS);
             Environment.CurrentDirectory = Dir;
+            // Mono's file dialogs rewrite this list of recent files without truncating it, which
+            // leaves it unreadable after a shorter write; each start begins without it.
+            System.IO.File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".recently-used"));
             ArticleGlobals.ArticleInfoForm = null;
             ui = new Thread(() =>
             {
@@ -70,8 +73,11 @@ namespace ArticleInfo.Tests
         });
 
         /// <summary>Calls one of a form's own event handlers, as the control would.</summary>
-        public void Raise(object form, string handler, EventArgs e) => Run(() =>
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e }));
+        public void Raise(object form, string handler, EventArgs e, bool wait = true)
+        {
+            Action call = () => form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e });
+            if (wait) Run(call); else Post(call);
+        }
 
         /// <summary>Answers for the next boxes, in order; a box without one gets OK (Yes).</summary>
         public void Answer(params DialogResult[] results) { lock (answers) foreach (var r in results) answers.Enqueue(r); }
@@ -81,17 +87,19 @@ namespace ArticleInfo.Tests
 
         void AnswerOpenDialogs()
         {
+            foreach (var gone in handled.Keys.Where(f => !f.Visible).ToList()) handled.Remove(gone);   // a file dialog's form is shown again on its next use
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
                 string type = f.GetType().Name;
-                if (type == "DialogForm" && f.Visible && handled.Add(f))
+                if (type == "DialogForm" && f.Visible && f.Enabled)
                 {
-                    // A file dialog: type the queued path into its file name box, then press Save / Open.
-                    string name;
-                    lock (saveNames) name = saveNames.Count > 0 ? saveNames.Dequeue() : null;
+                    // A file dialog: type the queued path into its file name box, then press Save / Open
+                    // (again on later ticks while it stays open).
+                    if (!handled.ContainsKey(f)) lock (saveNames) handled[f] = saveNames.Count > 0 ? saveNames.Dequeue() : null;
                     var box = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                    if (name != null && box != null) box.Text = name;
-                    f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                    if (handled[f] != null && box != null) box.Text = handled[f];
+                    var ok = f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open");
+                    ok.PerformClick();
                 }
                 if (type == "MessageBoxForm")
                 {
