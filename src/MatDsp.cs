@@ -122,6 +122,8 @@ namespace ArticleInfo
 			cmbArt.Size = new Size(150, 24);
 			cmbArt.TabIndex = 1;
 			cmbArt.TextChanged += new EventHandler(cmbArt_TextChanged);
+			// Mono raises no TextChanged when a list item is chosen.
+			cmbArt.SelectedIndexChanged += new EventHandler(cmbArt_TextChanged);
 			//
 			// btnCls
 			//

@@ -100,6 +100,8 @@ namespace ArticleInfo
 			this.ArticleComboBox.Size = new System.Drawing.Size(888, 24);
 			this.ArticleComboBox.TabIndex = 1;
 			this.ArticleComboBox.TextChanged += new System.EventHandler(this.ArticleComboBox_TextChanged);
+			// Mono raises no TextChanged when a list item is chosen.
+			this.ArticleComboBox.SelectedIndexChanged += new System.EventHandler(this.ArticleComboBox_TextChanged);
 			// 
 			// tipExp
 			// 

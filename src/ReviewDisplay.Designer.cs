@@ -84,6 +84,8 @@ namespace ArticleInfo
             this.articleComboBox.Size = new System.Drawing.Size(888, 24);
             this.articleComboBox.TabIndex = 1;
             this.articleComboBox.TextChanged += new System.EventHandler(this.articleComboBox_TextChanged);
+            // Mono raises no TextChanged when a list item is chosen.
+            this.articleComboBox.SelectedIndexChanged += new System.EventHandler(this.articleComboBox_TextChanged);
             // 
             // tipExp
             // 

@@ -72,6 +72,8 @@ namespace ArticleInfo.Tests
             using (var app = new TestApp(TestApp.User()))
             {
                 app.PassUseCheck(app.Form.tabCtg);
+                Assert.Equal("全カテゴリ.csv", ArticleGlobals.FolderSettingData.Folders["全カテゴリ"].cFilOut);
+                app.SaveAs(app.File("全カテゴリ.csv"));
                 app.Run(() => app.Form.btnCtgSav2.PerformClick());
                 saved = File.ReadAllText(app.File("全カテゴリ.csv"), TestApp.SJIS);
             }

@@ -24,7 +24,6 @@ namespace ArticleInfo.Tests
         public readonly List<string> Messages = new List<string>();
         readonly Queue<DialogResult> answers = new Queue<DialogResult>();
         readonly Queue<string> saveNames = new Queue<string>();
-        readonly Dictionary<Form, string> handled = new Dictionary<Form, string>();
         readonly Thread ui;
         Exception failure;
 
@@ -87,19 +86,17 @@ namespace ArticleInfo.Tests
 
         void AnswerOpenDialogs()
         {
-            foreach (var gone in handled.Keys.Where(f => !f.Visible).ToList()) handled.Remove(gone);   // a file dialog's form is shown again on its next use
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
                 string type = f.GetType().Name;
                 if (type == "DialogForm" && f.Visible && f.Enabled)
                 {
-                    // A file dialog: type the queued path into its file name box, then press Save / Open
-                    // (again on later ticks while it stays open).
-                    if (!handled.ContainsKey(f)) lock (saveNames) handled[f] = saveNames.Count > 0 ? saveNames.Dequeue() : null;
+                    // A file dialog: type the queued path into its file name box, then press Save / Open.
+                    string name;
+                    lock (saveNames) name = saveNames.Count > 0 ? saveNames.Dequeue() : null;
                     var box = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                    if (handled[f] != null && box != null) box.Text = handled[f];
-                    var ok = f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open");
-                    ok.PerformClick();
+                    if (name != null && box != null) box.Text = name;
+                    f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
                 }
                 if (type == "MessageBoxForm")
                 {
@@ -115,10 +112,23 @@ namespace ArticleInfo.Tests
         static bool HasButton(Form f, DialogResult r) =>
             f.Controls.OfType<Button>().Any(b => b.DialogResult == r);
 
-        /// <summary>Runs an action on the UI thread and waits for it.</summary>
-        public void Run(Action action) => Form.Invoke(action);
+        /// <summary>Runs an action on the UI thread and waits until it has ended, boxes and dialogs
+        /// it opened included (Mono's Invoke may come back while a nested modal loop still runs).</summary>
+        public void Run(Action action)
+        {
+            var done = new ManualResetEventSlim();
+            Exception error = null;
+            Post(() => { try { action(); } catch (Exception ex) { error = ex; } finally { done.Set(); } });
+            if (!done.Wait(TimeSpan.FromSeconds(60))) throw new TimeoutException("UI action not ended; boxes: " + string.Join(" | ", Messages));
+            if (error != null) throw new Exception("UI action failed", error);
+        }
 
-        public T Get<T>(Func<T> read) => (T)Form.Invoke(read);
+        public T Get<T>(Func<T> read)
+        {
+            T value = default(T);
+            Run(() => value = read());
+            return value;
+        }
 
         /// <summary>Starts an action on the UI thread without waiting (for one that opens a modal dialog).</summary>
         public void Post(Action action) => Form.BeginInvoke(action);
