@@ -96,7 +96,7 @@ namespace ArticleInfo.Tests
                     lock (saveNames) name = saveNames.Count > 0 ? saveNames.Dequeue() : null;
                     var box = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (name != null && box != null) box.Text = name;
-                    f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                    f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open" || b.Text == "OK").PerformClick();
                 }
                 if (type == "MessageBoxForm")
                 {
@@ -151,12 +151,12 @@ namespace ArticleInfo.Tests
         {
             try
             {
-                if (Form != null && Form.IsHandleCreated)
-                    Form.BeginInvoke((Action)(() =>
-                    {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close();
-                        Form.Close();
-                    }));
+                // Dialogs left open first (each ends its own modal loop), then the main window.
+                Func<Form[]> open = () => Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToArray();
+                while (Form != null && Form.IsHandleCreated && Get(() => open().Length) > 0)
+                    Post(() => open().Last().Close());
+                Thread.Sleep(500);   // lets the dialogs' modal loops unwind
+                if (Form != null && Form.IsHandleCreated) Post(() => Form.Close());
             }
             catch (Exception) { }
             ui.Join(30000);
