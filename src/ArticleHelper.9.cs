@@ -276,6 +276,9 @@ namespace ArticleInfo
           Console.WriteLine(ex.Message);
         }
         finally{
+          if (oRead != null) oRead.Close();
+          if (oData != null) oData.Close();
+          if (oWebRes != null) oWebRes.Close();
           if (ttl != "ユーザー情報表示" && !bStt)
           {
             SetUserControlsEnabled(ttl, true, 0);
@@ -498,6 +501,9 @@ namespace ArticleInfo
         }
         finally
         {
+          if (oRead != null) oRead.Close();
+          if (oData != null) oData.Close();
+          if (oWebRes != null) oWebRes.Close();
           ArticleGlobals.UserView.Cursor = System.Windows.Forms.Cursors.Default;
         }
         return bRet;

@@ -1,8 +1,8 @@
 #!/usr/bin/env python3
 """Stand-in servers for ArticleInfo, for running and testing it on this machine (127.0.0.1).
 
-One small HTTP server answers for every host the program names; the program reaches it through
-the address entries of Servers.config (beside this file):
+One small HTTP server answers for every host the program names, on ports 8931-8936 (one a host);
+the program reaches it through the address entries of ArticleInfo.exe.config (beside this file):
   /api/...        the drop-shipping shop's web API (category/list2, article/search2, article/reason,
                   article/review, article/material), XML in UTF-8, from data.json
   /item_image/... article images <ImageCode>/<n>/<l|m|s>.jpg, /material/<id>/<file> materials
@@ -11,7 +11,7 @@ the address entries of Servers.config (beside this file):
   /license/...    the use (licence) check: it always refuses (a registered user whose period is over)
   /user/...       the maker's user server (shop_info table in <state>/shop_info.csv, mails written to
                   <state>/outbox/); replies "name[i]=value&...&return[0]=N" in Shift_JIS
-Usage: server.py [port] [state folder]   (defaults 8931 and /tmp/articleinfo-stub)
+Usage: server.py [first port] [state folder]   (defaults 8931 and /tmp/articleinfo-stub)
 """
 import csv, datetime, json, os, random, re, shutil, string, struct, sys, threading, zlib
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
@@ -336,7 +336,7 @@ def user_server(q):
                 mail(row["mail_1"], "ユーザー登録", "ユーザーＩＤ：%s\nパスワード：%s" % (row["shop_id"], row["pass"]))
             rows.append(row)
             save(columns, rows)
-            return reply([row], columns, 1)
+            return reply([row], [c for c in columns if c != "pass" or proc != "entry"], 1)
         chosen = [r for r in rows if test(r)]
         if command == "update":
             for r in chosen:
@@ -405,4 +405,9 @@ if __name__ == "__main__":
     os.makedirs(os.path.join(STATE, "outbox"), exist_ok=True)
     if not os.path.exists(table_path()):
         shutil.copy(os.path.join(HERE, "shop_info.csv"), table_path())
-    ThreadingHTTPServer(("127.0.0.1", PORT), Handler).serve_forever()
+    # One port for each host the program names, as the real servers are separate hosts (the
+    # program's HTTP client keeps at most two connections to one host).
+    servers = [ThreadingHTTPServer(("127.0.0.1", PORT + i), Handler) for i in range(6)]
+    for server in servers[1:]:
+        threading.Thread(target=server.serve_forever, daemon=True).start()
+    servers[0].serve_forever()

@@ -24,6 +24,7 @@ namespace ArticleInfo.Tests
         public readonly List<string> Messages = new List<string>();
         readonly Queue<DialogResult> answers = new Queue<DialogResult>();
         readonly Queue<string> saveNames = new Queue<string>();
+        readonly Queue<string> inputs = new Queue<string>();
         readonly Thread ui;
         Exception failure;
 
@@ -45,7 +46,7 @@ namespace ArticleInfo.Tests
                 try
                 {
                     var timer = new System.Windows.Forms.Timer { Interval = 100 };
-                    timer.Tick += (s, e) => AnswerOpenDialogs();
+                    timer.Tick += (s, e) => { try { AnswerOpenDialogs(); } catch (Exception ex) { Console.WriteLine("answering a dialog failed: " + ex); } };
                     timer.Start();
                     typeof(ArticleInfoForm).Assembly.GetType("ArticleInfo.Program")
                         .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
@@ -81,6 +82,9 @@ namespace ArticleInfo.Tests
         /// <summary>Answers for the next boxes, in order; a box without one gets OK (Yes).</summary>
         public void Answer(params DialogResult[] results) { lock (answers) foreach (var r in results) answers.Enqueue(r); }
 
+        /// <summary>Texts for the next input boxes, in order.</summary>
+        public void Type(params string[] texts) { lock (inputs) foreach (var t in texts) inputs.Enqueue(t); }
+
         /// <summary>Full paths for the next save dialogs, in order; without one the dialog's own name is kept.</summary>
         public void SaveAs(params string[] names) { lock (saveNames) foreach (var n in names) saveNames.Enqueue(n); }
 
@@ -97,6 +101,12 @@ namespace ArticleInfo.Tests
                     var box = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (name != null && box != null) box.Text = name;
                     f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open" || b.Text == "OK").PerformClick();
+                }
+                if (f.GetType() == typeof(Form) && f.Visible && f.Enabled && f.Controls.OfType<TextBox>().Any())
+                {
+                    // An input box (Interaction.InputBox): type the queued text and press OK.
+                    lock (inputs) if (inputs.Count > 0) f.Controls.OfType<TextBox>().First().Text = inputs.Dequeue();
+                    f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
                 }
                 if (type == "MessageBoxForm")
                 {
@@ -119,7 +129,8 @@ namespace ArticleInfo.Tests
             var done = new ManualResetEventSlim();
             Exception error = null;
             Post(() => { try { action(); } catch (Exception ex) { error = ex; } finally { done.Set(); } });
-            if (!done.Wait(TimeSpan.FromSeconds(60))) throw new TimeoutException("UI action not ended; boxes: " + string.Join(" | ", Messages));
+            if (!done.Wait(TimeSpan.FromSeconds(60))) throw new TimeoutException("UI action not ended; boxes: " + string.Join(" | ", Messages)
+                + "; forms: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " " + f.Text + " " + f.Visible)));
             if (error != null) throw new Exception("UI action failed", error);
         }
 
@@ -146,6 +157,22 @@ namespace ArticleInfo.Tests
         }
 
         public string File(string name) => Path.Combine(Dir, name);
+
+        /// <summary>The stand-in user server's folder (run.sh sets STUB_STATE): its table and outbox.</summary>
+        public static string StubState => Environment.GetEnvironmentVariable("STUB_STATE") ?? "/tmp/articleinfo-stub";
+
+        /// <summary>A row of the stand-in's shop_info table, by shop_id.</summary>
+        public static Dictionary<string, string> ShopRow(string id)
+        {
+            var lines = System.IO.File.ReadAllLines(Path.Combine(StubState, "shop_info.csv"));
+            var head = lines[0].Split(',');
+            var row = lines.Skip(1).Select(l => l.Split(',')).FirstOrDefault(r => r[1] == id);
+            return row == null ? null : head.Zip(row, (h, v) => new { h, v }).ToDictionary(x => x.h, x => x.v);
+        }
+
+        /// <summary>The mails the stand-in wrote since the given count.</summary>
+        public static string[] Mails(int since = 0) =>
+            Directory.GetFiles(Path.Combine(StubState, "outbox")).OrderBy(f => f).Skip(since).Select(f => System.IO.File.ReadAllText(f)).ToArray();
 
         public void Dispose()
         {
