@@ -62,7 +62,8 @@ namespace ArticleInfo.Tests
 
         /// <summary>Usr.ini of a registered user with the stand-in API's authorization code.</summary>
         public static (string, string) User(string id = "1", string pass = "pw0001") =>
-            ("Usr.ini", "User Id=" + id + "\r\nPassword=" + pass + "\r\nShop ID=100\r\nAPI Authorization Code=TESTAPI001\r\n");
+            ("Usr.ini", "User Id=" + id + "\r\nPassword=" + pass + "\r\nShop ID=100\r\nAPI Authorization Code=TESTAPI001\r\nArticle Image Size=Lサイズ\r\n"
+                + "Info File Character Code=SJIS\r\nInfo File Newline=CR+LF\r\nPage File Character Code=SJIS\r\nPage File Newline=CR+LF\r\n");
 
         /// <summary>Enables the tabs as a passed use check would (the stand-in always refuses).</summary>
         public void PassUseCheck(TabPage tab) => Run(() =>
