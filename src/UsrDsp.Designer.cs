@@ -474,6 +474,8 @@ namespace ArticleInfo {
             this.cmbUsr.Size = new System.Drawing.Size(150, 24);
             this.cmbUsr.TabIndex = 3;
             this.cmbUsr.TextChanged += new System.EventHandler(this.cmbUsr_TextChanged);
+            // Mono raises no TextChanged when a list item is chosen (so for the combos below).
+            this.cmbUsr.SelectedIndexChanged += new System.EventHandler(this.cmbUsr_TextChanged);
             // 
             // lblUsr
             // 
@@ -625,6 +627,7 @@ namespace ArticleInfo {
             this.cmbSvcSts.Size = new System.Drawing.Size(120, 24);
             this.cmbSvcSts.TabIndex = 52;
             this.cmbSvcSts.TextChanged += new System.EventHandler(this.cmbSvcSts_TextChanged);
+            this.cmbSvcSts.SelectedIndexChanged += new System.EventHandler(this.cmbSvcSts_TextChanged);
             // 
             // lblSvcSts
             // 
@@ -647,6 +650,7 @@ namespace ArticleInfo {
             this.cmbSvcCls.Size = new System.Drawing.Size(120, 24);
             this.cmbSvcCls.TabIndex = 50;
             this.cmbSvcCls.TextChanged += new System.EventHandler(this.cmbSvcCls_TextChanged);
+            this.cmbSvcCls.SelectedIndexChanged += new System.EventHandler(this.cmbSvcCls_TextChanged);
             // 
             // lblSvcCls
             // 
@@ -669,6 +673,7 @@ namespace ArticleInfo {
             this.cmbWrkSub.Size = new System.Drawing.Size(120, 24);
             this.cmbWrkSub.TabIndex = 48;
             this.cmbWrkSub.TextChanged += new System.EventHandler(this.cmbWrkSub_TextChanged);
+            this.cmbWrkSub.SelectedIndexChanged += new System.EventHandler(this.cmbWrkSub_TextChanged);
             // 
             // lblWrkSub
             // 
@@ -691,6 +696,7 @@ namespace ArticleInfo {
             this.cmbWrkCls.Size = new System.Drawing.Size(120, 24);
             this.cmbWrkCls.TabIndex = 46;
             this.cmbWrkCls.TextChanged += new System.EventHandler(this.cmbWrkCls_TextChanged);
+            this.cmbWrkCls.SelectedIndexChanged += new System.EventHandler(this.cmbWrkCls_TextChanged);
             // 
             // lblWrkCls
             // 
@@ -713,6 +719,7 @@ namespace ArticleInfo {
             this.cmbPayMtd.Size = new System.Drawing.Size(150, 24);
             this.cmbPayMtd.TabIndex = 44;
             this.cmbPayMtd.TextChanged += new System.EventHandler(this.cmbPayMtd_TextChanged);
+            this.cmbPayMtd.SelectedIndexChanged += new System.EventHandler(this.cmbPayMtd_TextChanged);
             // 
             // lblPayMtd
             // 
@@ -735,6 +742,7 @@ namespace ArticleInfo {
             this.cmbShpCls.Size = new System.Drawing.Size(120, 24);
             this.cmbShpCls.TabIndex = 42;
             this.cmbShpCls.TextChanged += new System.EventHandler(this.cmbShpCls_TextChanged);
+            this.cmbShpCls.SelectedIndexChanged += new System.EventHandler(this.cmbShpCls_TextChanged);
             // 
             // lblShpCls
             // 

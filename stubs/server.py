@@ -331,7 +331,10 @@ def user_server(q):
                            **{"pass": "".join(random.choice(string.ascii_lowercase + string.digits) for _ in range(8))})
             else:
                 row.update(values)
-            row["shop_id"] = str(max([int(r["shop_id"]) for r in rows if r["shop_id"].isdigit()] + [0]) + 1)
+                if any(r["shop_id"] == row["shop_id"] for r in rows):
+                    return "return[0]=0"
+            if not row["shop_id"] or proc == "entry":
+                row["shop_id"] = str(max([int(r["shop_id"]) for r in rows if r["shop_id"].isdigit()] + [0]) + 1)
             if proc == "entry":
                 mail(row["mail_1"], "ユーザー登録", "ユーザーＩＤ：%s\nパスワード：%s" % (row["shop_id"], row["pass"]))
             rows.append(row)
