@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using FenleTro;
 using Xunit;
@@ -16,6 +17,8 @@ namespace ArticleInfo.Tests
                 Assert.Contains(app.Messages, m => m.Contains("プログラムは使用できません"));
                 Assert.Equal("", ArticleGlobals.gcUseTim);
                 Assert.Equal("プログラム使用不可", app.Get(() => app.Form.lblErr.Text));
+                Assert.Contains("利用期間が過ぎています。", app.Get(() => app.Form.tipExp.GetToolTip(app.Form.lblErr)));
+                Assert.Contains("01：食品", app.Get(() => app.Form.cmbCtgCod.Items.Cast<string>().ToArray()));
                 Assert.False(app.Get(() => app.Form.btnArtFnd.Enabled));
                 // The category list file came from the server and fills the top level.
                 Assert.Equal(3, app.Get(() => app.Form.grdCtg.Rows.Count));
@@ -40,6 +43,7 @@ namespace ArticleInfo.Tests
         [Fact]
         public void SettingsAreWrittenOnRegisterAndRestoredOnCancel()
         {
+            string[] usr;
             using (var app = new TestApp(TestApp.User()))
             {
                 app.WaitFor(() => ArticleGlobals.ExecutionGuard.IsDisposed);
@@ -55,7 +59,7 @@ namespace ArticleInfo.Tests
                 int boxes = app.Messages.Count;
                 app.Run(() => app.Form.btnEnvSet.PerformClick());
                 Assert.Equal("環境設定を行いますか？", app.Messages[boxes]);
-                var usr = File.ReadAllLines(app.File("Usr.ini"), TestApp.SJIS);
+                usr = File.ReadAllLines(app.File("Usr.ini"), TestApp.SJIS);
                 Assert.Equal("Shop ID=9", usr[2]);
                 Assert.Equal("Article Image Size=Ｓサイズ", usr[4]);
                 Assert.Equal("Info File Character Code=UTF8", usr[5]);
@@ -72,6 +76,15 @@ namespace ArticleInfo.Tests
                 app.Run(() => app.Form.btnEnvCan.PerformClick());
                 Assert.Equal("9", app.Get(() => app.Form.txtShpId.Text));
                 Assert.False(app.Get(() => app.Form.btnEnvCan.Enabled));
+                usr = File.ReadAllLines(app.File("Usr.ini"), TestApp.SJIS);
+            }
+            // The next start reads the saved settings back.
+            using (var app = new TestApp(("Usr.ini", string.Join("\r\n", usr))))
+            {
+                Assert.Equal("9", app.Get(() => app.Form.txtShpId.Text));
+                Assert.Equal("Ｓサイズ", app.Get(() => app.Form.cmbArtImgSiz.Text));
+                Assert.Equal("UTF8", app.Get(() => app.Form.cmbInfChrCod.Text));
+                Assert.Equal("UTF-8", ArticleGlobals.InfoCharCode.ToUpper());
             }
         }
     }

@@ -25,6 +25,7 @@ namespace ArticleInfo.Tests
         readonly Queue<DialogResult> answers = new Queue<DialogResult>();
         readonly Queue<string> saveNames = new Queue<string>();
         readonly Queue<string> inputs = new Queue<string>();
+        readonly HashSet<Form> pending = new HashSet<Form>();   // dialogs whose button press is under way
         readonly Thread ui;
         Exception failure;
 
@@ -37,9 +38,13 @@ namespace ArticleInfo.Tests
             Directory.CreateDirectory(Dir);
             foreach (var f in files) System.IO.File.WriteAllText(Path.Combine(Dir, f.name), f.text, SJIS);
             Environment.CurrentDirectory = Dir;
-            // Mono's file dialogs rewrite this list of recent files without truncating it, which
-            // leaves it unreadable after a shorter write; each start begins without it.
-            System.IO.File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".recently-used"));
+            // Mono's file dialogs rewrite their list of recent files without truncating it (which
+            // leaves it unreadable after a shorter write) and remember the last folder, falling back
+            // to the desktop folder: each start begins without either file, with a desktop folder.
+            string home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            System.IO.File.Delete(Path.Combine(home, ".recently-used"));
+            System.IO.File.Delete(Path.Combine(home, ".mono", "mwf_config"));
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             ArticleGlobals.ArticleInfoForm = null;
             ui = new Thread(() =>
             {
@@ -94,20 +99,23 @@ namespace ArticleInfo.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
                 string type = f.GetType().Name;
-                if (type == "DialogForm" && f.Visible && f.Enabled)
+                if (type == "DialogForm" && f.Visible && f.Enabled && pending.Add(f))
                 {
                     // A file dialog: type the queued path into its file name box, then press Save / Open.
                     string name;
                     lock (saveNames) name = saveNames.Count > 0 ? saveNames.Dequeue() : null;
                     var box = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (name != null && box != null) box.Text = name;
-                    f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open" || b.Text == "OK").PerformClick();
+                    var ok = f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open" || b.Text == "OK");
+                    // Posted, so a box the dialog opens is answered by a later tick.
+                    f.BeginInvoke((Action)(() => { try { ok.PerformClick(); } finally { pending.Remove(f); } }));
                 }
-                if (f.GetType() == typeof(Form) && f.Visible && f.Enabled && f.Controls.OfType<TextBox>().Any())
+                if (f.GetType() == typeof(Form) && f.Visible && f.Enabled && f.Controls.OfType<TextBox>().Any() && pending.Add(f))
                 {
                     // An input box (Interaction.InputBox): type the queued text and press OK.
                     lock (inputs) if (inputs.Count > 0) f.Controls.OfType<TextBox>().First().Text = inputs.Dequeue();
-                    f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                    var ok = f.Controls.OfType<Button>().First(b => b.Text == "OK");
+                    f.BeginInvoke((Action)(() => { try { ok.PerformClick(); } finally { pending.Remove(f); } }));
                 }
                 if (type == "MessageBoxForm")
                 {
@@ -188,6 +196,7 @@ namespace ArticleInfo.Tests
             }
             catch (Exception) { }
             ui.Join(30000);
+            try { Directory.Delete(Dir, true); } catch (Exception) { }
         }
     }
 }
