@@ -14,13 +14,13 @@ namespace ArticleInfo.Tests
             app.Get(() => app.Form.grdArt.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[1].Value).ToArray());
 
         /// <summary>Opens the search dialog from the article tab, lets the test set conditions, and searches.</summary>
-        static void Search(TestApp app, Action<ArtFnd> conditions, bool again = false)
+        static void Search(TestApp app, Action<ArtFnd> conditions, bool again = false, bool wait = true)
         {
             app.Post(() => (again ? app.Form.btnArtFnd2 : app.Form.btnArtFnd).PerformClick());
             app.WaitFor(() => ArticleGlobals.ArticleSearchForm.Visible);
             app.Run(() => conditions(ArticleGlobals.ArticleSearchForm));
             app.Run(() => ArticleGlobals.ArticleSearchForm.btnArtFnd.PerformClick());
-            app.WaitFor(() => !ArticleGlobals.ArticleSearchForm.Visible);
+            if (wait) app.WaitFor(() => !ArticleGlobals.ArticleSearchForm.Visible);
         }
 
         static TestApp Started()
@@ -85,6 +85,21 @@ namespace ArticleInfo.Tests
                 app.WaitFor(() => !f.Visible);
                 Assert.Empty(Ids(app));
                 Assert.Equal("0", app.Get(() => app.Form.txtArtCnt2.Text));
+            }
+        }
+
+        [Fact]
+        public void AnUnknownApiCodeShowsTheConnectionError()
+        {
+            var usr = TestApp.User();
+            using (var app = new TestApp((usr.Item1, usr.Item2.Replace("TESTAPI001", "UNKNOWN"))))
+            {
+                app.PassUseCheck(app.Form.tabArt);
+                Search(app, f => f.txtArtId.Text = "1001", wait: false);
+                Assert.Equal("サーバーに接続できません！！", app.Messages.Last());
+                Assert.Equal("サーバー接続不可(2)", app.Get(() => app.Form.lblErr.Text));
+                Assert.Empty(Ids(app));
+                app.Run(() => ArticleGlobals.ArticleSearchForm.Close());
             }
         }
 
