@@ -93,6 +93,7 @@ namespace ArticleInfo.Tests
         [Fact]
         public void MakerFetchesEveryCategoryFromTheApiAndSavesThem()
         {
+            string saved;
             using (var app = new TestApp(TestApp.User(), ("Own.ini", "\r\nPassword=maker\r\n")))
             {
                 app.Run(() => app.Form.tabArtOpr.SelectedTab = app.Form.tabCtg);
@@ -106,7 +107,10 @@ namespace ArticleInfo.Tests
                 Assert.Equal(11, lines.Length);
                 Assert.Equal("01,食品,0101,お菓子,010102,クッキー," + string.Concat(Enumerable.Repeat(",", 14)), lines[4]);
                 app.WaitFor(() => app.Form.Visible);
+                saved = File.ReadAllText(app.File("all.csv"), TestApp.SJIS);
             }
+            using (var app = new TestApp(TestApp.User(), ("AllCategory2.csv", saved)))
+                Assert.Equal("クッキー", ArticleGlobals.CategoryTableData.Items["010102"]);
         }
     }
 }
