@@ -1,9 +1,10 @@
 #!/usr/bin/env bash
 # Builds ArticleInfo and starts it, or with "test" builds it and runs every test. Either way it
-# first starts the stand-in servers of stubs/ on 127.0.0.1 (ports 8931-8936) and, when no display is set, Xvfb.
-#   ./run.sh [folder]   starts the program in its own working folder (default: run/), whose
-#                       config (stubs/ArticleInfo.exe.config) points it at the stand-ins; the stand-ins' user table and
-#                       mail outbox are kept in <folder>/stub/
+# first starts the stand-in servers of stubs/ on 127.0.0.1 (ports 8931-8936) and, when no display
+# is set, Xvfb.
+#   ./run.sh [folder]   starts the program in its own working folder (default: run/) with the
+#                       config stubs/ArticleInfo.exe.config, which points it at the stand-ins;
+#                       their user table and mail outbox are kept in <folder>/stub/
 #   ./run.sh test       runs the tests (stand-in state in a new temporary folder)
 set -euo pipefail
 top=$(cd "$(dirname "$0")" && pwd)
