@@ -8,6 +8,17 @@ namespace ArticleInfo
 {
     public partial class ArticleHelper
     {
+        //保存ダイアログで選んだファイルへ行データを出力し、フォルダとファイル名を覚える
+        private static void LinSav(string ttl, string[] lin)
+        {
+            FilDlgSet(ttl, 1);
+            if (ArticleGlobals.ArticleInfoForm.dlgSavFil.ShowDialog() == DialogResult.OK) {
+                filOut(FilNamGet2(1), lin, lin.Length, ArticleGlobals.InfoCharCode, ArticleGlobals.gcInfNewLin);
+                SaveFieldTable(ttl, ArticleGlobals.ArticleInfoForm.dlgSavFil.InitialDirectory, 1);
+                FldTblSet(ttl, ArticleGlobals.ArticleInfoForm.dlgSavFil.FileName, 1);
+            }
+        }
+
         //表示中カテゴリ保存
         public static bool CtgSelSav()
         {
@@ -22,12 +33,7 @@ namespace ArticleInfo
                 for (int i = 0; i < grd.Rows.Count; i++) {
                     for (int j = 0; j < grd.Columns.Count; j++) lin[i + 1] += (grd[j, i].Value ?? "").ToString() + ",";
                 }
-                FilDlgSet("カテゴリ", 1);
-                if (ArticleGlobals.ArticleInfoForm.dlgSavFil.ShowDialog() == DialogResult.OK) {
-                    filOut(FilNamGet2(1), lin, lin.Length, ArticleGlobals.InfoCharCode, ArticleGlobals.gcInfNewLin);
-                    SaveFieldTable("カテゴリ", ArticleGlobals.ArticleInfoForm.dlgSavFil.InitialDirectory, 1);
-                    FldTblSet("カテゴリ", ArticleGlobals.ArticleInfoForm.dlgSavFil.FileName, 1);
-                }
+                LinSav("カテゴリ", lin);
                 flg = true;
             } catch (Exception ex) {
                 Console.WriteLine(ex.Message);
@@ -57,12 +63,7 @@ namespace ArticleInfo
                     }
                     lin.Add(dat);
                 }
-                FilDlgSet("全カテゴリ", 1);
-                if (ArticleGlobals.ArticleInfoForm.dlgSavFil.ShowDialog() == DialogResult.OK) {
-                    filOut(FilNamGet2(1), lin.ToArray(), lin.Count, ArticleGlobals.InfoCharCode, ArticleGlobals.gcInfNewLin);
-                    SaveFieldTable("全カテゴリ", ArticleGlobals.ArticleInfoForm.dlgSavFil.InitialDirectory, 1);
-                    FldTblSet("全カテゴリ", ArticleGlobals.ArticleInfoForm.dlgSavFil.FileName, 1);
-                }
+                LinSav("全カテゴリ", lin.ToArray());
                 flg = true;
             } catch (Exception ex) {
                 Console.WriteLine(ex.Message);
@@ -93,12 +94,7 @@ namespace ArticleInfo
                             lin[i + 1] += ConvertData(val ?? "", ArticleGlobals.ConvertData.Replacements) + ",";
                         }
                     }
-                    FilDlgSet(ttl, 1);
-                    if (ArticleGlobals.ArticleInfoForm.dlgSavFil.ShowDialog() == DialogResult.OK) {
-                        filOut(FilNamGet2(1), lin, lin.Length, ArticleGlobals.InfoCharCode, ArticleGlobals.gcInfNewLin);
-                        SaveFieldTable(ttl, ArticleGlobals.ArticleInfoForm.dlgSavFil.InitialDirectory, 1);
-                        FldTblSet(ttl, ArticleGlobals.ArticleInfoForm.dlgSavFil.FileName, 1);
-                    }
+                    LinSav(ttl, lin);
                 } else {
                     dst = ArticleGlobals.InfoTable.New();
                     pfx = ArticleGlobals.InfoReplaceItems[ttl];

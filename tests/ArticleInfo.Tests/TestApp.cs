@@ -22,7 +22,6 @@ namespace ArticleInfo.Tests
         public static readonly Encoding SJIS = Encoding.GetEncoding("Shift_JIS");
         public readonly string Dir;
         public readonly List<string> Messages = new List<string>();
-        readonly Queue<DialogResult> answers = new Queue<DialogResult>();
         readonly Queue<string> saveNames = new Queue<string>();
         readonly Queue<string> inputs = new Queue<string>();
         readonly HashSet<Form> pending = new HashSet<Form>();   // dialogs whose button press is under way
@@ -85,9 +84,6 @@ namespace ArticleInfo.Tests
             if (wait) Run(call); else Post(call);
         }
 
-        /// <summary>Answers for the next boxes, in order; a box without one gets OK (Yes).</summary>
-        public void Answer(params DialogResult[] results) { lock (answers) foreach (var r in results) answers.Enqueue(r); }
-
         /// <summary>Texts for the next input boxes, in order.</summary>
         public void Type(params string[] texts) { lock (inputs) foreach (var t in texts) inputs.Enqueue(t); }
 
@@ -121,15 +117,11 @@ namespace ArticleInfo.Tests
                 {
                     var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     lock (Messages) Messages.Add(text != null ? (string)text.GetValue(f) : f.Text);
-                    DialogResult r;
-                    lock (answers) r = answers.Count > 0 ? answers.Dequeue() : DialogResult.OK;
-                    f.DialogResult = r == DialogResult.OK && HasButton(f, DialogResult.Yes) ? DialogResult.Yes : r;
+                    // Every box is answered OK (Yes).
+                    f.DialogResult = f.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes) ? DialogResult.Yes : DialogResult.OK;
                 }
             }
         }
-
-        static bool HasButton(Form f, DialogResult r) =>
-            f.Controls.OfType<Button>().Any(b => b.DialogResult == r);
 
         /// <summary>Runs an action on the UI thread and waits until it has ended, boxes and dialogs
         /// it opened included (Mono's Invoke may come back while a nested modal loop still runs).</summary>
