@@ -325,9 +325,9 @@ namespace ArticleInfo
                 {   //データ作成
                     wCod = FenleTro.ArticleGlobals.MaterialOptions[FenleTro.ArticleGlobals.MaterialView.cmbArt.Text];  //対象を指定
                     wFilNam = FilNamGet2(1);
-                    // The base name is cut at the first dot anywhere in the path, so each file
-                    // becomes base + "_" + the last URL segment.
-                    wFilNam = wFilNam.IndexOf(".") < 0 ? wFilNam : wFilNam.Substring(0, wFilNam.IndexOf("."));
+                    // Only the chosen file name's extension is cut, so each file becomes
+                    // base + "_" + the last URL segment in the chosen folder.
+                    wFilNam = Path.ChangeExtension(wFilNam, null);
                     foreach (string wKey in FenleTro.ArticleGlobals.MaterialTableAlt.ItemTables.Keys)
                     {if (wCod == wKey || flg == 1)
                         {   wRow = FenleTro.ArticleGlobals.MaterialTableAlt.ItemTables[wKey];

@@ -116,18 +116,20 @@ namespace ArticleInfo.Tests
                 var v = ArticleGlobals.MaterialView;
                 Assert.Equal(200, app.Get(() => v.picImg.Image.Width));
                 Assert.Equal("jpg", app.Get(() => v.lblMatWrd2.Text));
-                app.SaveAs(app.File("素材画像_1001.jpg"));
+                // Into a chosen folder whose name holds a dot: only the file name's extension is cut.
+                Directory.CreateDirectory(app.File("shop.v2"));
+                app.SaveAs(app.File("shop.v2/素材画像_1001.jpg"));
                 app.Run(() => v.btnSav2.PerformClick());
-                using (var img = Image.FromFile(app.File("素材画像_1001_choco_top.jpg"))) Assert.Equal(ImageFormat.Jpeg.Guid, img.RawFormat.Guid);
-                using (var img = Image.FromFile(app.File("素材画像_1001_choco_side.jpeg"))) Assert.Equal(ImageFormat.Jpeg.Guid, img.RawFormat.Guid);
-                Assert.False(File.Exists(app.File("素材画像_1001_choco_box.png")));
+                using (var img = Image.FromFile(app.File("shop.v2/素材画像_1001_choco_top.jpg"))) Assert.Equal(ImageFormat.Jpeg.Guid, img.RawFormat.Guid);
+                using (var img = Image.FromFile(app.File("shop.v2/素材画像_1001_choco_side.jpeg"))) Assert.Equal(ImageFormat.Jpeg.Guid, img.RawFormat.Guid);
+                Assert.False(File.Exists(app.File("shop.v2/素材画像_1001_choco_box.png")));
 
                 // The png alone, re-encoded as png.
                 app.Run(() => v.cmbArt.SelectedIndex = 2);
                 Assert.Equal("png", app.Get(() => v.lblMatWrd2.Text));
-                app.SaveAs(app.File("素材画像_1001.png"));
+                app.SaveAs(app.File("shop.v2/素材画像_1001.png"));
                 app.Run(() => v.btnSav.PerformClick());
-                using (var img = Image.FromFile(app.File("素材画像_1001_choco_box.png"))) Assert.Equal(ImageFormat.Png.Guid, img.RawFormat.Guid);
+                using (var img = Image.FromFile(app.File("shop.v2/素材画像_1001_choco_box.png"))) Assert.Equal(ImageFormat.Png.Guid, img.RawFormat.Guid);
 
                 // The text material: saved in the info file encoding with its line breaks.
                 app.Run(() => v.cmbArt.SelectedIndex = 3);
