@@ -120,8 +120,6 @@ namespace ArticleInfo
 
                 ArticleGlobals.ReasonOptions = ArticleHelper.ArtLstGet(ArticleGlobals.ReasonTableAlt, "ArticleId", "ArticleName");
                 ArticleHelper.SelLstSet(ArticleGlobals.ReasonView.ArticleComboBox, ArticleGlobals.ReasonOptions);
-                // The new list is filled first, and only then is the selection on the main form
-                // combo synchronised.
 
                 ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdRsn, ArticleGlobals.ArticleInfoForm.btnRsnSav, ArticleGlobals.ReasonTableAlt, "ダブルクリックで理由情報の詳細を表示します\r\nシングルクリックで理由を選択します", 5000);
                 // The save target name combines the information kind with the product code, using
