@@ -542,6 +542,7 @@ namespace ArticleInfo
                         retStr = reqErr2;
                         ErrDsp(true , reqErr2 , rsn2);
                     }
+                    res.Close();
                 }
                 else
                 {
@@ -604,7 +605,7 @@ namespace ArticleInfo
                 upLoadUri = new Uri("ftp://ftp.shop-files.example/info/dat/pro/article/" + filSrv);
 
                 ftpReq = (System.Net.FtpWebRequest)WebRequest.Create(upLoadUri);
-                ftpReq.Credentials = new System.Net.NetworkCredential("user" , "pass");
+                ftpReq.Credentials = new System.Net.NetworkCredential(System.Configuration.ConfigurationManager.AppSettings["FTP User"] , System.Configuration.ConfigurationManager.AppSettings["FTP Password"]);
 
                 ftpReq.KeepAlive = false;
                 ftpReq.UseBinary = true;
@@ -627,6 +628,9 @@ namespace ArticleInfo
 
                         strSrv.Write(strDat , 0 , cnt);
                     }
+                    // Closing the request stream finishes the transfer; a server that refuses it
+                    // throws here, before success is flagged.
+                    strSrv.Close();
                 } else
                 {
                     ftpReq.Method = "RETR";
@@ -664,8 +668,7 @@ namespace ArticleInfo
             }
             finally
             {
-                // The local file closes first. For an upload, closing the request stream is what
-                // finishes the transfer on the server.
+                // The local file closes first; an upload's request stream was closed above.
                 if (strCli != null) strCli.Close();
                 if (strSrv != null) strSrv.Close();
                 if (ftpRes != null) ftpRes.Close();

@@ -132,9 +132,9 @@ namespace ArticleInfo
         String par;
         Boolean bStt = false;
 
-        ArticleGlobals.UserView.Cursor = System.Windows.Forms.Cursors.WaitCursor;
         ttl = ArticleGlobals.UserView.Text;
         if(ttl == "ユーザー情報表示" || ttl == "ユーザー登録結果") return bRet;
+        ArticleGlobals.UserView.Cursor = System.Windows.Forms.Cursors.WaitCursor;
         SetUserControlsEnabled(ttl, false, 0);
 
         try
@@ -157,7 +157,7 @@ namespace ArticleInfo
               foreach (String str in ArticleGlobals.UserItemAlt.Items.Keys)
               {
                 key = str;
-                shc += (shc == "" ? "" : "&")+ key + "=" + ArticleGlobals.UserItemData.Items[key];
+                shc += (shc == "" ? "" : "&")+ key + "=" + Uri.EscapeDataString(ArticleGlobals.UserItemData.Items[key]);
               }
                 break;
             case "ユーザー情報削除":
@@ -176,7 +176,7 @@ namespace ArticleInfo
               {
                 key = str;
                 strAry = ArticleGlobals.UserTableAlt.Conversions[key].Split('?');
-                if(strAry[4] == "") shc += (shc == "" ? "" : "&") + key + "=" + ArticleGlobals.UserItemData.Items[key];
+                if(strAry[4] == "") shc += (shc == "" ? "" : "&") + key + "=" + Uri.EscapeDataString(ArticleGlobals.UserItemData.Items[key]);
               }
 
               break;
@@ -467,7 +467,7 @@ namespace ArticleInfo
           if (cnd != "")
           {
             cnd = cnd.Replace("password=", "password=" + (ArticleGlobals.OwnFlag ? ArticleGlobals.OwnPassword : ArticleGlobals.Password));
-            cnd = cnd.Replace("mail=", "mail=" + ArticleGlobals.QueryMailForm.txtMal.Text);
+            cnd = cnd.Replace("mail=", "mail=" + Uri.EscapeDataString(ArticleGlobals.QueryMailForm.txtMal.Text));
             cnd = cnd.Replace("shop_id=", "shop_id='" + ArticleGlobals.UserId + "'");
             cnd = cnd.Replace("shop_id2=", jon);
             cnd = cnd.Replace("pass=", "pass='" + ArticleGlobals.Password + "'");

@@ -32,10 +32,8 @@ namespace ArticleInfo
             {
                 FenleTro.ArticleGlobals.InitializeGlobals();
 
-                DlgIni();
-                // IniLoaded is set whatever DlgIni returns, because DlgIni catches its own
-                // exceptions and reports failure only through its result.
-                FenleTro.ArticleGlobals.IniLoaded = true;
+                // DlgIni catches its own exceptions and reports failure only through its result.
+                FenleTro.ArticleGlobals.IniLoaded = DlgIni();
             }
             catch (Exception ex)
             {

@@ -66,7 +66,7 @@ namespace ArticleInfo
         {
             try
             {
-                // A send failure is only written to the console, and the text and dialog stay as
+                // SendInquiryMail shows a box when the send fails; the text and dialog stay as
                 // they are.
                 ArticleHelper.SendInquiryMail();
             }

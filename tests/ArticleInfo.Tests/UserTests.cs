@@ -56,7 +56,8 @@ namespace ArticleInfo.Tests
         public void UserChangesOwnNameAndPasswordAndClearsThePc()
         {
             string pass = TestApp.ShopRow("2")["pass"];
-            string name = "二号店" + DateTime.Now.ToString("HHmmss");
+            // A name with "&" and "=" is stored whole.
+            string name = "二号店&本店=" + DateTime.Now.ToString("HHmmss");
             string newPass = "pw" + DateTime.Now.ToString("HHmmssff");
             using (var app = new TestApp(TestApp.User("2", pass)))
             {
@@ -94,14 +95,14 @@ namespace ArticleInfo.Tests
                 Assert.Equal("三号店", app.Get(() => q.lblMemNam2.Text));
                 Assert.Equal("three@shop.example", app.Get(() => q.lblMemMal2.Text));
                 Assert.False(app.Get(() => q.btnMalSnd.Enabled));
-                app.Run(() => q.txtMal.Text = "料金について質問です。\r\n二行目");
+                app.Run(() => q.txtMal.Text = "料金&送料について質問です。\r\n二行目");
                 app.Run(() => q.btnMalSnd.PerformClick());
                 Assert.Equal("メールを送信しました", app.Messages.Last());
                 var sent = TestApp.Mails(mails);
                 Assert.Single(sent);
                 Assert.Contains("To: maker@shop.example", sent[0]);
                 Assert.Contains("ショップ：三号店", sent[0]);
-                Assert.Contains("料金について質問です。", sent[0]);
+                Assert.Contains("料金&送料について質問です。", sent[0]);
                 app.Run(() => q.txtMal.Text = "");
                 Assert.False(app.Get(() => q.btnMalSnd.Enabled));
             }
