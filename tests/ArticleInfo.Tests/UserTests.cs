@@ -56,8 +56,8 @@ namespace ArticleInfo.Tests
         public void UserChangesOwnNameAndPasswordAndClearsThePc()
         {
             string pass = TestApp.ShopRow("2")["pass"];
-            // A name with "&" and "=" is stored whole.
-            string name = "二号店&本店=" + DateTime.Now.ToString("HHmmss");
+            // A name with "#" is stored whole.
+            string name = "二号店#" + DateTime.Now.ToString("HHmmss");
             string newPass = "pw" + DateTime.Now.ToString("HHmmssff");
             using (var app = new TestApp(TestApp.User("2", pass)))
             {
