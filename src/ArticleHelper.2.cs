@@ -121,9 +121,8 @@ namespace ArticleInfo
                     ctlNam = FenleTro.ArticleGlobals.ArticleSearchForm.txtWrd.Text;
                     ctlNam2 = FenleTro.ArticleGlobals.ArticleSearchForm.txtWrd2.Text;
                     // Include words are followed by a space and exclusions are prefixed with " -".
-                    // For example "bag" and "red" give "bag  -red". The values are appended
-                    // unencoded.
-                    cUrl += "&words=" + (ctlNam.Length > 0 ? ctlNam + " " : "") + (ctlNam2.Length > 0 ? " -" + ctlNam2 : "");
+                    // For example "bag" and "red" give "bag  -red", sent URL-encoded.
+                    cUrl += "&words=" + Uri.EscapeDataString((ctlNam.Length > 0 ? ctlNam + " " : "") + (ctlNam2.Length > 0 ? " -" + ctlNam2 : ""));
                 }
 
                 // 8
@@ -138,7 +137,7 @@ namespace ArticleInfo
                 if (FenleTro.ArticleGlobals.ArticleSearchForm.txtTag.Text != "")
                 {
                     fndFlg = true;
-                    cUrl += "&tags=" + FenleTro.ArticleGlobals.ArticleSearchForm.txtTag.Text;
+                    cUrl += "&tags=" + Uri.EscapeDataString(FenleTro.ArticleGlobals.ArticleSearchForm.txtTag.Text);
                 }
 
                 // 10,11,12,13,14
@@ -316,8 +315,8 @@ namespace ArticleInfo
                     return rtn;
                 }
 
-                // If the count request fails or Found is not numeric, the fetch loop is skipped
-                // and an empty result list is still built and the form closed.
+                // If the count request fails or Found is not numeric, the search stops and the
+                // previous results and the form stay as they are.
                 if (XmlGet(cUrl2, ref xmlDoc))
                 {
                     xNodRot = xmlDoc.SelectSingleNode("/ArticleSearch2");
@@ -421,7 +420,9 @@ namespace ArticleInfo
                                 FenleTro.ArticleGlobals.ArticleSearchForm.Refresh();
                         }//FOR
                     }//if (int.TryParse(xNodRot.SelectSingleNode("Found").InnerText, out iArtCnt))
+                    else return rtn;
                 }//if (XmlGet(cUrl2, ref xmlDoc))
+                else return rtn;
 
                 // The result table is replaced only after the fetch finishes, so a cancelled
                 // search with "No" leaves the previous results in place.
@@ -555,8 +556,9 @@ namespace ArticleInfo
                 for (i = 0; i < 10; i++)
                 {
                     picBox = (PictureBox)FenleTro.ArticleGlobals.ArticleView.Controls["picImg" + (i + 1)];
-                    // Every box is cleared first, so images from a previously shown product with
-                    // more pictures do not remain.
+                    // Every box is cleared first, and its image released, so images from a
+                    // previously shown product with more pictures do not remain.
+                    if (picBox.Image != null) picBox.Image.Dispose();
                     picBox.Image = null;
                     //--
                     if (i < iImgCnt)
@@ -566,9 +568,9 @@ namespace ArticleInfo
                         cUrl = "http://image.moshimo.com/item_image/" + itmTbl.Items["ImageCode"] + "/" + (i + 1) + "/" + FenleTro.ArticleGlobals.gcArtImgSiz + ".jpg";
                         //--
                         stream = webClient.OpenRead(UrlGet(cUrl));
-                        // The Bitmap is built from the open stream. The stream is closed right
-                        // after it is assigned, before the next image.
-                        bmp = new Bitmap(stream);
+                        // The Bitmap is a copy of the image read from the open stream, so it
+                        // outlives the stream, which is closed before the next image.
+                        using (Bitmap src = new Bitmap(stream)) bmp = new Bitmap(src);
                         picBox.Image = bmp;
                         //--
                         stream.Close();

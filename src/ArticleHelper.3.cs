@@ -84,8 +84,8 @@ namespace ArticleInfo
                 FenleTro.ArticleGlobals.ArticleInfoForm.btnArtFnd2.Enabled = false;
                 FenleTro.ArticleGlobals.ArticleInfoForm.btnCndDsp.Enabled = true;
                 // Flag 1 turns the condition view controls into query parameters; this must come
-                // after every copy above, or stale values would be stored.
-                CndSet2(1, 0);
+                // after every copy above, or stale values would be stored. A failure stops here.
+                if (!CndSet2(1, 0)) return ret;
                 // The criteria are then written to a CSV file whose name comes from the label and
                 // ArticleInfoCode.
                 FldTblSet("検索条件", FilNamSet2("検索条件", FenleTro.ArticleGlobals.ArticleInfoCode, "csv"), 1);

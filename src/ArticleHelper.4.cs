@@ -182,10 +182,10 @@ namespace ArticleInfo
                     foreach (string wNam in FenleTro.ArticleGlobals.SearchConditionData.Conditions.Keys)
                     {
                         wDat[0] += FenleTro.ArticleGlobals.SearchConditionData.Conditions[wNam].Name+",";
-                        // Values are joined with commas and nothing is escaped, so a value
-                        // containing a comma shifts every later field by one when the file is
-                        // loaded.
-                        wDat[1] += FenleTro.ArticleGlobals.SearchConditionData.Conditions[wNam].cVal+",";
+                        // A value holding a comma or a quote is quoted as in CSV, so it loads back
+                        // as one field.
+                        string wTxt = FenleTro.ArticleGlobals.SearchConditionData.Conditions[wNam].cVal ?? "";
+                        wDat[1] += (wTxt.IndexOfAny(new[] { ',', '"' }) < 0 ? wTxt : "\"" + wTxt.Replace("\"", "\"\"") + "\"") + ",";
                     }
                     FilDlgSet("検索条件", 1);
                     if (FenleTro.ArticleGlobals.ArticleInfoForm.dlgSavFil.ShowDialog() == DialogResult.OK)
@@ -208,7 +208,7 @@ namespace ArticleInfo
                         // remembered, but the conditions are left as they were.
                         if (wCnt >= 2)
                         {
-                            wVal = wDat[1].Split(',');
+                            using (var wPrs = new Microsoft.VisualBasic.FileIO.TextFieldParser(new StringReader(wDat[1])) { Delimiters = new[] { "," }, TrimWhiteSpace = false }) wVal = wPrs.ReadFields();
                             wCnt = 0;
                             foreach (string wNam in FenleTro.ArticleGlobals.SearchConditionData.Conditions.Keys)
                             {
@@ -247,7 +247,7 @@ namespace ArticleInfo
         public static bool ImgSav()
         {
             PictureBox wPic=null;
-            string wFileName,wSavFilNam;
+            string wFileName,wSavFilNam="";
             int wCnt;
             bool wFnc = false;
 
@@ -273,13 +273,12 @@ namespace ArticleInfo
                     for (int i = 0; i < wCnt; i++)
                     {
                         wPic = (PictureBox)FenleTro.ArticleGlobals.ArticleView.Controls["picImg" + (i + 1).ToString()];
-                        // Every "." in the chosen path is replaced, not only the extension dot.
-                        // For example, with size suffix S, "a.jpg" becomes "a_1_S.jpg", but a dot
-                        // in a folder name is rewritten as well. Images are always written as
+                        // The number and size go before the chosen file's extension: with size
+                        // suffix S, "a.jpg" becomes "a_1_S.jpg". Images are always written as
                         // JPEG, whatever extension was chosen.
-                        wSavFilNam = wFileName.Replace(".", "_" + (i + 1) + "_" + FenleTro.ArticleGlobals.gcArtImgSiz + ".");
+                        wSavFilNam = Path.ChangeExtension(wFileName, null) + "_" + (i + 1) + "_" + FenleTro.ArticleGlobals.gcArtImgSiz + Path.GetExtension(wFileName);
                         // A picture box with no image throws here. Images already written stay on
-                        // disk, and the method returns false.
+                        // disk, the file is reported, and the method returns false.
                         wPic.Image.Save(wSavFilNam, ImageFormat.Jpeg);
                     }
                     SaveFieldTable("商品画像", FenleTro.ArticleGlobals.ArticleInfoForm.dlgSavFil.InitialDirectory, 1);
@@ -290,6 +289,7 @@ namespace ArticleInfo
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                ShowMessage(wSavFilNam + "を出力できません！！", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
             finally
             {
@@ -311,7 +311,7 @@ namespace ArticleInfo
             string[] wUrl;
             string wData;
             string wCod = "";
-            string wFilNam,wSavFil,wUrlNam,wTyp;
+            string wFilNam,wSavFil="",wUrlNam,wTyp;
             int wCnt=1,wCnt2=0;
             bool wFnc = false;
 
@@ -352,6 +352,7 @@ namespace ArticleInfo
                                 wStm = wCli.OpenRead(UrlGet(wUrlNam));
                                 wImg = new Bitmap(wStm);
                                 wImg.Save(wSavFil, FenleTro.ArticleGlobals.MaterialImageFormats[wRow.Items["TypeWord"]]);
+                                wImg.Dispose();
                             }
                             else
                             { //テキスト出力
@@ -385,6 +386,7 @@ namespace ArticleInfo
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                ShowMessage(wSavFil + "を出力できません！！", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
             finally
             {

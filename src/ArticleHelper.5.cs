@@ -490,7 +490,8 @@ namespace ArticleInfo
                 if (ArticleGlobals.MaterialData == "素材画像")
                 {
                     oRdrStm = oWeb.OpenRead(UrlGet(cUri));
-                    oImg = new Bitmap(oRdrStm);
+                    // A copy of the read image, so the Bitmap outlives the stream closed below.
+                    using (Bitmap oSrc = new Bitmap(oRdrStm)) oImg = new Bitmap(oSrc);
                     oSiz = oImg.Size;
 
                     // A large image is shrunk into a 640 by 480 box, keeping its aspect ratio. If
@@ -511,6 +512,7 @@ namespace ArticleInfo
                     // Only the picture box is resized. The Bitmap keeps its full size, and the
                     // tooltip below reports the source pixels.
                     ArticleGlobals.MaterialView.picImg.Size = oSiz;
+                    if (ArticleGlobals.MaterialView.picImg.Image != null) ArticleGlobals.MaterialView.picImg.Image.Dispose();
                     ArticleGlobals.MaterialView.picImg.Image = oImg;
 
                     cWrk = oImg.Width.ToString() + " × " + oImg.Height.ToString() + " ピクセル";
@@ -685,15 +687,15 @@ namespace ArticleInfo
             string cMod, cBas;
             Boolean bRet = false;
 
-            ArticleGlobals.InfoReplaceForm.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-
-            ArticleHelper.SetReportControlsEnabled(false);
-
             cMod = ArticleGlobals.InfoReplaceForm.Text;
             // The same title rule applies as in preparation. Only a specific "…置換" title carries
             // out a replacement.
             if (cMod == "情報置換") return bRet;
             cBas = cMod.Replace("置換", "");
+
+            ArticleGlobals.InfoReplaceForm.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+
+            ArticleHelper.SetReportControlsEnabled(false);
 
             // Focus moves to the cancel button, and the form is repainted before the long export
             // starts.

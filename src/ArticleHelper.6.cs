@@ -230,9 +230,9 @@ namespace ArticleInfo
                         }
 
                         cNamBuf = (lLstCou + 1).ToString("000000");
-                        // The 6-digit page number is inserted before every dot in the template
-                        // name: page 1 of "list.html" becomes "list-000001.html".
-                        cNamBuf = FilNamGet(cIpnCol).Replace(".", "-" + cNamBuf + ".");
+                        // The 6-digit page number is inserted before the template name's
+                        // extension: page 1 of "list.html" becomes "list-000001.html".
+                        cNamBuf = Path.GetFileNameWithoutExtension(FilNamGet(cIpnCol)) + "-" + cNamBuf + Path.GetExtension(FilNamGet(cIpnCol));
                         cIpnOut = CombineFolderAndFile(ArticleGlobals.InfoReplaceForm.txtLstPagOut.Text, cNamBuf);
 
                         //------------------------------
@@ -348,7 +348,7 @@ namespace ArticleInfo
                         }
 
                         //------------------------------
-                        cNamBuf = FilNamGet(cIpnCol).Replace(".", "-" + cNamBuf + ".");
+                        cNamBuf = Path.GetFileNameWithoutExtension(FilNamGet(cIpnCol)) + "-" + cNamBuf + Path.GetExtension(FilNamGet(cIpnCol));
                         cIpnOut = CombineFolderAndFile(ArticleGlobals.InfoReplaceForm.txtSepPagOut.Text, cNamBuf);
 
                         //------------------------------
@@ -470,11 +470,11 @@ namespace ArticleInfo
                 }
                 else
                 {
-                    // Removal mode: deletes every selected item; lMaxIdx ends at the lowest
+                    // Removal mode: deletes every selected item; lMaxIdx keeps the lowest
                     // removed index, from which renumbering starts.
                     while (oCtl.SelectedIndex != -1)
                     {
-                        lMaxIdx = oCtl.SelectedIndex;
+                        if (lMaxIdx == -1) lMaxIdx = oCtl.SelectedIndex;
                         oCtl.Items.RemoveAt(oCtl.SelectedIndex);
                     }
 

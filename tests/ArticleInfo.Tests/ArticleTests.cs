@@ -60,6 +60,9 @@ namespace ArticleInfo.Tests
                 });
                 Assert.Equal(new[] { "1001" }, Ids(app));
                 Assert.Equal("ミルクチョコレート詰め合わせ", app.Get(() => (string)app.Form.grdArt[2, 0].Value));
+                // A word holding "&" is sent whole: no article has it.
+                Search(app, f => { f.txtWrd.Text = "チョコ&クッキー"; f.txtWrd2.Text = ""; });
+                Assert.Empty(Ids(app));
             }
         }
 
@@ -99,6 +102,8 @@ namespace ArticleInfo.Tests
                 Assert.Equal("サーバーに接続できません！！", app.Messages.Last());
                 Assert.Equal("サーバー接続不可(2)", app.Get(() => app.Form.lblErr.Text));
                 Assert.Empty(Ids(app));
+                // The search stops with its dialog open.
+                Assert.True(app.Get(() => ArticleGlobals.ArticleSearchForm.Visible));
                 app.Run(() => ArticleGlobals.ArticleSearchForm.Close());
             }
         }
@@ -128,7 +133,7 @@ namespace ArticleInfo.Tests
         {
             using (var app = Started())
             {
-                Search(app, f => { f.cmbCtgCod.Text = "0101"; f.txtWrd.Text = "チョコ"; f.chkNew.Checked = true; f.txtImg.Text = "1"; f.txtTim.Text = "2026/01/01"; });
+                Search(app, f => { f.cmbCtgCod.Text = "0101"; f.txtWrd.Text = "チョコ"; f.chkNew.Checked = true; f.txtImg.Text = "1"; f.txtTim.Text = "2026/01/01"; f.txtTag.Text = "ギフト,チョコ"; });
                 var saved = ArticleGlobals.SearchConditionData.Conditions.ToDictionary(c => c.Key, c => c.Value.cVal);
                 app.Post(() => app.Form.btnCndDsp.PerformClick());
                 app.WaitFor(() => ArticleGlobals.ConditionView.Visible);
@@ -138,7 +143,8 @@ namespace ArticleInfo.Tests
                 app.Run(() => ArticleGlobals.ConditionView.Close());
                 var lines = File.ReadAllLines(app.File("cond.csv"), TestApp.SJIS);
                 Assert.Equal(2, lines.Length);
-                Assert.Equal(35, lines[1].Split(',').Length);
+                Assert.Equal(35, lines[0].Split(',').Length);
+                Assert.Contains(",\"ギフト,チョコ\",", lines[1]);
 
                 // Cleared, then loaded in the search dialog.
                 app.Post(() => app.Form.btnArtFnd.PerformClick());
@@ -150,6 +156,7 @@ namespace ArticleInfo.Tests
                 Assert.Equal("チョコ", app.Get(() => ArticleGlobals.ArticleSearchForm.txtWrd.Text));
                 Assert.True(app.Get(() => ArticleGlobals.ArticleSearchForm.chkNew.Checked));
                 Assert.Equal("2026/01/01", app.Get(() => ArticleGlobals.ArticleSearchForm.txtTim.Text));
+                Assert.Equal("ギフト,チョコ", app.Get(() => ArticleGlobals.ArticleSearchForm.txtTag.Text));
                 Assert.Equal(saved, ArticleGlobals.SearchConditionData.Conditions.ToDictionary(c => c.Key, c => c.Value.cVal));
                 app.Run(() => ArticleGlobals.ArticleSearchForm.btnArtFnd.PerformClick());
                 app.WaitFor(() => !ArticleGlobals.ArticleSearchForm.Visible);
@@ -179,11 +186,11 @@ namespace ArticleInfo.Tests
                 Assert.Equal("1", app.Get(() => v.lblImgCnt2.Text));
                 Assert.Null(app.Get(() => v.picImg2.Image));
 
-                // Images saved as 商品画像_<id>_<n>_<size>.jpg.
-                app.SaveAs(app.File("商品画像_1002.jpg"));
+                // Images saved as 商品画像_<id>_<n>_<size>.jpg, also in a folder whose name holds a dot.
+                Directory.CreateDirectory(app.File("shop.v2"));
+                app.SaveAs(app.File("shop.v2/商品画像_1002.jpg"));
                 app.Run(() => v.btnImgSav.PerformClick());
-                Assert.True(File.Exists(app.File("商品画像_1002_1_l.jpg")));
-                using (var img = Image.FromFile(app.File("商品画像_1002_1_l.jpg"))) Assert.Equal(300, img.Width);
+                using (var img = Image.FromFile(app.File("shop.v2/商品画像_1002_1_l.jpg"))) Assert.Equal(300, img.Width);
                 app.Run(() => v.Close());
             }
         }

@@ -130,6 +130,11 @@ namespace ArticleInfo.Tests
                 app.SaveAs(app.File("shop.v2/素材画像_1001.png"));
                 app.Run(() => v.btnSav.PerformClick());
                 using (var img = Image.FromFile(app.File("shop.v2/素材画像_1001_choco_box.png"))) Assert.Equal(ImageFormat.Png.Guid, img.RawFormat.Guid);
+                // A file that cannot be written (a folder holds its name) is reported.
+                Directory.CreateDirectory(app.File("素材画像_1001_choco_box.png"));
+                app.SaveAs(app.File("素材画像_1001.png"));
+                app.Run(() => v.btnSav.PerformClick());
+                Assert.EndsWith("素材画像_1001_choco_box.pngを出力できません！！", app.Messages.Last());
 
                 // The text material: saved in the info file encoding with its line breaks.
                 app.Run(() => v.cmbArt.SelectedIndex = 3);
