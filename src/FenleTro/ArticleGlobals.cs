@@ -1072,6 +1072,8 @@ namespace FenleTro
 						// Each pass copies record i from byte offset i * lRecCnt. For example,
 						// with a record size of 64, record 2 starts at byte 128.
 						Marshal.Copy( cDat, i * lRecCnt, pDat, lRecCnt );
+						// The record becomes element i of the struct array vDat.
+						( ( Array ) vDat ).SetValue( Marshal.PtrToStructure( pDat, vDat.GetType( ).GetElementType( ) ), i );
 					}
 					bRtn= true;
 				}
@@ -1109,7 +1111,8 @@ namespace FenleTro
 				{
 					for( int  i= 0;  i < iCnt;  i++)
 					{
-						// Writes record i into cDat at offset i * lRecCnt.
+						// Writes element i of the struct array vDat into cDat at offset i * lRecCnt.
+						Marshal.StructureToPtr( ( ( Array ) vDat ).GetValue( i ), pDat, false );
 						Marshal.Copy( pDat, cDat, i * lRecCnt, lRecCnt );
 					}
 					bRtn= true;

@@ -462,23 +462,23 @@ namespace ValroNex
 		[DllImport("ValroNex.dll", EntryPoint="Yam_EndMTimer")]
 		public static extern bool Yam_EndMTimer();
 		[DllImport("kernel32", EntryPoint="GetVersionExA")]
-		public static extern bool GetVersionEx([In,Out] ValroNexApi.OSVERSIONINFO lpVersionInformation);
+		public static extern bool GetVersionEx(ref ValroNexApi.OSVERSIONINFO lpVersionInformation);
 		[DllImport("kernel32", EntryPoint="GetDriveTypeA")]
-		public static extern uint GetDriveType([In,Out,MarshalAs(UnmanagedType.LPTStr)] string nDrive);
+		public static extern uint GetDriveType([MarshalAs(UnmanagedType.LPStr)] string nDrive);
 		[DllImport("kernel32", EntryPoint="GetDiskFreeSpaceA")]
-		public static extern bool GetDiskFreeSpace([In,Out,MarshalAs(UnmanagedType.LPTStr)] string lpRootPathName, [In,Out] uint lpSectorsPerCluster, [In,Out] uint lpBytesPerSector, [In,Out] uint lpNumberOfFreeClusters, [In,Out] uint lpTotalNumberOfClusters);
+		public static extern bool GetDiskFreeSpace([MarshalAs(UnmanagedType.LPStr)] string lpRootPathName, out uint lpSectorsPerCluster, out uint lpBytesPerSector, out uint lpNumberOfFreeClusters, out uint lpTotalNumberOfClusters);
 		[DllImport("kernel32", EntryPoint="GetDiskFreeSpaceExA")]
-		public static extern bool GetDiskFreeSpaceEx([In,Out,MarshalAs(UnmanagedType.LPTStr)] string lpRootPathName, [In,Out] ulong lpFreeBytesAvilableToCaller, [In,Out] ulong lpTotalNumberOfBytes, [In,Out] ulong lpTotalNumberOfFreeBytes);
+		public static extern bool GetDiskFreeSpaceEx([MarshalAs(UnmanagedType.LPStr)] string lpRootPathName, out ulong lpFreeBytesAvilableToCaller, out ulong lpTotalNumberOfBytes, out ulong lpTotalNumberOfFreeBytes);
 		[DllImport("user32", EntryPoint="SetWindowPos")]
 		public static extern bool SetWindowPos(int hwnd, int hWndInsertAfter, int X, int Y, int cx, int cy, uint wFlags);
 		[DllImport("shell32.dll", EntryPoint="SHBrowseForFolder")]
-		public static extern int SHBrowseForFolder([In,Out] ValroNexApi.BROWSEINFO lpBROWSEINFO);
+		public static extern int SHBrowseForFolder(ref ValroNexApi.BROWSEINFO lpBROWSEINFO);
 		[DllImport("shell32.dll", EntryPoint="SHGetPathFromIDListA")]
-		public static extern bool SHGetPathFromIDList([In,Out] int pidl, [In,Out,MarshalAs(UnmanagedType.LPTStr)] string pszPath);
+		public static extern bool SHGetPathFromIDList(int pidl, [MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder pszPath);
 		[DllImport("kernel32", EntryPoint="FindFirstFileA")]
-		public static extern int FindFirstFile([In,Out,MarshalAs(UnmanagedType.LPTStr)] string lpFileName, [In,Out]ValroNexApi.WIN32_FIND_DATA lpFindFileData);
+		public static extern int FindFirstFile([MarshalAs(UnmanagedType.LPStr)] string lpFileName, out ValroNexApi.WIN32_FIND_DATA lpFindFileData);
 		[DllImport("kernel32", EntryPoint="FindNextFileA")]
-		public static extern int FindNextFile(int hFindFile, [In,Out] ValroNexApi.WIN32_FIND_DATA lpFindFileData);
+		public static extern int FindNextFile(int hFindFile, out ValroNexApi.WIN32_FIND_DATA lpFindFileData);
 		
 		[DllImport("kernel32", EntryPoint="FindClose")]
 		public static extern int FindClose(int hFindFile);
@@ -487,13 +487,13 @@ namespace ValroNex
 		[DllImport("user32", EntryPoint="SetCursorPos")]
 		public static extern bool SetCursorPos(int X, int Y);
 		[DllImport("user32", EntryPoint="GetCursorPos")]
-		public static extern bool GetCursorPos([In,Out] ValroNexApi.POINT lpPoint);
+		public static extern bool GetCursorPos(out ValroNexApi.POINT lpPoint);
 		[DllImport("user32", EntryPoint="ShowCursor")]
 		public static extern int ShowCursor(bool bShow);
 		[DllImport("user32", EntryPoint="SetCursor")]
 		public static extern int SetCursor(int hCursor);
 		[DllImport("user32", EntryPoint="ClipCursor")]
-		public static extern bool ClipCursor(ValroNexApi.RECT lpRect);
+		public static extern bool ClipCursor(ref ValroNexApi.RECT lpRect);
 		[DllImport("kernel32", EntryPoint="Sleep")]
 		public static extern void Sleep(int dwMilliseconds);
 		[DllImport("user32", EntryPoint="FindWindowA")]
@@ -588,10 +588,10 @@ namespace ValroNex
 			public uint dwReserved1;
                 //'  MarshalAs必須
 
-                [MarshalAs(UnmanagedType.LPTStr)]
+                [MarshalAs(UnmanagedType.ByValTStr, SizeConst=260)]
 			public string cFileName;
 			//'  MarshalAs必須
-                [MarshalAs(UnmanagedType.LPTStr)]
+                [MarshalAs(UnmanagedType.ByValTStr, SizeConst=14)]
 
 			public string cAlternate;
 		}
