@@ -348,7 +348,7 @@ namespace ArticleInfo
                     }
                     // The same row array is reused for every item; cells not named in oIdx2 keep
                     // the previous item's values.
-                    oCtl.Rows.Add((object[])row);
+                    oCtl.Rows.Add(row);
                     if (tip != "")
                     {
                         // Keys are 1-based and the grid holds cnt rows per page, so key 7 with cnt

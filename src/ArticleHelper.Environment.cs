@@ -14,7 +14,7 @@ using ArticleInfo.Properties;
 namespace ArticleInfo
 {
 	/// <summary>
-	/// グローバル ライブラリ（ArticleInfo.cs）
+	/// グローバル ライブラリ
 	/// </summary>
 	public partial class ArticleHelper
 	{

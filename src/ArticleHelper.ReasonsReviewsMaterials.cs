@@ -498,12 +498,12 @@ namespace ArticleInfo
                     // the image is wider than 4:3, the width is limited. For example, 1280 × 720
                     // becomes 640 × 360 (720*640/1280). Integer division truncates. An image
                     // within the box keeps its own size.
-                    if ((float)oSiz.Width / (float)oSiz.Height >= (float)640 / (float)480 && oSiz.Width > 640)
+                    if ((float)oSiz.Width / oSiz.Height >= 640F / 480 && oSiz.Width > 640)
                     {
                         oSiz.Height = oSiz.Height * 640 / oSiz.Width;
                         oSiz.Width = 640;
                     }
-                    else if ((float)oSiz.Width / (float)oSiz.Height < (float)640 / (float)480 && oSiz.Height > 480)
+                    else if ((float)oSiz.Width / oSiz.Height < 640F / 480 && oSiz.Height > 480)
                     {
                         oSiz.Width = oSiz.Width * 480 / oSiz.Height;
                         oSiz.Height = 480;

@@ -841,7 +841,7 @@ namespace ArticleInfo
           {
             int.TryParse(evt.CellValue1.ToString(), out iVal1);
             int.TryParse(evt.CellValue2.ToString(), out iVal2);
-            evt.SortResult = (int)(iVal1 - iVal2);
+            evt.SortResult = iVal1 - iVal2;
           }
           else
           {

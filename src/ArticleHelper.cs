@@ -73,76 +73,76 @@ namespace ArticleInfo
                 }
 
                 //共通表示
-                ((Form)FenleTro.ArticleGlobals.ArticleInfoForm).Text = "商品情報取得 [ArtcileInfo]";
-                ((Form)FenleTro.ArticleGlobals.UserView).Text = "ユーザー情報表示";
-                ((Button)FenleTro.ArticleGlobals.ArticleInfoForm.UserChangeButton).Text = "ユーザー情報変更";
-                ((Button)FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrDel).Text = "ユーザー情報削除";
-                ((Button)FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrAdd).Text = "ユーザー情報追加";
+                FenleTro.ArticleGlobals.ArticleInfoForm.Text = "商品情報取得 [ArtcileInfo]";
+                FenleTro.ArticleGlobals.UserView.Text = "ユーザー情報表示";
+                FenleTro.ArticleGlobals.ArticleInfoForm.UserChangeButton.Text = "ユーザー情報変更";
+                FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrDel.Text = "ユーザー情報削除";
+                FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrAdd.Text = "ユーザー情報追加";
 
                 //並び順
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleInfoForm.cmbSrt, FenleTro.ArticleGlobals.SortOptions);     // カテゴリ
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleInfoForm.cmbSrt2, FenleTro.ArticleGlobals.SortOptionsShort);    // 商品
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleInfoForm.cmbSrt3, FenleTro.ArticleGlobals.SortOptionsShort);   // 素材
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleSearchForm.cmbSrt, FenleTro.ArticleGlobals.SortOptions);     //商品検索
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ConditionView.cmbSrt, FenleTro.ArticleGlobals.SortOptions);     //商品一覧
-                ((ComboBox)FenleTro.ArticleGlobals.ArticleInfoForm.cmbSrt).SelectedIndex = -1;
+                SelLstSet(FenleTro.ArticleGlobals.ArticleInfoForm.cmbSrt, FenleTro.ArticleGlobals.SortOptions);     // カテゴリ
+                SelLstSet(FenleTro.ArticleGlobals.ArticleInfoForm.cmbSrt2, FenleTro.ArticleGlobals.SortOptionsShort);    // 商品
+                SelLstSet(FenleTro.ArticleGlobals.ArticleInfoForm.cmbSrt3, FenleTro.ArticleGlobals.SortOptionsShort);   // 素材
+                SelLstSet(FenleTro.ArticleGlobals.ArticleSearchForm.cmbSrt, FenleTro.ArticleGlobals.SortOptions);     //商品検索
+                SelLstSet(FenleTro.ArticleGlobals.ConditionView.cmbSrt, FenleTro.ArticleGlobals.SortOptions);     //商品一覧
+                FenleTro.ArticleGlobals.ArticleInfoForm.cmbSrt.SelectedIndex = -1;
 
                 // １頁の行数
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleSearchForm.cmbArtPag, FenleTro.ArticleGlobals.ArticlePageOptions);//商品検索
-                ((ComboBox)FenleTro.ArticleGlobals.ArticleSearchForm.cmbArtPag).Text = SelLstKey(FenleTro.ArticleGlobals.ArticlePageOptions, "5000");
+                SelLstSet(FenleTro.ArticleGlobals.ArticleSearchForm.cmbArtPag, FenleTro.ArticleGlobals.ArticlePageOptions);//商品検索
+                FenleTro.ArticleGlobals.ArticleSearchForm.cmbArtPag.Text = SelLstKey(FenleTro.ArticleGlobals.ArticlePageOptions, "5000");
                 
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleInfoForm.cmbArtPag, FenleTro.ArticleGlobals.ArticlePageOptions);//商品情報
-                ((ComboBox)FenleTro.ArticleGlobals.ArticleInfoForm.cmbArtPag).SelectedIndex = -1;
+                SelLstSet(FenleTro.ArticleGlobals.ArticleInfoForm.cmbArtPag, FenleTro.ArticleGlobals.ArticlePageOptions);//商品情報
+                FenleTro.ArticleGlobals.ArticleInfoForm.cmbArtPag.SelectedIndex = -1;
 
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ConditionView.cmbArtPag, FenleTro.ArticleGlobals.ArticlePageOptions);//商品一覧
+                SelLstSet(FenleTro.ArticleGlobals.ConditionView.cmbArtPag, FenleTro.ArticleGlobals.ArticlePageOptions);//商品一覧
 
                 // 頁
-                SelLstSet2((ComboBox)FenleTro.ArticleGlobals.ArticleSearchForm.cmbPag, 1);//商品検索
-                SelLstSet2((ComboBox)FenleTro.ArticleGlobals.ArticleInfoForm.cmbPag, 1);//商品情報
-                ((ComboBox)FenleTro.ArticleGlobals.ArticleInfoForm.cmbPag).SelectedIndex = -1;
-                SelLstSet2((ComboBox)FenleTro.ArticleGlobals.ConditionView.cmbPag, 1);//商品一覧
+                SelLstSet2(FenleTro.ArticleGlobals.ArticleSearchForm.cmbPag, 1);//商品検索
+                SelLstSet2(FenleTro.ArticleGlobals.ArticleInfoForm.cmbPag, 1);//商品情報
+                FenleTro.ArticleGlobals.ArticleInfoForm.cmbPag.SelectedIndex = -1;
+                SelLstSet2(FenleTro.ArticleGlobals.ConditionView.cmbPag, 1);//商品一覧
 
                 //レポート１行当たりの情報数
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.InfoReplaceForm.cmbLstPagInfCnt, FenleTro.ArticleGlobals.InfoPageOptions);
-                ((ComboBox)FenleTro.ArticleGlobals.InfoReplaceForm.cmbLstPagInfCnt).Text = SelLstKey(FenleTro.ArticleGlobals.InfoPageOptions, "20");
+                SelLstSet(FenleTro.ArticleGlobals.InfoReplaceForm.cmbLstPagInfCnt, FenleTro.ArticleGlobals.InfoPageOptions);
+                FenleTro.ArticleGlobals.InfoReplaceForm.cmbLstPagInfCnt.Text = SelLstKey(FenleTro.ArticleGlobals.InfoPageOptions, "20");
 
                 //リストを取得
                 CtgLstGet();
                 //カテゴリ
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ConditionView.cmbCtgCod, FenleTro.ArticleGlobals.CategoryOptions);//商品一覧
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleSearchForm.cmbCtgCod, FenleTro.ArticleGlobals.CategoryOptions);//商品検索
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleInfoForm.cmbCtgCod, FenleTro.ArticleGlobals.CategoryOptions);//商品情報
+                SelLstSet(FenleTro.ArticleGlobals.ConditionView.cmbCtgCod, FenleTro.ArticleGlobals.CategoryOptions);//商品一覧
+                SelLstSet(FenleTro.ArticleGlobals.ArticleSearchForm.cmbCtgCod, FenleTro.ArticleGlobals.CategoryOptions);//商品検索
+                SelLstSet(FenleTro.ArticleGlobals.ArticleInfoForm.cmbCtgCod, FenleTro.ArticleGlobals.CategoryOptions);//商品情報
 
                 //在庫状態
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ConditionView.cmbStkExs, FenleTro.ArticleGlobals.StockExistsOptions);
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleSearchForm.cmbStkExs, FenleTro.ArticleGlobals.StockExistsOptions);
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ConditionView.cmbStkSts, FenleTro.ArticleGlobals.StockStatusOptions);
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleSearchForm.cmbStkSts, FenleTro.ArticleGlobals.StockStatusOptions);
+                SelLstSet(FenleTro.ArticleGlobals.ConditionView.cmbStkExs, FenleTro.ArticleGlobals.StockExistsOptions);
+                SelLstSet(FenleTro.ArticleGlobals.ArticleSearchForm.cmbStkExs, FenleTro.ArticleGlobals.StockExistsOptions);
+                SelLstSet(FenleTro.ArticleGlobals.ConditionView.cmbStkSts, FenleTro.ArticleGlobals.StockStatusOptions);
+                SelLstSet(FenleTro.ArticleGlobals.ArticleSearchForm.cmbStkSts, FenleTro.ArticleGlobals.StockStatusOptions);
 
                 //商品条件
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ConditionView.cmbWrd, FenleTro.ArticleGlobals.WordOptions);
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleSearchForm.cmbWrd, FenleTro.ArticleGlobals.WordOptions);
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ConditionView.cmbPrcSet, FenleTro.ArticleGlobals.goLstPrcSet);
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleSearchForm.cmbPrcSet, FenleTro.ArticleGlobals.goLstPrcSet);
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ConditionView.cmbPay, FenleTro.ArticleGlobals.goLstPay);
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleSearchForm.cmbPay, FenleTro.ArticleGlobals.goLstPay);
+                SelLstSet(FenleTro.ArticleGlobals.ConditionView.cmbWrd, FenleTro.ArticleGlobals.WordOptions);
+                SelLstSet(FenleTro.ArticleGlobals.ArticleSearchForm.cmbWrd, FenleTro.ArticleGlobals.WordOptions);
+                SelLstSet(FenleTro.ArticleGlobals.ConditionView.cmbPrcSet, FenleTro.ArticleGlobals.goLstPrcSet);
+                SelLstSet(FenleTro.ArticleGlobals.ArticleSearchForm.cmbPrcSet, FenleTro.ArticleGlobals.goLstPrcSet);
+                SelLstSet(FenleTro.ArticleGlobals.ConditionView.cmbPay, FenleTro.ArticleGlobals.goLstPay);
+                SelLstSet(FenleTro.ArticleGlobals.ArticleSearchForm.cmbPay, FenleTro.ArticleGlobals.goLstPay);
 
                 //画像サイズ,文字エンコード,改行コード
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleInfoForm.cmbArtImgSiz, FenleTro.ArticleGlobals.goLstImg);//画像サイズ
+                SelLstSet(FenleTro.ArticleGlobals.ArticleInfoForm.cmbArtImgSiz, FenleTro.ArticleGlobals.goLstImg);//画像サイズ
 
                 //テキストファイル
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleInfoForm.cmbInfChrCod, FenleTro.ArticleGlobals.CharCodeOptions);//文字エンコード
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleInfoForm.cmbInfNewLin, FenleTro.ArticleGlobals.goLstNewLin);//改行コード
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleInfoForm.cmbPagChrCod, FenleTro.ArticleGlobals.CharCodeOptions);//文字エンコード
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.ArticleInfoForm.cmbPagNewLin, FenleTro.ArticleGlobals.goLstNewLin);//改行コード
+                SelLstSet(FenleTro.ArticleGlobals.ArticleInfoForm.cmbInfChrCod, FenleTro.ArticleGlobals.CharCodeOptions);//文字エンコード
+                SelLstSet(FenleTro.ArticleGlobals.ArticleInfoForm.cmbInfNewLin, FenleTro.ArticleGlobals.goLstNewLin);//改行コード
+                SelLstSet(FenleTro.ArticleGlobals.ArticleInfoForm.cmbPagChrCod, FenleTro.ArticleGlobals.CharCodeOptions);//文字エンコード
+                SelLstSet(FenleTro.ArticleGlobals.ArticleInfoForm.cmbPagNewLin, FenleTro.ArticleGlobals.goLstNewLin);//改行コード
 
                 // ユーザー
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.UserView.cmbShpCls, FenleTro.ArticleGlobals.ShopClassOptions);
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.UserView.cmbWrkCls, FenleTro.ArticleGlobals.WorkClassOptions);
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.UserView.cmbWrkSub, FenleTro.ArticleGlobals.goLstWrkSub);
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.UserView.cmbSvcCls, FenleTro.ArticleGlobals.ServiceClassOptions);
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.UserView.cmbSvcSts, FenleTro.ArticleGlobals.ServiceStateOptions);
-                SelLstSet((ComboBox)FenleTro.ArticleGlobals.UserView.cmbPayMtd, FenleTro.ArticleGlobals.goLstPayMtd);
+                SelLstSet(FenleTro.ArticleGlobals.UserView.cmbShpCls, FenleTro.ArticleGlobals.ShopClassOptions);
+                SelLstSet(FenleTro.ArticleGlobals.UserView.cmbWrkCls, FenleTro.ArticleGlobals.WorkClassOptions);
+                SelLstSet(FenleTro.ArticleGlobals.UserView.cmbWrkSub, FenleTro.ArticleGlobals.goLstWrkSub);
+                SelLstSet(FenleTro.ArticleGlobals.UserView.cmbSvcCls, FenleTro.ArticleGlobals.ServiceClassOptions);
+                SelLstSet(FenleTro.ArticleGlobals.UserView.cmbSvcSts, FenleTro.ArticleGlobals.ServiceStateOptions);
+                SelLstSet(FenleTro.ArticleGlobals.UserView.cmbPayMtd, FenleTro.ArticleGlobals.goLstPayMtd);
 
                 //コントロールの説明
                 sTip = "直接コード入力、または全カテゴリ一覧から選択したカテゴリの子カテゴリ一覧を表示します";
@@ -296,8 +296,8 @@ namespace ArticleInfo
                 {
                     if (FenleTro.ArticleGlobals.goNumTxt[i] != null)
                     {
-                        ((TextBox)FenleTro.ArticleGlobals.goNumTxt[i]).TextChanged += new System.EventHandler(txtNum_TextChanged);
-                        ((VScrollBar)FenleTro.ArticleGlobals.goNumScl[i]).Scroll += new System.Windows.Forms.ScrollEventHandler(sclNum_Scroll);
+                        FenleTro.ArticleGlobals.goNumTxt[i].TextChanged += new System.EventHandler(txtNum_TextChanged);
+                        FenleTro.ArticleGlobals.goNumScl[i].Scroll += new System.Windows.Forms.ScrollEventHandler(sclNum_Scroll);
                     }
                 }
 
@@ -307,8 +307,8 @@ namespace ArticleInfo
                 {
                     if (FenleTro.ArticleGlobals.goNumTxt2[i] != null)
                     {
-                        ((TextBox)FenleTro.ArticleGlobals.goNumTxt2[i]).TextChanged += new System.EventHandler(txtNum2_TextChanged);
-                        ((VScrollBar)FenleTro.ArticleGlobals.goNumScl2[i]).Scroll += new System.Windows.Forms.ScrollEventHandler(sclNum2_Scroll);
+                        FenleTro.ArticleGlobals.goNumTxt2[i].TextChanged += new System.EventHandler(txtNum2_TextChanged);
+                        FenleTro.ArticleGlobals.goNumScl2[i].Scroll += new System.Windows.Forms.ScrollEventHandler(sclNum2_Scroll);
                     }
                 }
                 // Runs only after every list and handler above is in place.
@@ -344,7 +344,7 @@ namespace ArticleInfo
             {
                 if (((HtmlDocument)sender).Title != "")
                 {
-                    ((Form)FenleTro.ArticleGlobals.goDocDsp).Text = ((HtmlDocument)sender).Title;
+                    FenleTro.ArticleGlobals.goDocDsp.Text = ((HtmlDocument)sender).Title;
 
                     // The whole html element is copied, so the popup gets the same markup,
                     // including head and styles, not just the body text.
@@ -377,10 +377,10 @@ namespace ArticleInfo
         {
             try
             {
-                if (((PictureBox)FenleTro.ArticleGlobals.ArticleView.picImg).Visible == true)
+                if (FenleTro.ArticleGlobals.ArticleView.picImg.Visible == true)
                 {
                     FenleTro.ArticleGlobals.ArticleView.picImg.Image = null;
-                    ((PictureBox)FenleTro.ArticleGlobals.ArticleView.picImg).Visible = false;
+                    FenleTro.ArticleGlobals.ArticleView.picImg.Visible = false;
                 }
             }
             catch (Exception ex)
@@ -418,25 +418,25 @@ namespace ArticleInfo
                     {
                         // A preview that is already visible is left alone, so repeated hover
                         // events on the same image don't reposition or reload it.
-                        if (((PictureBox)FenleTro.ArticleGlobals.ArticleView.picImg).Visible == false)
+                        if (FenleTro.ArticleGlobals.ArticleView.picImg.Visible == false)
                         {
                             FenleTro.ArticleGlobals.ArticleView.picImg.Image = ((PictureBox)FenleTro.ArticleGlobals.goArtImg[iIdx]).Image;
 
-                            Siz = ((PictureBox)FenleTro.ArticleGlobals.ArticleView.picImg).Size;
+                            Siz = FenleTro.ArticleGlobals.ArticleView.picImg.Size;
                             // The preview is square, with its side taken from giCodImg at the
                             // gcArtImgSiz entry, whatever size the designer gave it.
                             Siz.Width = Siz.Height = FenleTro.ArticleGlobals.giCodImg[FenleTro.ArticleGlobals.gcArtImgSiz];
-                            ((PictureBox)FenleTro.ArticleGlobals.ArticleView.picImg).Size = Siz;
+                            FenleTro.ArticleGlobals.ArticleView.picImg.Size = Siz;
 
                             Loc = ((PictureBox)FenleTro.ArticleGlobals.goArtImg[iIdx]).Location;
                             // The preview sits 13 pixels below the thumbnail's bottom edge. For
                             // example, a thumbnail at (10,20) with height 80 puts the preview at
                             // (10,113).
                             Loc.Y = Loc.Y + (((PictureBox)FenleTro.ArticleGlobals.goArtImg[iIdx]).Size.Height + 13);
-                            ((PictureBox)FenleTro.ArticleGlobals.ArticleView.picImg).Location = Loc;
+                            FenleTro.ArticleGlobals.ArticleView.picImg.Location = Loc;
 
-                            ((PictureBox)FenleTro.ArticleGlobals.ArticleView.picImg).BringToFront();
-                            ((PictureBox)FenleTro.ArticleGlobals.ArticleView.picImg).Visible = true;
+                            FenleTro.ArticleGlobals.ArticleView.picImg.BringToFront();
+                            FenleTro.ArticleGlobals.ArticleView.picImg.Visible = true;
                         }
                     }
                 }
@@ -462,7 +462,7 @@ namespace ArticleInfo
                 {
                     // Registered boxes fill the front slots, so a registered sender is matched
                     // before the loop reaches the empty slots after them.
-                    if (((Object)FenleTro.ArticleGlobals.goNumTxt[j]).Equals(sender))
+                    if (FenleTro.ArticleGlobals.goNumTxt[j].Equals(sender))
                     {
                         iIdx = j;
                         break;
@@ -491,7 +491,7 @@ namespace ArticleInfo
             {
                 for (int j = 0; j < FenleTro.ArticleGlobals.goNumTxt2.Length; j++)
                 {
-                    if (((Object)FenleTro.ArticleGlobals.goNumTxt2[j]).Equals(sender))
+                    if (FenleTro.ArticleGlobals.goNumTxt2[j].Equals(sender))
                     {
                         iIdx = j;
                         break;
@@ -523,7 +523,7 @@ namespace ArticleInfo
                 // before the loop reaches the empty slots after them.
                 for (int j = 0; j < FenleTro.ArticleGlobals.goNumScl.Length; j++)
                 {
-                    if (((Object)FenleTro.ArticleGlobals.goNumScl[j]).Equals(sender))
+                    if (FenleTro.ArticleGlobals.goNumScl[j].Equals(sender))
                     {
                         iIdx = j;
                         break;
@@ -552,7 +552,7 @@ namespace ArticleInfo
             {
                 for (int j = 0; j < FenleTro.ArticleGlobals.goNumScl2.Length; j++)
                 {
-                    if (((Object)FenleTro.ArticleGlobals.goNumScl2[j]).Equals(sender))
+                    if (FenleTro.ArticleGlobals.goNumScl2[j].Equals(sender))
                     {
                         iIdx = j;
                         break;
