@@ -548,7 +548,7 @@ namespace ArticleInfo
         /// <summary>
         /// フォルダ設定ファイル（Fld.ini）の保存（flg=1）・読み込み<br />
         /// </summary>
-        public static bool SaveFieldTable(string ttl, string fld, int flg)
+        public static bool SaveOrLoadFolderTable(string ttl, string fld, int flg)
         {
             ArticleGlobals.FolderSettingTable table = ArticleGlobals.FolderSettingTable.New();
             ArticleGlobals.FolderSetting folder;

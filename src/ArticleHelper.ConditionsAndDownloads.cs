@@ -191,7 +191,7 @@ namespace ArticleInfo
                     if (FenleTro.ArticleGlobals.ArticleInfoForm.dlgSavFil.ShowDialog() == DialogResult.OK)
                     { //ファイル出力
                         filOut(FilNamGet2(1), wDat, wCnt, FenleTro.ArticleGlobals.InfoCharCode, FenleTro.ArticleGlobals.gcInfNewLin);
-                        SaveFieldTable("検索条件", FenleTro.ArticleGlobals.ArticleInfoForm.dlgSavFil.InitialDirectory, 1);
+                        SaveOrLoadFolderTable("検索条件", FenleTro.ArticleGlobals.ArticleInfoForm.dlgSavFil.InitialDirectory, 1);
                         FldTblSet("検索条件", FenleTro.ArticleGlobals.ArticleInfoForm.dlgSavFil.FileName, 1);
                     }
                 }
@@ -202,7 +202,7 @@ namespace ArticleInfo
                     if (FenleTro.ArticleGlobals.ArticleInfoForm.dlgRedFil.ShowDialog() == DialogResult.OK)
                     {
                         wCnt = ReadFileLines(FilNamGet2(0), wDat, FenleTro.ArticleGlobals.InfoCharCode);
-                        SaveFieldTable("検索条件", FenleTro.ArticleGlobals.ArticleInfoForm.dlgRedFil.InitialDirectory, 1);
+                        SaveOrLoadFolderTable("検索条件", FenleTro.ArticleGlobals.ArticleInfoForm.dlgRedFil.InitialDirectory, 1);
                         FldTblSet("検索条件", FenleTro.ArticleGlobals.ArticleInfoForm.dlgRedFil.FileName, 0);
                         // Files with fewer than two lines (no value row) are read and their folder
                         // remembered, but the conditions are left as they were.
@@ -281,7 +281,7 @@ namespace ArticleInfo
                         // disk, the file is reported, and the method returns false.
                         wPic.Image.Save(wSavFilNam, ImageFormat.Jpeg);
                     }
-                    SaveFieldTable("商品画像", FenleTro.ArticleGlobals.ArticleInfoForm.dlgSavFil.InitialDirectory, 1);
+                    SaveOrLoadFolderTable("商品画像", FenleTro.ArticleGlobals.ArticleInfoForm.dlgSavFil.InitialDirectory, 1);
                     FldTblSet("商品画像", FenleTro.ArticleGlobals.ArticleInfoForm.dlgSavFil.FileName, 1);
                 }
                 wFnc = true;
@@ -371,7 +371,7 @@ namespace ArticleInfo
                                 wDat[0] = wData;
                                 filOut(wSavFil, wDat, wCnt, FenleTro.ArticleGlobals.InfoCharCode, FenleTro.ArticleGlobals.gcInfNewLin);
                             }//バイナリかテキスト出力か
-                            SaveFieldTable(FenleTro.ArticleGlobals.MaterialData, FenleTro.ArticleGlobals.ArticleInfoForm.dlgSavFil.InitialDirectory, 1);
+                            SaveOrLoadFolderTable(FenleTro.ArticleGlobals.MaterialData, FenleTro.ArticleGlobals.ArticleInfoForm.dlgSavFil.InitialDirectory, 1);
                             FldTblSet(FenleTro.ArticleGlobals.MaterialData, FenleTro.ArticleGlobals.ArticleInfoForm.dlgSavFil.FileName, 1);
                             // The stream is closed per item, but wStm keeps the closed reference.
                             // The finally block closes it again, which Stream allows.

@@ -783,7 +783,7 @@ namespace ArticleInfo
                         oCtl.Text = FilNamGet2(0);
                         // The chosen folder is saved first, then the field table is refreshed from
                         // the selected file; in folder mode no file is passed.
-                        SaveFieldTable(ttl, ArticleGlobals.ArticleInfoForm.dlgRedFil.InitialDirectory, 1);
+                        SaveOrLoadFolderTable(ttl, ArticleGlobals.ArticleInfoForm.dlgRedFil.InitialDirectory, 1);
                         FldTblSet(ttl, ArticleGlobals.ArticleInfoForm.dlgRedFil.FileName, 0);
                     }
                 }
@@ -794,7 +794,7 @@ namespace ArticleInfo
                     if (ArticleGlobals.ArticleInfoForm.dlgFld.ShowDialog(ArticleGlobals.ArticleInfoForm) == DialogResult.OK)
                     {
                         oCtl.Text = ArticleGlobals.ArticleInfoForm.dlgFld.SelectedPath;
-                        SaveFieldTable(ttl, ArticleGlobals.ArticleInfoForm.dlgFld.SelectedPath, 1);
+                        SaveOrLoadFolderTable(ttl, ArticleGlobals.ArticleInfoForm.dlgFld.SelectedPath, 1);
                         FldTblSet(ttl, "", 0);
                     }
                 }

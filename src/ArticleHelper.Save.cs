@@ -14,7 +14,7 @@ namespace ArticleInfo
             FilDlgSet(ttl, 1);
             if (ArticleGlobals.ArticleInfoForm.dlgSavFil.ShowDialog() == DialogResult.OK) {
                 filOut(FilNamGet2(1), lin, lin.Length, ArticleGlobals.InfoCharCode, ArticleGlobals.gcInfNewLin);
-                SaveFieldTable(ttl, ArticleGlobals.ArticleInfoForm.dlgSavFil.InitialDirectory, 1);
+                SaveOrLoadFolderTable(ttl, ArticleGlobals.ArticleInfoForm.dlgSavFil.InitialDirectory, 1);
                 FldTblSet(ttl, ArticleGlobals.ArticleInfoForm.dlgSavFil.FileName, 1);
             }
         }

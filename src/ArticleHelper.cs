@@ -320,7 +320,7 @@ namespace ArticleInfo
                 //設定無しは問い合わせチェックを行う
                 if (!FenleTro.ArticleGlobals.OwnFlag && !FenleTro.ArticleGlobals.UserFlag) FenleTro.ArticleGlobals.ArticleInfoForm.timChk.Enabled = true;
 
-                SaveFieldTable("", "", 0);
+                SaveOrLoadFolderTable("", "", 0);
 
                 bSta = true;
             }
