@@ -371,7 +371,7 @@ namespace ArticleInfo
 
                                 // A short pause between page requests spaces out the calls to the
                                 // API.
-                                System.Threading.Thread.Sleep(100);                             // スレッドスリープ
+                                System.Threading.Thread.Sleep(FenleTro.ArticleGlobals.REQ_WAT_TIM);                             // スレッドスリープ
 
                                 xNodLst = xmlDoc.SelectNodes("/ArticleSearch2/Articles/Article");
 

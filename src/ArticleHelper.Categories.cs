@@ -174,9 +174,9 @@ namespace ArticleInfo
                         ArticleGlobals.goCtgAll.txtCtgGet.Text = cod != "" ? " " + cod + " ： " + ArticleGlobals.CategoryTableAlt.Items[cod] : "";
                         ArticleGlobals.goCtgAll.txtCtgGet.BackColor = Color.FromArgb(192, 255, 255);
                         CtgSet(cod, ref ArticleGlobals.CategoryTableAlt);
-                        Thread.Sleep(100);
+                        Thread.Sleep(ArticleGlobals.REQ_WAT_TIM);
                         ArticleGlobals.giReqCnt++;
-                        if (ArticleGlobals.giReqCnt >= 50 || ArticleGlobals.ArticleInfoForm.timLck.Enabled) {
+                        if (ArticleGlobals.giReqCnt >= ArticleGlobals.REQ_LMT_MAX || ArticleGlobals.ArticleInfoForm.timLck.Enabled) {
                             ArticleGlobals.giReqCnt = 0;
                             ArticleGlobals.goCtgAll.txtCtgGet.Text += "（待ち）";
                             ArticleGlobals.goCtgAll.txtCtgGet.BackColor = Color.FromArgb(255, 255, 192);

@@ -99,7 +99,7 @@ namespace ArticleInfo
                     ArticleGlobals.giArtCntGet = Convert.ToInt32(count);
                     // The fetch count is capped at 100 while the page size keeps the full selected
                     // value, so a choice of 200 fetches 100 and pages by 200.
-                    if (ArticleGlobals.giArtCntGet > 100) ArticleGlobals.giArtCntGet = 100;
+                    if (ArticleGlobals.giArtCntGet > ArticleGlobals.ART_CNT_GET) ArticleGlobals.giArtCntGet = ArticleGlobals.ART_CNT_GET;
                     ArticleGlobals.giArtCntPag = Convert.ToInt32(count);
                 }
                 result = true;

@@ -496,8 +496,8 @@ namespace ArticleInfo
 
                 webReq = (HttpWebRequest)WebRequest.Create(UrlGet(cmd));
                 webReq.Method = "GET";
-                // The timeout is 60000 ms, which is 60 seconds, for the whole GetResponse call.
-                webReq.Timeout = 60000;
+                // The timeout, REQ_TIM (60 seconds), is for the whole GetResponse call.
+                webReq.Timeout = REQ_TIM;
                 // An empty proxy sends the request directly and skips the system proxy settings.
                 webReq.Proxy = System.Net.GlobalProxySelection.GetEmptyWebProxy();
 

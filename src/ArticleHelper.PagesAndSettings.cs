@@ -738,7 +738,7 @@ namespace ArticleInfo
                     ArticleGlobals.InfoReplaceForm.txtLstPagOut.Text = "";
 
                     // The per-page count is reset to the list entry matching 20.
-                    ArticleGlobals.InfoReplaceForm.cmbLstPagInfCnt.Text = SelLstKey(ArticleGlobals.InfoPageOptions, 20.ToString());
+                    ArticleGlobals.InfoReplaceForm.cmbLstPagInfCnt.Text = SelLstKey(ArticleGlobals.InfoPageOptions, ArticleGlobals.INF_CNT_PAG_2.ToString());
                 }
 
                 //------------------------------

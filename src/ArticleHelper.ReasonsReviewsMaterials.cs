@@ -121,7 +121,7 @@ namespace ArticleInfo
                 ArticleGlobals.ReasonOptions = ArticleHelper.ArtLstGet(ArticleGlobals.ReasonTableAlt, "ArticleId", "ArticleName");
                 ArticleHelper.SelLstSet(ArticleGlobals.ReasonView.ArticleComboBox, ArticleGlobals.ReasonOptions);
 
-                ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdRsn, ArticleGlobals.ArticleInfoForm.btnRsnSav, ArticleGlobals.ReasonTableAlt, "ダブルクリックで理由情報の詳細を表示します\r\nシングルクリックで理由を選択します", 5000);
+                ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdRsn, ArticleGlobals.ArticleInfoForm.btnRsnSav, ArticleGlobals.ReasonTableAlt, "ダブルクリックで理由情報の詳細を表示します\r\nシングルクリックで理由を選択します", ArticleGlobals.INF_CNT_PAG);
                 // The save target name combines the information kind with the product code, using
                 // a csv extension.
                 ArticleHelper.FldTblSet("理由情報", ArticleHelper.FilNamSet2("理由情報", cArtIdSel, "csv"), 1);
@@ -273,7 +273,7 @@ namespace ArticleInfo
                 ArticleGlobals.ReviewOptions = ArticleHelper.ArtLstGet(ArticleGlobals.ReviewTableAlt, "ArticleId", "ArticleName");
                 ArticleHelper.SelLstSet(ArticleGlobals.ReviewView.articleComboBox, ArticleGlobals.ReviewOptions);
 
-                ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdRvw, ArticleGlobals.ArticleInfoForm.btnRvwSav, ArticleGlobals.ReviewTableAlt, "ダブルクリックで感想情報の詳細を表示します\r\nシングルクリックで感想を選択します", 5000);
+                ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdRvw, ArticleGlobals.ArticleInfoForm.btnRvwSav, ArticleGlobals.ReviewTableAlt, "ダブルクリックで感想情報の詳細を表示します\r\nシングルクリックで感想を選択します", ArticleGlobals.INF_CNT_PAG);
                 ArticleHelper.FldTblSet("感想情報", ArticleHelper.FilNamSet2("感想情報", cArtIdSel, "csv"), 1);
 
                 bRet = true;
@@ -419,7 +419,7 @@ namespace ArticleInfo
                 ArticleGlobals.MaterialOptions = ArticleHelper.ArtLstGet(ArticleGlobals.MaterialTableAlt, "ArticleId", "");
                 ArticleHelper.SelLstSet(ArticleGlobals.MaterialView.cmbArt, ArticleGlobals.MaterialOptions);
 
-                ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdMat, ArticleGlobals.ArticleInfoForm.btnMatSav, ArticleGlobals.MaterialTableAlt, "ダブルクリックで素材情報の詳細を表示します\r\nシングルクリックで素材を選択します", 5000);
+                ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdMat, ArticleGlobals.ArticleInfoForm.btnMatSav, ArticleGlobals.MaterialTableAlt, "ダブルクリックで素材情報の詳細を表示します\r\nシングルクリックで素材を選択します", ArticleGlobals.INF_CNT_PAG);
                 ArticleHelper.FldTblSet("素材情報", ArticleHelper.FilNamSet2("素材情報", cArtIdSel, "csv"), 1);
 
                 bRet = true;
@@ -498,15 +498,15 @@ namespace ArticleInfo
                     // the image is wider than 4:3, the width is limited. For example, 1280 × 720
                     // becomes 640 × 360 (720*640/1280). Integer division truncates. An image
                     // within the box keeps its own size.
-                    if ((float)oSiz.Width / oSiz.Height >= 640F / 480 && oSiz.Width > 640)
+                    if ((float)oSiz.Width / oSiz.Height >= (float)ArticleGlobals.IMG_FW_DSP / ArticleGlobals.IMG_FH_DSP && oSiz.Width > ArticleGlobals.IMG_FW_DSP)
                     {
-                        oSiz.Height = oSiz.Height * 640 / oSiz.Width;
-                        oSiz.Width = 640;
+                        oSiz.Height = oSiz.Height * ArticleGlobals.IMG_FW_DSP / oSiz.Width;
+                        oSiz.Width = ArticleGlobals.IMG_FW_DSP;
                     }
-                    else if ((float)oSiz.Width / oSiz.Height < 640F / 480 && oSiz.Height > 480)
+                    else if ((float)oSiz.Width / oSiz.Height < (float)ArticleGlobals.IMG_FW_DSP / ArticleGlobals.IMG_FH_DSP && oSiz.Height > ArticleGlobals.IMG_FH_DSP)
                     {
-                        oSiz.Width = oSiz.Width * 480 / oSiz.Height;
-                        oSiz.Height = 480;
+                        oSiz.Width = oSiz.Width * ArticleGlobals.IMG_FH_DSP / oSiz.Height;
+                        oSiz.Height = ArticleGlobals.IMG_FH_DSP;
                     }
 
                     // Only the picture box is resized. The Bitmap keeps its full size, and the
