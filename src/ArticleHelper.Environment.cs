@@ -129,7 +129,7 @@ namespace ArticleInfo
 							WK.ArticleGlobals.ArticleInfoForm.lblArtImgSiz.ForeColor = cl;
 							WK.ArticleGlobals.ArticleInfoForm.lblInfChrCod.ForeColor = cl;
 							WK.ArticleGlobals.ArticleInfoForm.lblInfNewLin.ForeColor = cl;
-							WK.ArticleGlobals.ArticleInfoForm.PageCharCodeLabel.ForeColor = cl;
+							WK.ArticleGlobals.ArticleInfoForm.lblPagChrCod.ForeColor = cl;
 							WK.ArticleGlobals.ArticleInfoForm.lblPagNewLin.ForeColor = cl;
 							WK.ArticleGlobals.ArticleInfoForm.lblPrgDvl.ForeColor = cl;
 							WK.ArticleGlobals.ArticleInfoForm.lblPrgNam.ForeColor = cl;
@@ -343,7 +343,7 @@ namespace ArticleInfo
 					if (!flg) WK.ArticleGlobals.ArticleInfoForm.btnArtFnd2.Enabled = flg;
 					if (!flg) WK.ArticleGlobals.ArticleInfoForm.btnRsnDsp.Enabled = flg;
 					WK.ArticleGlobals.ArticleInfoForm.btnRsnFnd.Enabled = flg;
-					if (!flg) WK.ArticleGlobals.ArticleInfoForm.ReviewDisplayButton.Enabled = flg;
+					if (!flg) WK.ArticleGlobals.ArticleInfoForm.btnRvwDsp.Enabled = flg;
 					WK.ArticleGlobals.ArticleInfoForm.btnRvwFnd.Enabled = flg;
 					if (!flg) WK.ArticleGlobals.ArticleInfoForm.btnMatDsp.Enabled = flg;
 					WK.ArticleGlobals.ArticleInfoForm.btnMatFnd.Enabled = flg;

@@ -119,7 +119,7 @@ namespace ArticleInfo
                 ArticleHelper.ItmGet(ArticleGlobals.ReasonTableAlt);
 
                 ArticleGlobals.ReasonOptions = ArticleHelper.ArtLstGet(ArticleGlobals.ReasonTableAlt, "ArticleId", "ArticleName");
-                ArticleHelper.SelLstSet(ArticleGlobals.ReasonView.ArticleComboBox, ArticleGlobals.ReasonOptions);
+                ArticleHelper.SelLstSet(ArticleGlobals.ReasonView.cmbArt, ArticleGlobals.ReasonOptions);
 
                 ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdRsn, ArticleGlobals.ArticleInfoForm.btnRsnSav, ArticleGlobals.ReasonTableAlt, "ダブルクリックで理由情報の詳細を表示します\r\nシングルクリックで理由を選択します", ArticleGlobals.INF_CNT_PAG);
                 // The save target name combines the information kind with the product code, using
@@ -152,15 +152,15 @@ namespace ArticleInfo
             {
                 // The selected combo text maps to a table key. Text that is not in the map throws,
                 // and the method returns false without changing the labels.
-                cRsnTblKey = ArticleGlobals.ReasonOptions[ArticleGlobals.ReasonView.ArticleComboBox.Text];
+                cRsnTblKey = ArticleGlobals.ReasonOptions[ArticleGlobals.ReasonView.cmbArt.Text];
                 oRsnTblDat = ArticleGlobals.ReasonTableAlt.ItemTables[cRsnTblKey];
 
-                ArticleHelper.DisplayInBrowser(ArticleGlobals.ReasonView.ReasonBrowser, ArticleGlobals.ReasonView.ReasonLabel.Text, oRsnTblDat.Items["Text"]);
-                ArticleGlobals.ReasonView.GroupIdValueLabel.Text = oRsnTblDat.Items["ArticleGroupId"];
-                ArticleGlobals.ReasonView.WriterNameValueLabel.Text = oRsnTblDat.Items["Name"];
+                ArticleHelper.DisplayInBrowser(ArticleGlobals.ReasonView.brwRsn, ArticleGlobals.ReasonView.lblRsn.Text, oRsnTblDat.Items["Text"]);
+                ArticleGlobals.ReasonView.lblGrpId2.Text = oRsnTblDat.Items["ArticleGroupId"];
+                ArticleGlobals.ReasonView.lblWrtNam2.Text = oRsnTblDat.Items["Name"];
                 ArticleGlobals.ReasonView.lblAgeWrd2.Text = oRsnTblDat.Items["AetasWord"];
-                ArticleGlobals.ReasonView.SexValueLabel.Text = oRsnTblDat.Items["GenderWord"];
-                ArticleGlobals.ReasonView.RegisteredAtValueLabel.Text = oRsnTblDat.Items["CreatedAt"];
+                ArticleGlobals.ReasonView.lblSexWrd2.Text = oRsnTblDat.Items["GenderWord"];
+                ArticleGlobals.ReasonView.lblEntTim2.Text = oRsnTblDat.Items["CreatedAt"];
 
                 bRet = true;
             }
@@ -271,7 +271,7 @@ namespace ArticleInfo
                 ArticleHelper.ItmGet(ArticleGlobals.ReviewTableAlt);
 
                 ArticleGlobals.ReviewOptions = ArticleHelper.ArtLstGet(ArticleGlobals.ReviewTableAlt, "ArticleId", "ArticleName");
-                ArticleHelper.SelLstSet(ArticleGlobals.ReviewView.articleComboBox, ArticleGlobals.ReviewOptions);
+                ArticleHelper.SelLstSet(ArticleGlobals.ReviewView.cmbArt, ArticleGlobals.ReviewOptions);
 
                 ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdRvw, ArticleGlobals.ArticleInfoForm.btnRvwSav, ArticleGlobals.ReviewTableAlt, "ダブルクリックで感想情報の詳細を表示します\r\nシングルクリックで感想を選択します", ArticleGlobals.INF_CNT_PAG);
                 ArticleHelper.FldTblSet("感想情報", ArticleHelper.FilNamSet2("感想情報", cArtIdSel, "csv"), 1);
@@ -301,16 +301,16 @@ namespace ArticleInfo
             try
             {
                 // Text that is not in the options map throws, and the method returns false.
-                cRvwTblKey = ArticleGlobals.ReviewOptions[ArticleGlobals.ReviewView.articleComboBox.Text];
+                cRvwTblKey = ArticleGlobals.ReviewOptions[ArticleGlobals.ReviewView.cmbArt.Text];
                 oRvwTblDat = ArticleGlobals.ReviewTableAlt.ItemTables[cRvwTblKey];
 
-                ArticleHelper.DisplayInBrowser(ArticleGlobals.ReviewView.reviewBrowser, ArticleGlobals.ReviewView.reviewLabel.Text, oRvwTblDat.Items["Text"]);
-                ArticleGlobals.ReviewView.groupIdValueLabel.Text = oRvwTblDat.Items["ArticleGroupId"];
-                ArticleGlobals.ReviewView.ratingValueLabel.Text = oRvwTblDat.Items["Rating"];
-                ArticleGlobals.ReviewView.writerNameValueLabel.Text = oRvwTblDat.Items["Name"];
+                ArticleHelper.DisplayInBrowser(ArticleGlobals.ReviewView.brwRvw, ArticleGlobals.ReviewView.lblRvw.Text, oRvwTblDat.Items["Text"]);
+                ArticleGlobals.ReviewView.lblGrpId2.Text = oRvwTblDat.Items["ArticleGroupId"];
+                ArticleGlobals.ReviewView.lblRat2.Text = oRvwTblDat.Items["Rating"];
+                ArticleGlobals.ReviewView.lblWrtNam2.Text = oRvwTblDat.Items["Name"];
                 ArticleGlobals.ReviewView.lblAgeWrd2.Text = oRvwTblDat.Items["AetasWord"];
-                ArticleGlobals.ReviewView.sexValueLabel.Text = oRvwTblDat.Items["GenderWord"];
-                ArticleGlobals.ReviewView.entryTimeValueLabel.Text = oRvwTblDat.Items["CreatedAt"];
+                ArticleGlobals.ReviewView.lblSexWrd2.Text = oRvwTblDat.Items["GenderWord"];
+                ArticleGlobals.ReviewView.lblEntTim2.Text = oRvwTblDat.Items["CreatedAt"];
 
                 bRet = true;
             }

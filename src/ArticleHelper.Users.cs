@@ -40,7 +40,7 @@ namespace ArticleInfo
 
                 FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrAdd.Enabled = true;
                 FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrDel.Enabled = false;
-                FenleTro.ArticleGlobals.ArticleInfoForm.UserChangeButton.Enabled = false;
+                FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrChg.Enabled = false;
             }
 
             // Lets the wait cursor and the reset count and button states paint before the blocking

@@ -75,7 +75,7 @@ namespace ArticleInfo
                 //共通表示
                 FenleTro.ArticleGlobals.ArticleInfoForm.Text = "商品情報取得 [ArtcileInfo]";
                 FenleTro.ArticleGlobals.UserView.Text = "ユーザー情報表示";
-                FenleTro.ArticleGlobals.ArticleInfoForm.UserChangeButton.Text = "ユーザー情報変更";
+                FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrChg.Text = "ユーザー情報変更";
                 FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrDel.Text = "ユーザー情報削除";
                 FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrAdd.Text = "ユーザー情報追加";
 
@@ -228,10 +228,10 @@ namespace ArticleInfo
                 FenleTro.ArticleGlobals.ArticleView.brwMdl.Document.Click += new HtmlElementEventHandler(brwDoc_Click);
                 FenleTro.ArticleGlobals.ArticleView.brwTag.DocumentText = "";
                 FenleTro.ArticleGlobals.ArticleView.brwTag.Document.Click += new HtmlElementEventHandler(brwDoc_Click);
-                FenleTro.ArticleGlobals.ReasonView.ReasonBrowser.DocumentText = "";
-                FenleTro.ArticleGlobals.ReasonView.ReasonBrowser.Document.Click += new HtmlElementEventHandler(brwDoc_Click);
-                FenleTro.ArticleGlobals.ReviewView.reviewBrowser.DocumentText = "";
-                FenleTro.ArticleGlobals.ReviewView.reviewBrowser.Document.Click += new HtmlElementEventHandler(brwDoc_Click);
+                FenleTro.ArticleGlobals.ReasonView.brwRsn.DocumentText = "";
+                FenleTro.ArticleGlobals.ReasonView.brwRsn.Document.Click += new HtmlElementEventHandler(brwDoc_Click);
+                FenleTro.ArticleGlobals.ReviewView.brwRvw.DocumentText = "";
+                FenleTro.ArticleGlobals.ReviewView.brwRvw.Document.Click += new HtmlElementEventHandler(brwDoc_Click);
                 }
                 catch (Exception ex)
                 {

@@ -29,7 +29,7 @@ namespace ArticleInfo
         {
             try
             {
-                PageCharCodeLabel.ForeColor = System.Drawing.Color.Red;
+                lblPagChrCod.ForeColor = System.Drawing.Color.Red;
 
                 // ﾒﾆｭｰ使用可
                 ArticleHelper.EnvSetEnb(true);
@@ -281,7 +281,7 @@ namespace ArticleInfo
         {
             try
             {
-                this.ReviewDisplayButton.Enabled = true;
+                this.btnRvwDsp.Enabled = true;
             }
             catch (Exception ex)
             {
@@ -312,7 +312,7 @@ namespace ArticleInfo
                 // ダブルクリックのマウスアップはスルー
                 if (!FenleTro.ArticleGlobals.DuplicateFlag)
                 {
-                    ArticleHelper.HandleGridSelection((DataGridView)sender, this.ReviewDisplayButton, e.RowIndex, e.ColumnIndex);
+                    ArticleHelper.HandleGridSelection((DataGridView)sender, this.btnRvwDsp, e.RowIndex, e.ColumnIndex);
                 }
                 else
                 {
@@ -331,9 +331,9 @@ namespace ArticleInfo
             try
             {
                 // 詳細ボタンにフォーカス有りの場合はスルー
-                if (!this.ReviewDisplayButton.Focused)
+                if (!this.btnRvwDsp.Focused)
                 {
-                    this.ReviewDisplayButton.Enabled = false;
+                    this.btnRvwDsp.Enabled = false;
                     ((DataGridView)sender).CurrentCell = null;
                 }
             }
@@ -423,7 +423,7 @@ namespace ArticleInfo
         {
             try
             {
-                this.UserChangeButton.Enabled = true;
+                this.btnUsrChg.Enabled = true;
                 this.btnUsrDel.Enabled = true;
             }
             catch (Exception ex)
@@ -460,7 +460,7 @@ namespace ArticleInfo
                 {
                     // Change and delete buttons share one selection, so each is updated for the
                     // same cell.
-                    ArticleHelper.HandleGridSelection((DataGridView)sender, this.UserChangeButton, e.RowIndex, e.ColumnIndex);
+                    ArticleHelper.HandleGridSelection((DataGridView)sender, this.btnUsrChg, e.RowIndex, e.ColumnIndex);
                     ArticleHelper.HandleGridSelection((DataGridView)sender, this.btnUsrDel, e.RowIndex, e.ColumnIndex);
                 }
                 else
@@ -480,9 +480,9 @@ namespace ArticleInfo
             try
             {
                 // 変更・削除ボタンにフォーカス有りの場合はスルー
-                if (!this.UserChangeButton.Focused && !this.btnUsrDel.Focused)
+                if (!this.btnUsrChg.Focused && !this.btnUsrDel.Focused)
                 {
-                    this.UserChangeButton.Enabled = false;
+                    this.btnUsrChg.Enabled = false;
                     this.btnUsrDel.Enabled = false;
                     ((DataGridView)sender).CurrentCell = null;
                 }

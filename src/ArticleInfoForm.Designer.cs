@@ -170,7 +170,7 @@ namespace ArticleInfo
             this.chkGrpInc = new System.Windows.Forms.CheckBox();
             this.tabRvw = new System.Windows.Forms.TabPage();
             this.btnRvwRep = new System.Windows.Forms.Button();
-            this.ReviewDisplayButton = new System.Windows.Forms.Button();
+            this.btnRvwDsp = new System.Windows.Forms.Button();
             this.txtRvwCnt = new System.Windows.Forms.TextBox();
             this.lblRvwCnt = new System.Windows.Forms.Label();
             this.cmbArt2 = new System.Windows.Forms.ComboBox();
@@ -219,7 +219,7 @@ namespace ArticleInfo
             this.cmbPagNewLin = new System.Windows.Forms.ComboBox();
             this.lblPagNewLin = new System.Windows.Forms.Label();
             this.cmbPagChrCod = new System.Windows.Forms.ComboBox();
-            this.PageCharCodeLabel = new System.Windows.Forms.Label();
+            this.lblPagChrCod = new System.Windows.Forms.Label();
             this.cmbArtImgSiz = new System.Windows.Forms.ComboBox();
             this.lblArtImgSiz = new System.Windows.Forms.Label();
             this.cmbInfNewLin = new System.Windows.Forms.ComboBox();
@@ -246,7 +246,7 @@ namespace ArticleInfo
             this.btnUsrAdd = new System.Windows.Forms.Button();
             this.txtUsrCnt = new System.Windows.Forms.TextBox();
             this.lblUsrCnt = new System.Windows.Forms.Label();
-            this.UserChangeButton = new System.Windows.Forms.Button();
+            this.btnUsrChg = new System.Windows.Forms.Button();
             this.grdUsr = new System.Windows.Forms.DataGridView();
             this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.UsrId = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -1411,7 +1411,7 @@ namespace ArticleInfo
             // 
             this.tabRvw.BackgroundImage = global::ArticleInfo.Properties.Resources.back_1;
             this.tabRvw.Controls.Add(this.btnRvwRep);
-            this.tabRvw.Controls.Add(this.ReviewDisplayButton);
+            this.tabRvw.Controls.Add(this.btnRvwDsp);
             this.tabRvw.Controls.Add(this.txtRvwCnt);
             this.tabRvw.Controls.Add(this.lblRvwCnt);
             this.tabRvw.Controls.Add(this.cmbArt2);
@@ -1441,17 +1441,17 @@ namespace ArticleInfo
             this.btnRvwRep.UseVisualStyleBackColor = true;
             this.btnRvwRep.Click += new System.EventHandler(this.btnRvwRep_Click);
             // 
-            // ReviewDisplayButton
+            // btnRvwDsp
             // 
-            this.ReviewDisplayButton.Enabled = false;
-            this.ReviewDisplayButton.Location = new System.Drawing.Point(520, 24);
-            this.ReviewDisplayButton.Name = "btnRvwDsp";
-            this.ReviewDisplayButton.Size = new System.Drawing.Size(120, 24);
-            this.ReviewDisplayButton.TabIndex = 115;
-            this.ReviewDisplayButton.Text = "感想情報表示";
-            this.tipExp.SetToolTip(this.ReviewDisplayButton, "選択した感想情報の詳細を表示します");
-            this.ReviewDisplayButton.UseVisualStyleBackColor = true;
-            this.ReviewDisplayButton.Click += new System.EventHandler(this.btnRvwDsp_Click);
+            this.btnRvwDsp.Enabled = false;
+            this.btnRvwDsp.Location = new System.Drawing.Point(520, 24);
+            this.btnRvwDsp.Name = "btnRvwDsp";
+            this.btnRvwDsp.Size = new System.Drawing.Size(120, 24);
+            this.btnRvwDsp.TabIndex = 115;
+            this.btnRvwDsp.Text = "感想情報表示";
+            this.tipExp.SetToolTip(this.btnRvwDsp, "選択した感想情報の詳細を表示します");
+            this.btnRvwDsp.UseVisualStyleBackColor = true;
+            this.btnRvwDsp.Click += new System.EventHandler(this.btnRvwDsp_Click);
             // 
             // txtRvwCnt
             // 
@@ -2037,7 +2037,7 @@ namespace ArticleInfo
             this.grpFil.Controls.Add(this.cmbPagNewLin);
             this.grpFil.Controls.Add(this.lblPagNewLin);
             this.grpFil.Controls.Add(this.cmbPagChrCod);
-            this.grpFil.Controls.Add(this.PageCharCodeLabel);
+            this.grpFil.Controls.Add(this.lblPagChrCod);
             this.grpFil.Controls.Add(this.cmbArtImgSiz);
             this.grpFil.Controls.Add(this.lblArtImgSiz);
             this.grpFil.Controls.Add(this.cmbInfNewLin);
@@ -2091,15 +2091,15 @@ namespace ArticleInfo
             this.tipExp.SetToolTip(this.cmbPagChrCod, "ホームページファイルの文字コードを選択して下さい");
             this.cmbPagChrCod.TextChanged += new System.EventHandler(this.cmbPagChrCod_TextChanged);
             // 
-            // PageCharCodeLabel
+            // lblPagChrCod
             // 
-            this.PageCharCodeLabel.BackColor = System.Drawing.Color.Transparent;
-            this.PageCharCodeLabel.Location = new System.Drawing.Point(24, 104);
-            this.PageCharCodeLabel.Name = "lblPagChrCod";
-            this.PageCharCodeLabel.Size = new System.Drawing.Size(150, 24);
-            this.PageCharCodeLabel.TabIndex = 197;
-            this.PageCharCodeLabel.Text = "ページ文字コード：";
-            this.PageCharCodeLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblPagChrCod.BackColor = System.Drawing.Color.Transparent;
+            this.lblPagChrCod.Location = new System.Drawing.Point(24, 104);
+            this.lblPagChrCod.Name = "lblPagChrCod";
+            this.lblPagChrCod.Size = new System.Drawing.Size(150, 24);
+            this.lblPagChrCod.TabIndex = 197;
+            this.lblPagChrCod.Text = "ページ文字コード：";
+            this.lblPagChrCod.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // cmbArtImgSiz
             // 
@@ -2359,7 +2359,7 @@ namespace ArticleInfo
             this.tabMnt.Controls.Add(this.btnUsrAdd);
             this.tabMnt.Controls.Add(this.txtUsrCnt);
             this.tabMnt.Controls.Add(this.lblUsrCnt);
-            this.tabMnt.Controls.Add(this.UserChangeButton);
+            this.tabMnt.Controls.Add(this.btnUsrChg);
             this.tabMnt.Controls.Add(this.grdUsr);
             this.tabMnt.Controls.Add(this.btnUsrGet);
             this.tabMnt.Controls.Add(this.btnUsrSav);
@@ -2415,17 +2415,17 @@ namespace ArticleInfo
             this.lblUsrCnt.Text = "ユーザー取得数：";
             this.lblUsrCnt.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // UserChangeButton
+            // btnUsrChg
             // 
-            this.UserChangeButton.Enabled = false;
-            this.UserChangeButton.Location = new System.Drawing.Point(520, 24);
-            this.UserChangeButton.Name = "btnUsrChg";
-            this.UserChangeButton.Size = new System.Drawing.Size(120, 24);
-            this.UserChangeButton.TabIndex = 234;
-            this.UserChangeButton.Text = "ユーザー情報変更";
-            this.tipExp.SetToolTip(this.UserChangeButton, "選択したユーザー情報を変更します");
-            this.UserChangeButton.UseVisualStyleBackColor = true;
-            this.UserChangeButton.Click += new System.EventHandler(this.btnUsr_Click);
+            this.btnUsrChg.Enabled = false;
+            this.btnUsrChg.Location = new System.Drawing.Point(520, 24);
+            this.btnUsrChg.Name = "btnUsrChg";
+            this.btnUsrChg.Size = new System.Drawing.Size(120, 24);
+            this.btnUsrChg.TabIndex = 234;
+            this.btnUsrChg.Text = "ユーザー情報変更";
+            this.tipExp.SetToolTip(this.btnUsrChg, "選択したユーザー情報を変更します");
+            this.btnUsrChg.UseVisualStyleBackColor = true;
+            this.btnUsrChg.Click += new System.EventHandler(this.btnUsr_Click);
             // 
             // grdUsr
             // 

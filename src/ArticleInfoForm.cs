@@ -97,7 +97,7 @@ namespace ArticleInfo
         public Label lblPrgDvl;
         public Label lblErr;
         public Button btnCtgParSel;
-        public Button ReviewDisplayButton;
+        public Button btnRvwDsp;
         public Button btnArtDsp;
         public Button btnRsnDsp;
         public TextBox txtPag;
@@ -128,7 +128,7 @@ namespace ArticleInfo
         public DataGridView grdUsr;
         public Button btnUsrGet;
         public Button btnUsrSav;
-        public Button UserChangeButton;
+        public Button btnUsrChg;
         public TextBox txtUsrCnt;
         public Label lblUsrCnt;
         public Button btnUsrAdd;
@@ -159,7 +159,7 @@ namespace ArticleInfo
         public ComboBox cmbPagNewLin;
         public Label lblPagNewLin;
         public ComboBox cmbPagChrCod;
-        public Label PageCharCodeLabel;
+        public Label lblPagChrCod;
         public Timer timChk;
         public Label lblUsrId2;
         private DataGridViewTextBoxColumn No;

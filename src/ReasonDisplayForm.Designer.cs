@@ -24,21 +24,21 @@ namespace ArticleInfo
 		//Windows フォーム デザイナーで必要です。
 		private System.ComponentModel.IContainer components;
 		public Button btnCls;
-		public Label ArticleLabel;
-		public ComboBox ArticleComboBox;
+		public Label lblArt;
+		public ComboBox cmbArt;
 		public ToolTip tipExp;
-		public Label ReasonLabel;
-		public Label GroupIdLabel;
+		public Label lblRsn;
+		public Label lblGrpId;
 		public Label lblAgeWrd;
-		public Label WriterNameLabel;
-		public Label SexLabel;
-		public Label RegisteredAtLabel;
-		public Label GroupIdValueLabel;
-		public Label WriterNameValueLabel;
+		public Label lblWrtNam;
+		public Label lblSexWrd;
+		public Label lblEntTim;
+		public Label lblGrpId2;
+		public Label lblWrtNam2;
 		public Label lblAgeWrd2;
-		public Label RegisteredAtValueLabel;
-		public Label SexValueLabel;
-		public WebBrowser ReasonBrowser;
+		public Label lblEntTim2;
+		public Label lblSexWrd2;
+		public WebBrowser brwRsn;
 		//メモ: 以下のプロシージャは Windows フォーム デザイナーで必要です。
 		//変更するには、Windows フォーム デザイナーを使用してください。 
 		//コード エディターでは変更しないでください。
@@ -47,21 +47,21 @@ namespace ArticleInfo
 		{
 			this.components = new System.ComponentModel.Container();
 			this.btnCls = new System.Windows.Forms.Button();
-			this.ArticleLabel = new System.Windows.Forms.Label();
-			this.ArticleComboBox = new System.Windows.Forms.ComboBox();
+			this.lblArt = new System.Windows.Forms.Label();
+			this.cmbArt = new System.Windows.Forms.ComboBox();
 			this.tipExp = new System.Windows.Forms.ToolTip(this.components);
-			this.ReasonBrowser = new System.Windows.Forms.WebBrowser();
-			this.ReasonLabel = new System.Windows.Forms.Label();
-			this.GroupIdLabel = new System.Windows.Forms.Label();
+			this.brwRsn = new System.Windows.Forms.WebBrowser();
+			this.lblRsn = new System.Windows.Forms.Label();
+			this.lblGrpId = new System.Windows.Forms.Label();
 			this.lblAgeWrd = new System.Windows.Forms.Label();
-			this.WriterNameLabel = new System.Windows.Forms.Label();
-			this.SexLabel = new System.Windows.Forms.Label();
-			this.RegisteredAtLabel = new System.Windows.Forms.Label();
-			this.GroupIdValueLabel = new System.Windows.Forms.Label();
-			this.WriterNameValueLabel = new System.Windows.Forms.Label();
+			this.lblWrtNam = new System.Windows.Forms.Label();
+			this.lblSexWrd = new System.Windows.Forms.Label();
+			this.lblEntTim = new System.Windows.Forms.Label();
+			this.lblGrpId2 = new System.Windows.Forms.Label();
+			this.lblWrtNam2 = new System.Windows.Forms.Label();
 			this.lblAgeWrd2 = new System.Windows.Forms.Label();
-			this.RegisteredAtValueLabel = new System.Windows.Forms.Label();
-			this.SexValueLabel = new System.Windows.Forms.Label();
+			this.lblEntTim2 = new System.Windows.Forms.Label();
+			this.lblSexWrd2 = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			// 
 			// btnCls
@@ -74,34 +74,34 @@ namespace ArticleInfo
 			this.btnCls.UseVisualStyleBackColor = true;
 			this.btnCls.Click += new System.EventHandler(this.btnCls_Click);
 			// 
-			// ArticleLabel
+			// lblArt
 			// 
-			this.ArticleLabel.BackColor = System.Drawing.Color.Transparent;
-			this.ArticleLabel.Location = new System.Drawing.Point(24, 24);
-			this.ArticleLabel.Name = "ArticleLabel";
-			this.ArticleLabel.Size = new System.Drawing.Size(120, 24);
-			this.ArticleLabel.TabIndex = 0;
-			this.ArticleLabel.Text = "商品：";
-			this.ArticleLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lblArt.BackColor = System.Drawing.Color.Transparent;
+			this.lblArt.Location = new System.Drawing.Point(24, 24);
+			this.lblArt.Name = "lblArt";
+			this.lblArt.Size = new System.Drawing.Size(120, 24);
+			this.lblArt.TabIndex = 0;
+			this.lblArt.Text = "商品：";
+			this.lblArt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// ArticleComboBox
+			// cmbArt
 			// 
-			this.ArticleComboBox.AutoCompleteCustomSource.AddRange(new string[] {
+			this.cmbArt.AutoCompleteCustomSource.AddRange(new string[] {
 	"販売価格設定済",
 	"販売価格未設定"
 });
-			this.ArticleComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.ArticleComboBox.DropDownWidth = 888;
-			this.ArticleComboBox.Font = new System.Drawing.Font("MS UI Gothic", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(128)));
-			this.ArticleComboBox.FormattingEnabled = true;
-			this.ArticleComboBox.ItemHeight = 16;
-			this.ArticleComboBox.Location = new System.Drawing.Point(72, 24);
-			this.ArticleComboBox.Name = "ArticleComboBox";
-			this.ArticleComboBox.Size = new System.Drawing.Size(888, 24);
-			this.ArticleComboBox.TabIndex = 1;
-			this.ArticleComboBox.TextChanged += new System.EventHandler(this.ArticleComboBox_TextChanged);
+			this.cmbArt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbArt.DropDownWidth = 888;
+			this.cmbArt.Font = new System.Drawing.Font("MS UI Gothic", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(128)));
+			this.cmbArt.FormattingEnabled = true;
+			this.cmbArt.ItemHeight = 16;
+			this.cmbArt.Location = new System.Drawing.Point(72, 24);
+			this.cmbArt.Name = "cmbArt";
+			this.cmbArt.Size = new System.Drawing.Size(888, 24);
+			this.cmbArt.TabIndex = 1;
+			this.cmbArt.TextChanged += new System.EventHandler(this.cmbArt_TextChanged);
 			// Mono raises no TextChanged when a list item is chosen.
-			this.ArticleComboBox.SelectedIndexChanged += new System.EventHandler(this.ArticleComboBox_TextChanged);
+			this.cmbArt.SelectedIndexChanged += new System.EventHandler(this.cmbArt_TextChanged);
 			// 
 			// tipExp
 			// 
@@ -110,35 +110,35 @@ namespace ArticleInfo
 			this.tipExp.ReshowDelay = 100;
 			this.tipExp.ShowAlways = true;
 			// 
-			// ReasonBrowser
+			// brwRsn
 			// 
-			this.ReasonBrowser.IsWebBrowserContextMenuEnabled = false;
-			this.ReasonBrowser.Location = new System.Drawing.Point(584, 72);
-			this.ReasonBrowser.MinimumSize = new System.Drawing.Size(20, 20);
-			this.ReasonBrowser.Name = "ReasonBrowser";
-			this.ReasonBrowser.Size = new System.Drawing.Size(375, 120);
-			this.ReasonBrowser.TabIndex = 13;
-			this.tipExp.SetToolTip(this.ReasonBrowser, "クリックで拡大");
+			this.brwRsn.IsWebBrowserContextMenuEnabled = false;
+			this.brwRsn.Location = new System.Drawing.Point(584, 72);
+			this.brwRsn.MinimumSize = new System.Drawing.Size(20, 20);
+			this.brwRsn.Name = "brwRsn";
+			this.brwRsn.Size = new System.Drawing.Size(375, 120);
+			this.brwRsn.TabIndex = 13;
+			this.tipExp.SetToolTip(this.brwRsn, "クリックで拡大");
 			// 
-			// ReasonLabel
+			// lblRsn
 			// 
-			this.ReasonLabel.BackColor = System.Drawing.Color.Transparent;
-			this.ReasonLabel.Location = new System.Drawing.Point(512, 72);
-			this.ReasonLabel.Name = "ReasonLabel";
-			this.ReasonLabel.Size = new System.Drawing.Size(120, 24);
-			this.ReasonLabel.TabIndex = 12;
-			this.ReasonLabel.Text = "購入理由：";
-			this.ReasonLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lblRsn.BackColor = System.Drawing.Color.Transparent;
+			this.lblRsn.Location = new System.Drawing.Point(512, 72);
+			this.lblRsn.Name = "lblRsn";
+			this.lblRsn.Size = new System.Drawing.Size(120, 24);
+			this.lblRsn.TabIndex = 12;
+			this.lblRsn.Text = "購入理由：";
+			this.lblRsn.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// GroupIdLabel
+			// lblGrpId
 			// 
-			this.GroupIdLabel.BackColor = System.Drawing.Color.Transparent;
-			this.GroupIdLabel.Location = new System.Drawing.Point(24, 72);
-			this.GroupIdLabel.Name = "GroupIdLabel";
-			this.GroupIdLabel.Size = new System.Drawing.Size(120, 24);
-			this.GroupIdLabel.TabIndex = 2;
-			this.GroupIdLabel.Text = "商品グループＩＤ：";
-			this.GroupIdLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lblGrpId.BackColor = System.Drawing.Color.Transparent;
+			this.lblGrpId.Location = new System.Drawing.Point(24, 72);
+			this.lblGrpId.Name = "lblGrpId";
+			this.lblGrpId.Size = new System.Drawing.Size(120, 24);
+			this.lblGrpId.TabIndex = 2;
+			this.lblGrpId.Text = "商品グループＩＤ：";
+			this.lblGrpId.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// lblAgeWrd
 			// 
@@ -150,57 +150,57 @@ namespace ArticleInfo
 			this.lblAgeWrd.Text = "年齢：";
 			this.lblAgeWrd.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// WriterNameLabel
+			// lblWrtNam
 			// 
-			this.WriterNameLabel.BackColor = System.Drawing.Color.Transparent;
-			this.WriterNameLabel.Location = new System.Drawing.Point(24, 120);
-			this.WriterNameLabel.Name = "WriterNameLabel";
-			this.WriterNameLabel.Size = new System.Drawing.Size(120, 24);
-			this.WriterNameLabel.TabIndex = 4;
-			this.WriterNameLabel.Text = "投稿者名：";
-			this.WriterNameLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lblWrtNam.BackColor = System.Drawing.Color.Transparent;
+			this.lblWrtNam.Location = new System.Drawing.Point(24, 120);
+			this.lblWrtNam.Name = "lblWrtNam";
+			this.lblWrtNam.Size = new System.Drawing.Size(120, 24);
+			this.lblWrtNam.TabIndex = 4;
+			this.lblWrtNam.Text = "投稿者名：";
+			this.lblWrtNam.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// SexLabel
+			// lblSexWrd
 			// 
-			this.SexLabel.BackColor = System.Drawing.Color.Transparent;
-			this.SexLabel.Location = new System.Drawing.Point(304, 168);
-			this.SexLabel.Name = "SexLabel";
-			this.SexLabel.Size = new System.Drawing.Size(120, 24);
-			this.SexLabel.TabIndex = 10;
-			this.SexLabel.Text = "性別：";
-			this.SexLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lblSexWrd.BackColor = System.Drawing.Color.Transparent;
+			this.lblSexWrd.Location = new System.Drawing.Point(304, 168);
+			this.lblSexWrd.Name = "lblSexWrd";
+			this.lblSexWrd.Size = new System.Drawing.Size(120, 24);
+			this.lblSexWrd.TabIndex = 10;
+			this.lblSexWrd.Text = "性別：";
+			this.lblSexWrd.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// RegisteredAtLabel
+			// lblEntTim
 			// 
-			this.RegisteredAtLabel.BackColor = System.Drawing.Color.Transparent;
-			this.RegisteredAtLabel.Location = new System.Drawing.Point(24, 168);
-			this.RegisteredAtLabel.Name = "RegisteredAtLabel";
-			this.RegisteredAtLabel.Size = new System.Drawing.Size(120, 24);
-			this.RegisteredAtLabel.TabIndex = 6;
-			this.RegisteredAtLabel.Text = "登録日時：";
-			this.RegisteredAtLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lblEntTim.BackColor = System.Drawing.Color.Transparent;
+			this.lblEntTim.Location = new System.Drawing.Point(24, 168);
+			this.lblEntTim.Name = "lblEntTim";
+			this.lblEntTim.Size = new System.Drawing.Size(120, 24);
+			this.lblEntTim.TabIndex = 6;
+			this.lblEntTim.Text = "登録日時：";
+			this.lblEntTim.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// GroupIdValueLabel
+			// lblGrpId2
 			// 
-			this.GroupIdValueLabel.BackColor = System.Drawing.SystemColors.Control;
-			this.GroupIdValueLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.GroupIdValueLabel.Font = new System.Drawing.Font("MS UI Gothic", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(128)));
-			this.GroupIdValueLabel.Location = new System.Drawing.Point(128, 72);
-			this.GroupIdValueLabel.Name = "GroupIdValueLabel";
-			this.GroupIdValueLabel.Size = new System.Drawing.Size(90, 24);
-			this.GroupIdValueLabel.TabIndex = 3;
-			this.GroupIdValueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lblGrpId2.BackColor = System.Drawing.SystemColors.Control;
+			this.lblGrpId2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.lblGrpId2.Font = new System.Drawing.Font("MS UI Gothic", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(128)));
+			this.lblGrpId2.Location = new System.Drawing.Point(128, 72);
+			this.lblGrpId2.Name = "lblGrpId2";
+			this.lblGrpId2.Size = new System.Drawing.Size(90, 24);
+			this.lblGrpId2.TabIndex = 3;
+			this.lblGrpId2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// WriterNameValueLabel
+			// lblWrtNam2
 			// 
-			this.WriterNameValueLabel.BackColor = System.Drawing.SystemColors.Control;
-			this.WriterNameValueLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.WriterNameValueLabel.Font = new System.Drawing.Font("MS UI Gothic", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(128)));
-			this.WriterNameValueLabel.Location = new System.Drawing.Point(96, 120);
-			this.WriterNameValueLabel.Name = "WriterNameValueLabel";
-			this.WriterNameValueLabel.Size = new System.Drawing.Size(180, 24);
-			this.WriterNameValueLabel.TabIndex = 5;
-			this.WriterNameValueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lblWrtNam2.BackColor = System.Drawing.SystemColors.Control;
+			this.lblWrtNam2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.lblWrtNam2.Font = new System.Drawing.Font("MS UI Gothic", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(128)));
+			this.lblWrtNam2.Location = new System.Drawing.Point(96, 120);
+			this.lblWrtNam2.Name = "lblWrtNam2";
+			this.lblWrtNam2.Size = new System.Drawing.Size(180, 24);
+			this.lblWrtNam2.TabIndex = 5;
+			this.lblWrtNam2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// lblAgeWrd2
 			// 
@@ -213,27 +213,27 @@ namespace ArticleInfo
 			this.lblAgeWrd2.TabIndex = 9;
 			this.lblAgeWrd2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// RegisteredAtValueLabel
+			// lblEntTim2
 			// 
-			this.RegisteredAtValueLabel.BackColor = System.Drawing.SystemColors.Control;
-			this.RegisteredAtValueLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.RegisteredAtValueLabel.Font = new System.Drawing.Font("MS UI Gothic", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(128)));
-			this.RegisteredAtValueLabel.Location = new System.Drawing.Point(96, 168);
-			this.RegisteredAtValueLabel.Name = "RegisteredAtValueLabel";
-			this.RegisteredAtValueLabel.Size = new System.Drawing.Size(180, 24);
-			this.RegisteredAtValueLabel.TabIndex = 7;
-			this.RegisteredAtValueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lblEntTim2.BackColor = System.Drawing.SystemColors.Control;
+			this.lblEntTim2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.lblEntTim2.Font = new System.Drawing.Font("MS UI Gothic", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(128)));
+			this.lblEntTim2.Location = new System.Drawing.Point(96, 168);
+			this.lblEntTim2.Name = "lblEntTim2";
+			this.lblEntTim2.Size = new System.Drawing.Size(180, 24);
+			this.lblEntTim2.TabIndex = 7;
+			this.lblEntTim2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// SexValueLabel
+			// lblSexWrd2
 			// 
-			this.SexValueLabel.BackColor = System.Drawing.SystemColors.Control;
-			this.SexValueLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.SexValueLabel.Font = new System.Drawing.Font("MS UI Gothic", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(128)));
-			this.SexValueLabel.Location = new System.Drawing.Point(352, 168);
-			this.SexValueLabel.Name = "SexValueLabel";
-			this.SexValueLabel.Size = new System.Drawing.Size(120, 24);
-			this.SexValueLabel.TabIndex = 11;
-			this.SexValueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lblSexWrd2.BackColor = System.Drawing.SystemColors.Control;
+			this.lblSexWrd2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.lblSexWrd2.Font = new System.Drawing.Font("MS UI Gothic", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(128)));
+			this.lblSexWrd2.Location = new System.Drawing.Point(352, 168);
+			this.lblSexWrd2.Name = "lblSexWrd2";
+			this.lblSexWrd2.Size = new System.Drawing.Size(120, 24);
+			this.lblSexWrd2.TabIndex = 11;
+			this.lblSexWrd2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// ReasonDisplayForm
 			// 
@@ -242,21 +242,21 @@ namespace ArticleInfo
 			this.BackgroundImage = global::ArticleInfo.Properties.Resources.back_1;
 			this.ClientSize = new System.Drawing.Size(984, 262);
 			this.ControlBox = false;
-			this.Controls.Add(this.ReasonBrowser);
-			this.Controls.Add(this.SexValueLabel);
-			this.Controls.Add(this.RegisteredAtValueLabel);
+			this.Controls.Add(this.brwRsn);
+			this.Controls.Add(this.lblSexWrd2);
+			this.Controls.Add(this.lblEntTim2);
 			this.Controls.Add(this.lblAgeWrd2);
-			this.Controls.Add(this.WriterNameValueLabel);
-			this.Controls.Add(this.GroupIdValueLabel);
-			this.Controls.Add(this.ArticleComboBox);
+			this.Controls.Add(this.lblWrtNam2);
+			this.Controls.Add(this.lblGrpId2);
+			this.Controls.Add(this.cmbArt);
 			this.Controls.Add(this.btnCls);
-			this.Controls.Add(this.RegisteredAtLabel);
-			this.Controls.Add(this.SexLabel);
-			this.Controls.Add(this.WriterNameLabel);
+			this.Controls.Add(this.lblEntTim);
+			this.Controls.Add(this.lblSexWrd);
+			this.Controls.Add(this.lblWrtNam);
 			this.Controls.Add(this.lblAgeWrd);
-			this.Controls.Add(this.GroupIdLabel);
-			this.Controls.Add(this.ReasonLabel);
-			this.Controls.Add(this.ArticleLabel);
+			this.Controls.Add(this.lblGrpId);
+			this.Controls.Add(this.lblRsn);
+			this.Controls.Add(this.lblArt);
 			this.Font = new System.Drawing.Font("MS UI Gothic", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(128)));
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;

@@ -18,7 +18,7 @@ namespace ArticleInfo
 			{
 				// Selects the combo item matching the grid row first, so DisplayReason shows that
 				// product.
-				ArticleHelper.SelectArticleFromGrid(FenleTro.ArticleGlobals.ArticleInfoForm.grdRsn, this.ArticleComboBox, this.tipExp, FenleTro.ArticleGlobals.ReasonTableAlt, FenleTro.ArticleGlobals.ReasonOptions);
+				ArticleHelper.SelectArticleFromGrid(FenleTro.ArticleGlobals.ArticleInfoForm.grdRsn, this.cmbArt, this.tipExp, FenleTro.ArticleGlobals.ReasonTableAlt, FenleTro.ArticleGlobals.ReasonOptions);
 				ArticleHelper.DisplayReason();
 			}
 			catch (Exception ex)
@@ -52,7 +52,7 @@ namespace ArticleInfo
 			{
 				this.Hide();
 				// Copies the combo choice back to the main grid after the dialog is hidden.
-				ArticleHelper.SelectGridRowByCombo(FenleTro.ArticleGlobals.ArticleInfoForm.grdRsn, this.ArticleComboBox, FenleTro.ArticleGlobals.ReasonOptions);
+				ArticleHelper.SelectGridRowByCombo(FenleTro.ArticleGlobals.ArticleInfoForm.grdRsn, this.cmbArt, FenleTro.ArticleGlobals.ReasonOptions);
 			}
 			catch (Exception ex)
 			{
@@ -72,7 +72,7 @@ namespace ArticleInfo
 			}
 		}
 
-		private void ArticleComboBox_TextChanged(object sender, EventArgs e)
+		private void cmbArt_TextChanged(object sender, EventArgs e)
 		{
 			try
 			{

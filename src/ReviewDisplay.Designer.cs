@@ -30,23 +30,23 @@ namespace ArticleInfo
         {
             this.components = new System.ComponentModel.Container();
             this.btnCls = new System.Windows.Forms.Button();
-            this.articleLabel = new System.Windows.Forms.Label();
-            this.articleComboBox = new System.Windows.Forms.ComboBox();
+            this.lblArt = new System.Windows.Forms.Label();
+            this.cmbArt = new System.Windows.Forms.ComboBox();
             this.tipExp = new System.Windows.Forms.ToolTip(this.components);
-            this.reviewBrowser = new System.Windows.Forms.WebBrowser();
-            this.reviewLabel = new System.Windows.Forms.Label();
-            this.groupIdLabel = new System.Windows.Forms.Label();
+            this.brwRvw = new System.Windows.Forms.WebBrowser();
+            this.lblRvw = new System.Windows.Forms.Label();
+            this.lblGrpId = new System.Windows.Forms.Label();
             this.lblAgeWrd = new System.Windows.Forms.Label();
-            this.writerNameLabel = new System.Windows.Forms.Label();
-            this.sexLabel = new System.Windows.Forms.Label();
-            this.entryTimeLabel = new System.Windows.Forms.Label();
-            this.groupIdValueLabel = new System.Windows.Forms.Label();
-            this.writerNameValueLabel = new System.Windows.Forms.Label();
+            this.lblWrtNam = new System.Windows.Forms.Label();
+            this.lblSexWrd = new System.Windows.Forms.Label();
+            this.lblEntTim = new System.Windows.Forms.Label();
+            this.lblGrpId2 = new System.Windows.Forms.Label();
+            this.lblWrtNam2 = new System.Windows.Forms.Label();
             this.lblAgeWrd2 = new System.Windows.Forms.Label();
-            this.entryTimeValueLabel = new System.Windows.Forms.Label();
-            this.sexValueLabel = new System.Windows.Forms.Label();
-            this.ratingValueLabel = new System.Windows.Forms.Label();
-            this.ratingLabel = new System.Windows.Forms.Label();
+            this.lblEntTim2 = new System.Windows.Forms.Label();
+            this.lblSexWrd2 = new System.Windows.Forms.Label();
+            this.lblRat2 = new System.Windows.Forms.Label();
+            this.lblRat = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // btnCls
@@ -59,33 +59,33 @@ namespace ArticleInfo
             this.btnCls.UseVisualStyleBackColor = true;
             this.btnCls.Click += new System.EventHandler(this.btnCls_Click);
             // 
-            // articleLabel
+            // lblArt
             // 
-            this.articleLabel.BackColor = System.Drawing.Color.Transparent;
-            this.articleLabel.Location = new System.Drawing.Point(24, 24);
-            this.articleLabel.Name = "articleLabel";
-            this.articleLabel.Size = new System.Drawing.Size(120, 24);
-            this.articleLabel.TabIndex = 0;
-            this.articleLabel.Text = "商品：";
-            this.articleLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblArt.BackColor = System.Drawing.Color.Transparent;
+            this.lblArt.Location = new System.Drawing.Point(24, 24);
+            this.lblArt.Name = "lblArt";
+            this.lblArt.Size = new System.Drawing.Size(120, 24);
+            this.lblArt.TabIndex = 0;
+            this.lblArt.Text = "商品：";
+            this.lblArt.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // articleComboBox
+            // cmbArt
             // 
-            this.articleComboBox.AutoCompleteCustomSource.AddRange(new string[] {
+            this.cmbArt.AutoCompleteCustomSource.AddRange(new string[] {
             "販売価格設定済",
             "販売価格未設定"});
-            this.articleComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.articleComboBox.DropDownWidth = 888;
-            this.articleComboBox.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.articleComboBox.FormattingEnabled = true;
-            this.articleComboBox.ItemHeight = 16;
-            this.articleComboBox.Location = new System.Drawing.Point(72, 24);
-            this.articleComboBox.Name = "articleComboBox";
-            this.articleComboBox.Size = new System.Drawing.Size(888, 24);
-            this.articleComboBox.TabIndex = 1;
-            this.articleComboBox.TextChanged += new System.EventHandler(this.articleComboBox_TextChanged);
+            this.cmbArt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbArt.DropDownWidth = 888;
+            this.cmbArt.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.cmbArt.FormattingEnabled = true;
+            this.cmbArt.ItemHeight = 16;
+            this.cmbArt.Location = new System.Drawing.Point(72, 24);
+            this.cmbArt.Name = "cmbArt";
+            this.cmbArt.Size = new System.Drawing.Size(888, 24);
+            this.cmbArt.TabIndex = 1;
+            this.cmbArt.TextChanged += new System.EventHandler(this.cmbArt_TextChanged);
             // Mono raises no TextChanged when a list item is chosen.
-            this.articleComboBox.SelectedIndexChanged += new System.EventHandler(this.articleComboBox_TextChanged);
+            this.cmbArt.SelectedIndexChanged += new System.EventHandler(this.cmbArt_TextChanged);
             // 
             // tipExp
             // 
@@ -94,55 +94,55 @@ namespace ArticleInfo
             this.tipExp.ReshowDelay = 100;
             this.tipExp.ShowAlways = true;
             // 
-            // reviewBrowser
+            // brwRvw
             // 
-            this.reviewBrowser.IsWebBrowserContextMenuEnabled = false;
-            this.reviewBrowser.Location = new System.Drawing.Point(584, 71);
-            this.reviewBrowser.MinimumSize = new System.Drawing.Size(20, 20);
-            this.reviewBrowser.Name = "reviewBrowser";
-            this.reviewBrowser.Size = new System.Drawing.Size(375, 120);
-            this.reviewBrowser.TabIndex = 15;
-            this.tipExp.SetToolTip(this.reviewBrowser, "クリックで拡大");
+            this.brwRvw.IsWebBrowserContextMenuEnabled = false;
+            this.brwRvw.Location = new System.Drawing.Point(584, 71);
+            this.brwRvw.MinimumSize = new System.Drawing.Size(20, 20);
+            this.brwRvw.Name = "brwRvw";
+            this.brwRvw.Size = new System.Drawing.Size(375, 120);
+            this.brwRvw.TabIndex = 15;
+            this.tipExp.SetToolTip(this.brwRvw, "クリックで拡大");
             // 
-            // reviewLabel
+            // lblRvw
             // 
-            this.reviewLabel.BackColor = System.Drawing.Color.Transparent;
-            this.reviewLabel.Location = new System.Drawing.Point(512, 72);
-            this.reviewLabel.Name = "reviewLabel";
-            this.reviewLabel.Size = new System.Drawing.Size(120, 24);
-            this.reviewLabel.TabIndex = 14;
-            this.reviewLabel.Text = "感想：";
-            this.reviewLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblRvw.BackColor = System.Drawing.Color.Transparent;
+            this.lblRvw.Location = new System.Drawing.Point(512, 72);
+            this.lblRvw.Name = "lblRvw";
+            this.lblRvw.Size = new System.Drawing.Size(120, 24);
+            this.lblRvw.TabIndex = 14;
+            this.lblRvw.Text = "感想：";
+            this.lblRvw.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // entryTimeLabel
+            // lblEntTim
             // 
-            this.entryTimeLabel.BackColor = System.Drawing.Color.Transparent;
-            this.entryTimeLabel.Location = new System.Drawing.Point(24, 168);
-            this.entryTimeLabel.Name = "entryTimeLabel";
-            this.entryTimeLabel.Size = new System.Drawing.Size(120, 24);
-            this.entryTimeLabel.TabIndex = 8;
-            this.entryTimeLabel.Text = "登録日時：";
-            this.entryTimeLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblEntTim.BackColor = System.Drawing.Color.Transparent;
+            this.lblEntTim.Location = new System.Drawing.Point(24, 168);
+            this.lblEntTim.Name = "lblEntTim";
+            this.lblEntTim.Size = new System.Drawing.Size(120, 24);
+            this.lblEntTim.TabIndex = 8;
+            this.lblEntTim.Text = "登録日時：";
+            this.lblEntTim.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // sexLabel
+            // lblSexWrd
             // 
-            this.sexLabel.BackColor = System.Drawing.Color.Transparent;
-            this.sexLabel.Location = new System.Drawing.Point(304, 168);
-            this.sexLabel.Name = "sexLabel";
-            this.sexLabel.Size = new System.Drawing.Size(120, 24);
-            this.sexLabel.TabIndex = 12;
-            this.sexLabel.Text = "性別：";
-            this.sexLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblSexWrd.BackColor = System.Drawing.Color.Transparent;
+            this.lblSexWrd.Location = new System.Drawing.Point(304, 168);
+            this.lblSexWrd.Name = "lblSexWrd";
+            this.lblSexWrd.Size = new System.Drawing.Size(120, 24);
+            this.lblSexWrd.TabIndex = 12;
+            this.lblSexWrd.Text = "性別：";
+            this.lblSexWrd.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // writerNameLabel
+            // lblWrtNam
             // 
-            this.writerNameLabel.BackColor = System.Drawing.Color.Transparent;
-            this.writerNameLabel.Location = new System.Drawing.Point(24, 120);
-            this.writerNameLabel.Name = "writerNameLabel";
-            this.writerNameLabel.Size = new System.Drawing.Size(120, 24);
-            this.writerNameLabel.TabIndex = 6;
-            this.writerNameLabel.Text = "投稿者名：";
-            this.writerNameLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblWrtNam.BackColor = System.Drawing.Color.Transparent;
+            this.lblWrtNam.Location = new System.Drawing.Point(24, 120);
+            this.lblWrtNam.Name = "lblWrtNam";
+            this.lblWrtNam.Size = new System.Drawing.Size(120, 24);
+            this.lblWrtNam.TabIndex = 6;
+            this.lblWrtNam.Text = "投稿者名：";
+            this.lblWrtNam.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblAgeWrd
             // 
@@ -154,37 +154,37 @@ namespace ArticleInfo
             this.lblAgeWrd.Text = "年齢：";
             this.lblAgeWrd.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // groupIdLabel
+            // lblGrpId
             // 
-            this.groupIdLabel.BackColor = System.Drawing.Color.Transparent;
-            this.groupIdLabel.Location = new System.Drawing.Point(24, 72);
-            this.groupIdLabel.Name = "groupIdLabel";
-            this.groupIdLabel.Size = new System.Drawing.Size(120, 24);
-            this.groupIdLabel.TabIndex = 2;
-            this.groupIdLabel.Text = "商品グループＩＤ：";
-            this.groupIdLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblGrpId.BackColor = System.Drawing.Color.Transparent;
+            this.lblGrpId.Location = new System.Drawing.Point(24, 72);
+            this.lblGrpId.Name = "lblGrpId";
+            this.lblGrpId.Size = new System.Drawing.Size(120, 24);
+            this.lblGrpId.TabIndex = 2;
+            this.lblGrpId.Text = "商品グループＩＤ：";
+            this.lblGrpId.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // groupIdValueLabel
+            // lblGrpId2
             // 
-            this.groupIdValueLabel.BackColor = System.Drawing.SystemColors.Control;
-            this.groupIdValueLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.groupIdValueLabel.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.groupIdValueLabel.Location = new System.Drawing.Point(128, 72);
-            this.groupIdValueLabel.Name = "groupIdValueLabel";
-            this.groupIdValueLabel.Size = new System.Drawing.Size(90, 24);
-            this.groupIdValueLabel.TabIndex = 3;
-            this.groupIdValueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblGrpId2.BackColor = System.Drawing.SystemColors.Control;
+            this.lblGrpId2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblGrpId2.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.lblGrpId2.Location = new System.Drawing.Point(128, 72);
+            this.lblGrpId2.Name = "lblGrpId2";
+            this.lblGrpId2.Size = new System.Drawing.Size(90, 24);
+            this.lblGrpId2.TabIndex = 3;
+            this.lblGrpId2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // writerNameValueLabel
+            // lblWrtNam2
             // 
-            this.writerNameValueLabel.BackColor = System.Drawing.SystemColors.Control;
-            this.writerNameValueLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.writerNameValueLabel.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.writerNameValueLabel.Location = new System.Drawing.Point(96, 120);
-            this.writerNameValueLabel.Name = "writerNameValueLabel";
-            this.writerNameValueLabel.Size = new System.Drawing.Size(180, 24);
-            this.writerNameValueLabel.TabIndex = 7;
-            this.writerNameValueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblWrtNam2.BackColor = System.Drawing.SystemColors.Control;
+            this.lblWrtNam2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblWrtNam2.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.lblWrtNam2.Location = new System.Drawing.Point(96, 120);
+            this.lblWrtNam2.Name = "lblWrtNam2";
+            this.lblWrtNam2.Size = new System.Drawing.Size(180, 24);
+            this.lblWrtNam2.TabIndex = 7;
+            this.lblWrtNam2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblAgeWrd2
             // 
@@ -197,48 +197,48 @@ namespace ArticleInfo
             this.lblAgeWrd2.TabIndex = 11;
             this.lblAgeWrd2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // entryTimeValueLabel
+            // lblEntTim2
             // 
-            this.entryTimeValueLabel.BackColor = System.Drawing.SystemColors.Control;
-            this.entryTimeValueLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.entryTimeValueLabel.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.entryTimeValueLabel.Location = new System.Drawing.Point(96, 168);
-            this.entryTimeValueLabel.Name = "entryTimeValueLabel";
-            this.entryTimeValueLabel.Size = new System.Drawing.Size(180, 24);
-            this.entryTimeValueLabel.TabIndex = 9;
-            this.entryTimeValueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblEntTim2.BackColor = System.Drawing.SystemColors.Control;
+            this.lblEntTim2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblEntTim2.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.lblEntTim2.Location = new System.Drawing.Point(96, 168);
+            this.lblEntTim2.Name = "lblEntTim2";
+            this.lblEntTim2.Size = new System.Drawing.Size(180, 24);
+            this.lblEntTim2.TabIndex = 9;
+            this.lblEntTim2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // sexValueLabel
+            // lblSexWrd2
             // 
-            this.sexValueLabel.BackColor = System.Drawing.SystemColors.Control;
-            this.sexValueLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.sexValueLabel.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.sexValueLabel.Location = new System.Drawing.Point(352, 168);
-            this.sexValueLabel.Name = "sexValueLabel";
-            this.sexValueLabel.Size = new System.Drawing.Size(120, 24);
-            this.sexValueLabel.TabIndex = 13;
-            this.sexValueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblSexWrd2.BackColor = System.Drawing.SystemColors.Control;
+            this.lblSexWrd2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblSexWrd2.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.lblSexWrd2.Location = new System.Drawing.Point(352, 168);
+            this.lblSexWrd2.Name = "lblSexWrd2";
+            this.lblSexWrd2.Size = new System.Drawing.Size(120, 24);
+            this.lblSexWrd2.TabIndex = 13;
+            this.lblSexWrd2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // ratingValueLabel
+            // lblRat2
             // 
-            this.ratingValueLabel.BackColor = System.Drawing.SystemColors.Control;
-            this.ratingValueLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ratingValueLabel.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.ratingValueLabel.Location = new System.Drawing.Point(352, 72);
-            this.ratingValueLabel.Name = "ratingValueLabel";
-            this.ratingValueLabel.Size = new System.Drawing.Size(90, 24);
-            this.ratingValueLabel.TabIndex = 5;
-            this.ratingValueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblRat2.BackColor = System.Drawing.SystemColors.Control;
+            this.lblRat2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblRat2.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.lblRat2.Location = new System.Drawing.Point(352, 72);
+            this.lblRat2.Name = "lblRat2";
+            this.lblRat2.Size = new System.Drawing.Size(90, 24);
+            this.lblRat2.TabIndex = 5;
+            this.lblRat2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // ratingLabel
+            // lblRat
             // 
-            this.ratingLabel.BackColor = System.Drawing.Color.Transparent;
-            this.ratingLabel.Location = new System.Drawing.Point(304, 72);
-            this.ratingLabel.Name = "ratingLabel";
-            this.ratingLabel.Size = new System.Drawing.Size(120, 24);
-            this.ratingLabel.TabIndex = 4;
-            this.ratingLabel.Text = "評価：";
-            this.ratingLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblRat.BackColor = System.Drawing.Color.Transparent;
+            this.lblRat.Location = new System.Drawing.Point(304, 72);
+            this.lblRat.Name = "lblRat";
+            this.lblRat.Size = new System.Drawing.Size(120, 24);
+            this.lblRat.TabIndex = 4;
+            this.lblRat.Text = "評価：";
+            this.lblRat.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // ReviewDisplay
             // 
@@ -247,23 +247,23 @@ namespace ArticleInfo
             this.BackgroundImage = global::ArticleInfo.Properties.Resources.back_1;
             this.ClientSize = new System.Drawing.Size(984, 262);
             this.ControlBox = false;
-            this.Controls.Add(this.reviewBrowser);
-            this.Controls.Add(this.ratingValueLabel);
-            this.Controls.Add(this.ratingLabel);
-            this.Controls.Add(this.sexValueLabel);
-            this.Controls.Add(this.entryTimeValueLabel);
+            this.Controls.Add(this.brwRvw);
+            this.Controls.Add(this.lblRat2);
+            this.Controls.Add(this.lblRat);
+            this.Controls.Add(this.lblSexWrd2);
+            this.Controls.Add(this.lblEntTim2);
             this.Controls.Add(this.lblAgeWrd2);
-            this.Controls.Add(this.writerNameValueLabel);
-            this.Controls.Add(this.groupIdValueLabel);
-            this.Controls.Add(this.articleComboBox);
+            this.Controls.Add(this.lblWrtNam2);
+            this.Controls.Add(this.lblGrpId2);
+            this.Controls.Add(this.cmbArt);
             this.Controls.Add(this.btnCls);
-            this.Controls.Add(this.entryTimeLabel);
-            this.Controls.Add(this.sexLabel);
-            this.Controls.Add(this.writerNameLabel);
+            this.Controls.Add(this.lblEntTim);
+            this.Controls.Add(this.lblSexWrd);
+            this.Controls.Add(this.lblWrtNam);
             this.Controls.Add(this.lblAgeWrd);
-            this.Controls.Add(this.groupIdLabel);
-            this.Controls.Add(this.reviewLabel);
-            this.Controls.Add(this.articleLabel);
+            this.Controls.Add(this.lblGrpId);
+            this.Controls.Add(this.lblRvw);
+            this.Controls.Add(this.lblArt);
             this.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
@@ -280,22 +280,22 @@ namespace ArticleInfo
         #endregion
 
         public System.Windows.Forms.Button btnCls;
-        public System.Windows.Forms.Label articleLabel;
-        public System.Windows.Forms.ComboBox articleComboBox;
+        public System.Windows.Forms.Label lblArt;
+        public System.Windows.Forms.ComboBox cmbArt;
         public System.Windows.Forms.ToolTip tipExp;
-        public System.Windows.Forms.Label reviewLabel;
-        public System.Windows.Forms.Label groupIdLabel;
+        public System.Windows.Forms.Label lblRvw;
+        public System.Windows.Forms.Label lblGrpId;
         public System.Windows.Forms.Label lblAgeWrd;
-        public System.Windows.Forms.Label writerNameLabel;
-        public System.Windows.Forms.Label sexLabel;
-        public System.Windows.Forms.Label entryTimeLabel;
-        public System.Windows.Forms.Label groupIdValueLabel;
-        public System.Windows.Forms.Label writerNameValueLabel;
+        public System.Windows.Forms.Label lblWrtNam;
+        public System.Windows.Forms.Label lblSexWrd;
+        public System.Windows.Forms.Label lblEntTim;
+        public System.Windows.Forms.Label lblGrpId2;
+        public System.Windows.Forms.Label lblWrtNam2;
         public System.Windows.Forms.Label lblAgeWrd2;
-        public System.Windows.Forms.Label entryTimeValueLabel;
-        public System.Windows.Forms.Label sexValueLabel;
-        public System.Windows.Forms.Label ratingValueLabel;
-        public System.Windows.Forms.Label ratingLabel;
-        public System.Windows.Forms.WebBrowser reviewBrowser;
+        public System.Windows.Forms.Label lblEntTim2;
+        public System.Windows.Forms.Label lblSexWrd2;
+        public System.Windows.Forms.Label lblRat2;
+        public System.Windows.Forms.Label lblRat;
+        public System.Windows.Forms.WebBrowser brwRvw;
     }
 }

@@ -22,7 +22,7 @@ namespace ArticleInfo
             try
             {
                 // 商品情報をコンボボックスにセットする
-                ArticleHelper.SelectArticleFromGrid(FenleTro.ArticleGlobals.ArticleInfoForm.grdRvw, articleComboBox, tipExp, FenleTro.ArticleGlobals.ReviewTableAlt, FenleTro.ArticleGlobals.ReviewOptions);
+                ArticleHelper.SelectArticleFromGrid(FenleTro.ArticleGlobals.ArticleInfoForm.grdRvw, cmbArt, tipExp, FenleTro.ArticleGlobals.ReviewTableAlt, FenleTro.ArticleGlobals.ReviewOptions);
 
                 // 感想画面表示
                 ArticleHelper.DisplayReview();
@@ -69,7 +69,7 @@ namespace ArticleInfo
                 this.Hide();
 
                 // 選択された商品をグリッドの行に反映する
-                ArticleHelper.SelectGridRowByCombo(FenleTro.ArticleGlobals.ArticleInfoForm.grdRvw, articleComboBox, FenleTro.ArticleGlobals.ReviewOptions);
+                ArticleHelper.SelectGridRowByCombo(FenleTro.ArticleGlobals.ArticleInfoForm.grdRvw, cmbArt, FenleTro.ArticleGlobals.ReviewOptions);
             }
             catch (Exception exc)
             {
@@ -97,7 +97,7 @@ namespace ArticleInfo
         /// <summary>
         /// 商品情報が変わったらイベント
         /// </summary>
-        private void articleComboBox_TextChanged(object sender, EventArgs e)
+        private void cmbArt_TextChanged(object sender, EventArgs e)
         {
             try
             {

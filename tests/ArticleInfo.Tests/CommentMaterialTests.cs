@@ -32,14 +32,14 @@ namespace ArticleInfo.Tests
                 app.Post(() => f.btnRsnDsp.PerformClick());
                 app.WaitFor(() => ArticleGlobals.ReasonView.Visible);
                 var v = ArticleGlobals.ReasonView;
-                Assert.Equal("太郎", app.Get(() => v.WriterNameValueLabel.Text));
+                Assert.Equal("太郎", app.Get(() => v.lblWrtNam2.Text));
                 Assert.Equal("40歳代", app.Get(() => v.lblAgeWrd2.Text));
-                Assert.Equal("男性", app.Get(() => v.SexValueLabel.Text));
-                Assert.Equal("G10", app.Get(() => v.GroupIdValueLabel.Text));
-                Assert.Equal("ミルクチョコレート詰め合わせ", app.Get(() => v.tipExp.GetToolTip(v.ArticleComboBox)));
-                app.Run(() => v.ArticleComboBox.SelectedIndex = 1);
-                Assert.Equal("花子", app.Get(() => v.WriterNameValueLabel.Text));
-                Assert.Equal("2026/11/25 10:00:00", app.Get(() => v.RegisteredAtValueLabel.Text));
+                Assert.Equal("男性", app.Get(() => v.lblSexWrd2.Text));
+                Assert.Equal("G10", app.Get(() => v.lblGrpId2.Text));
+                Assert.Equal("ミルクチョコレート詰め合わせ", app.Get(() => v.tipExp.GetToolTip(v.cmbArt)));
+                app.Run(() => v.cmbArt.SelectedIndex = 1);
+                Assert.Equal("花子", app.Get(() => v.lblWrtNam2.Text));
+                Assert.Equal("2026/11/25 10:00:00", app.Get(() => v.lblEntTim2.Text));
                 app.Run(() => v.btnCls.PerformClick());
                 Assert.Equal(1, app.Get(() => f.grdRsn.CurrentCell.RowIndex));
 
@@ -85,9 +85,9 @@ namespace ArticleInfo.Tests
                 app.Raise(f, "grdRvw_CellDoubleClick", new DataGridViewCellEventArgs(0, 0), wait: false);
                 app.WaitFor(() => ArticleGlobals.ReviewView.Visible);
                 var v = ArticleGlobals.ReviewView;
-                Assert.Equal("桜", app.Get(() => v.writerNameValueLabel.Text));
-                Assert.Contains("4", app.Get(() => v.ratingValueLabel.Text));
-                Assert.Equal("ビターチョコレート", app.Get(() => v.tipExp.GetToolTip(v.articleComboBox)));
+                Assert.Equal("桜", app.Get(() => v.lblWrtNam2.Text));
+                Assert.Contains("4", app.Get(() => v.lblRat2.Text));
+                Assert.Equal("ビターチョコレート", app.Get(() => v.tipExp.GetToolTip(v.cmbArt)));
                 app.Run(() => v.btnCls.PerformClick());
 
                 app.SaveAs(app.File("感想情報_1002.csv"));

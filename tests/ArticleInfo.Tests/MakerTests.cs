@@ -70,7 +70,7 @@ namespace ArticleInfo.Tests
                 Assert.Equal(users + 1, app.Get(() => app.Form.grdUsr.Rows.Count));
 
                 // Change the name of the added user.
-                u = Open(app, app.Form.UserChangeButton, id);
+                u = Open(app, app.Form.btnUsrChg, id);
                 Assert.Equal("追加店", app.Get(() => u.txtMemNam.Text));
                 app.Run(() => { u.txtMemNam.Text = "変更店"; u.btnUsrEnt.PerformClick(); });
                 Assert.Equal("変更店", TestApp.ShopRow(id)["shop"]);
