@@ -238,9 +238,9 @@ namespace ArticleInfo
             {
                 // Clear the current cell so the category grid opens with no row selected.
                 grdCtg.CurrentCell = null;
-                // Close the ExecutionGuard form from Load, so it stays up until the main form is
+                // Close the ExecutingNotice form from Load, so it stays up until the main form is
                 // ready to show.
-                ArticleGlobals.ExecutionGuard.Close();
+                ArticleGlobals.ExecutingNotice.Close();
 
             }
             catch (Exception Ex)

@@ -75,9 +75,9 @@ namespace ArticleInfo
             this.Name = "DocDsp";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "文書表示";
-            this.Load += new System.EventHandler(this.MatDsp_Load);
+            this.Load += new System.EventHandler(this.DocDsp_Load);
             this.Shown += new System.EventHandler(this.DocDsp_Shown);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MatDsp_FormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.DocDsp_FormClosed);
             this.ResumeLayout(false);
 
         }

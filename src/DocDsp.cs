@@ -12,7 +12,7 @@ namespace ArticleInfo
             InitializeComponent();
         }
 
-        private void MatDsp_Load(object sender, EventArgs e)
+        private void DocDsp_Load(object sender, EventArgs e)
         {
             // The wait cursor lasts only for the load, and the finally restores it even if loading
             // throws.
@@ -49,7 +49,7 @@ namespace ArticleInfo
 
         }
 
-        private void MatDsp_FormClosed(object sender, FormClosedEventArgs e)
+        private void DocDsp_FormClosed(object sender, FormClosedEventArgs e)
         {
             try
             {

@@ -12,14 +12,14 @@ namespace ArticleInfo {
             Application.SetCompatibleTextRenderingDefault(false);
 
             //実行中フォームの初期表示
-            FenleTro.ArticleGlobals.ExecutionGuard = new ExcInForm();
-            FenleTro.ArticleGlobals.ExecutionGuard.Text = "商品情報取得 [ArtcileInfo]";
-            FenleTro.ArticleGlobals.ExecutionGuard.lblExc.Text = "プログラム起動中";
+            FenleTro.ArticleGlobals.ExecutingNotice = new ExcInForm();
+            FenleTro.ArticleGlobals.ExecutingNotice.Text = "商品情報取得 [ArtcileInfo]";
+            FenleTro.ArticleGlobals.ExecutingNotice.lblExc.Text = "プログラム起動中";
             // Shown modelessly before Application.Run, so the notice stays up while the main form
             // is built.
-            FenleTro.ArticleGlobals.ExecutionGuard.Show();
+            FenleTro.ArticleGlobals.ExecutingNotice.Show();
             // No message loop runs yet, so Refresh forces the notice to paint now.
-            FenleTro.ArticleGlobals.ExecutionGuard.Refresh();
+            FenleTro.ArticleGlobals.ExecutingNotice.Refresh();
 
             //メインフォームの起動
             Application.Run(new ArticleInfoForm());

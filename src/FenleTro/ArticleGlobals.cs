@@ -492,7 +492,7 @@ namespace FenleTro
 		public static  int     giArtCntPag;//商品情報の１ページ当たりの取得件数
 		public static  string  ArticleInfoCode;//商品情報のレスポンスの理由コード
 //子画面情報
-		public static  ExcInForm   ExecutionGuard;//実行中
+		public static  ExcInForm   ExecutingNotice;//実行中
 		public static  ArticleInfo.ArticleInfoForm
 		                           ArticleInfoForm;//商品情報取得
 		public static  CtgAll      goCtgAll;//全カテゴリ情報選択

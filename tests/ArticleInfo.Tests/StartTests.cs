@@ -13,7 +13,7 @@ namespace ArticleInfo.Tests
         {
             using (var app = new TestApp(TestApp.User()))
             {
-                app.WaitFor(() => ArticleGlobals.ExecutionGuard.IsDisposed);
+                app.WaitFor(() => ArticleGlobals.ExecutingNotice.IsDisposed);
                 Assert.Contains(app.Messages, m => m.Contains("プログラムは使用できません"));
                 Assert.Equal("", ArticleGlobals.gcUseTim);
                 Assert.Equal("プログラム使用不可", app.Get(() => app.Form.lblErr.Text));
@@ -33,7 +33,7 @@ namespace ArticleInfo.Tests
         {
             using (var app = new TestApp())
             {
-                app.WaitFor(() => ArticleGlobals.ExecutionGuard.IsDisposed);
+                app.WaitFor(() => ArticleGlobals.ExecutingNotice.IsDisposed);
                 Assert.Equal("ユーザー登録要求", app.Get(() => app.Form.btnUsrChg2.Text));
                 Assert.True(app.Get(() => app.Form.btnUsrChg2.Enabled));
                 Assert.Contains("ユーザーが未登録です", app.Get(() => app.Form.tipExp.GetToolTip(app.Form.lblErr)));
@@ -46,7 +46,7 @@ namespace ArticleInfo.Tests
             string[] usr;
             using (var app = new TestApp(TestApp.User()))
             {
-                app.WaitFor(() => ArticleGlobals.ExecutionGuard.IsDisposed);
+                app.WaitFor(() => ArticleGlobals.ExecutingNotice.IsDisposed);
                 app.Run(() =>
                 {
                     app.Form.tabArtOpr.SelectedTab = app.Form.tabEnv;
