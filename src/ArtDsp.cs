@@ -22,7 +22,7 @@ namespace ArticleInfo
             {
                 // Must run before ShowArticleDetails: it picks the combo entry from the grid row,
                 // and the details are drawn for that selection.
-                ArticleHelper.SelectArticleFromGrid(FenleTro.ArticleGlobals.ArticleInfoForm.grdArt, cmbArt, tipExp, FenleTro.ArticleGlobals.ArticleTableAlt, FenleTro.ArticleGlobals.ArticleOptions);
+                ArticleHelper.SelectArticleFromGrid(FenleTro.ArticleGlobals.ArticleInfoForm.grdArt, cmbArt, tipExp, FenleTro.ArticleGlobals.ArticleInfoTable, FenleTro.ArticleGlobals.ArticleOptions);
                 ArticleHelper.ShowArticleDetails();
             } catch(Exception ex)
             {
@@ -124,7 +124,7 @@ namespace ArticleInfo
             {
                 // The cast holds because this handler is wired only to cmbArt. The tooltip is
                 // refreshed before the details, for the newly selected entry.
-                ArticleHelper.SetArticleNameTip((ComboBox)sender, tipExp, FenleTro.ArticleGlobals.ArticleTableAlt, FenleTro.ArticleGlobals.ArticleOptions);
+                ArticleHelper.SetArticleNameTip((ComboBox)sender, tipExp, FenleTro.ArticleGlobals.ArticleInfoTable, FenleTro.ArticleGlobals.ArticleOptions);
                 ArticleHelper.ShowArticleDetails();
             } catch(Exception ex)
             {

@@ -62,7 +62,7 @@ namespace ArticleInfo
             //--
             FenleTro.ArticleGlobals.gbCanFlg = false;      // キャンセルされたらtrue
             //--
-            FenleTro.ArticleGlobals.ArticleTableAlt.Nodes.Clear();
+            FenleTro.ArticleGlobals.ArticleInfoTable.Nodes.Clear();
 
             // Any exception, such as a missing node or a failed request, is caught and written to
             // the console, leaving rtn false.
@@ -426,10 +426,10 @@ namespace ArticleInfo
 
                 // The result table is replaced only after the fetch finishes, so a cancelled
                 // search with "No" leaves the previous results in place.
-                FenleTro.ArticleGlobals.ArticleTableAlt.Nodes = oItm;
+                FenleTro.ArticleGlobals.ArticleInfoTable.Nodes = oItm;
 
-                ItmGet(FenleTro.ArticleGlobals.ArticleTableAlt);
-                FenleTro.ArticleGlobals.ArticleOptions = ArtLstGet(FenleTro.ArticleGlobals.ArticleTableAlt, "ArticleId", "Name"); // 製品リスト作成
+                ItmGet(FenleTro.ArticleGlobals.ArticleInfoTable);
+                FenleTro.ArticleGlobals.ArticleOptions = ArtLstGet(FenleTro.ArticleGlobals.ArticleInfoTable, "ArticleId", "Name"); // 製品リスト作成
 
                 SelLstSet(FenleTro.ArticleGlobals.ArticleView.cmbArt, FenleTro.ArticleGlobals.ArticleOptions);
                 SelLstSet(FenleTro.ArticleGlobals.ArticleInfoForm.cmbArt, FenleTro.ArticleGlobals.ArticleOptions);
@@ -441,7 +441,7 @@ namespace ArticleInfo
                 SyncComboSelection(FenleTro.ArticleGlobals.ArticleInfoForm.cmbArt2);
                 SyncComboSelection(FenleTro.ArticleGlobals.ArticleInfoForm.cmbArt3);
 
-                DisplayItemList(FenleTro.ArticleGlobals.ArticleInfoForm.grdArt, FenleTro.ArticleGlobals.ArticleInfoForm.btnArtSav, FenleTro.ArticleGlobals.ArticleTableAlt, "ダブルクリックで商品情報の詳細を表示します\r\nシングルクリックで商品を選択します", FenleTro.ArticleGlobals.giArtCntPag);
+                DisplayItemList(FenleTro.ArticleGlobals.ArticleInfoForm.grdArt, FenleTro.ArticleGlobals.ArticleInfoForm.btnArtSav, FenleTro.ArticleGlobals.ArticleInfoTable, "ダブルクリックで商品情報の詳細を表示します\r\nシングルクリックで商品を選択します", FenleTro.ArticleGlobals.giArtCntPag);
 
                 // Builds the file key as category_articleId_groupId, using 0 for each empty field,
                 // for example "0_123_0". The page number is added after it.
@@ -501,7 +501,7 @@ namespace ArticleInfo
                 cCtgCod = FenleTro.ArticleGlobals.ArticleOptions[FenleTro.ArticleGlobals.ArticleView.cmbArt.Text];
                 // The lookup by the selected name throws if that name is missing from
                 // ArticleOptions or oItm2. The catch turns this into a false return.
-                itmTbl = FenleTro.ArticleGlobals.ArticleTableAlt.ItemTables[cCtgCod];
+                itmTbl = FenleTro.ArticleGlobals.ArticleInfoTable.ItemTables[cCtgCod];
                 cCtgCod = CodGet(FenleTro.ArticleGlobals.ArticleView.cmbArt.Text);
                 FldTblSet("商品画像", FilNamSet2("商品画像", cCtgCod, "jpg"), 1);
                 //--

@@ -163,17 +163,17 @@ namespace ArticleInfo
                 while (!ArticleGlobals.goCtgAll.btnCtgSav2.Enabled) {
                     cod = "";
                     val = false;
-                    foreach (string tag in ArticleGlobals.CategoryTableAlt.Items.Keys) {
-                        if (ArticleGlobals.CategoryTableAlt.Flags[tag] != 1) {
+                    foreach (string tag in ArticleGlobals.AllCategoryTable.Items.Keys) {
+                        if (ArticleGlobals.AllCategoryTable.Flags[tag] != 1) {
                             cod = tag;
                             val = true;
                             break;
                         }
                     }
                     if (val) {
-                        ArticleGlobals.goCtgAll.txtCtgGet.Text = cod != "" ? " " + cod + " ： " + ArticleGlobals.CategoryTableAlt.Items[cod] : "";
+                        ArticleGlobals.goCtgAll.txtCtgGet.Text = cod != "" ? " " + cod + " ： " + ArticleGlobals.AllCategoryTable.Items[cod] : "";
                         ArticleGlobals.goCtgAll.txtCtgGet.BackColor = Color.FromArgb(192, 255, 255);
-                        CtgSet(cod, ref ArticleGlobals.CategoryTableAlt);
+                        CtgSet(cod, ref ArticleGlobals.AllCategoryTable);
                         Thread.Sleep(ArticleGlobals.REQ_WAT_TIM);
                         ArticleGlobals.giReqCnt++;
                         if (ArticleGlobals.giReqCnt >= ArticleGlobals.REQ_LMT_MAX || ArticleGlobals.ArticleInfoForm.timLck.Enabled) {

@@ -895,7 +895,7 @@ namespace ArticleInfo
             {
                 if (title == "ユーザー登録要求")
                 {
-                    conv = ArticleGlobals.UserTableAlt.Conversions[key].Split('?');
+                    conv = ArticleGlobals.UserInfoTable.Conversions[key].Split('?');
                     input = Interaction.InputBox(conv[3] + "をもう一度入力して下さい", "再入力チェック", "", -1, -1);
                     if (oCtl.Text != input)
                     {

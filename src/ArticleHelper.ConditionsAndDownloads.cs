@@ -328,9 +328,9 @@ namespace ArticleInfo
                     // Only the chosen file name's extension is cut, so each file becomes
                     // base + "_" + the last URL segment in the chosen folder.
                     wFilNam = Path.ChangeExtension(wFilNam, null);
-                    foreach (string wKey in FenleTro.ArticleGlobals.MaterialTableAlt.ItemTables.Keys)
+                    foreach (string wKey in FenleTro.ArticleGlobals.MaterialInfoTable.ItemTables.Keys)
                     {if (wCod == wKey || flg == 1)
-                        {   wRow = FenleTro.ArticleGlobals.MaterialTableAlt.ItemTables[wKey];
+                        {   wRow = FenleTro.ArticleGlobals.MaterialInfoTable.ItemTables[wKey];
                             // Entries whose type maps to a different filter than the displayed one
                             // are skipped and do not count toward the limit.
                             if (FenleTro.ArticleGlobals.MaterialFileFilters[wRow.Items["TypeWord"]] != wTyp) continue;//表示画像に絞る

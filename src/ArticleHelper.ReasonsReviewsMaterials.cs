@@ -34,7 +34,7 @@ namespace ArticleInfo
             Boolean bRet = false;
 
             ArticleGlobals.ArticleInfoForm.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            ArticleHelper.ClearItemList(ArticleGlobals.ArticleInfoForm.grdRsn, ArticleGlobals.ArticleInfoForm.btnRsnSav, ArticleGlobals.ArticleInfoForm.txtRsnCnt, ArticleGlobals.ReasonTableAlt);
+            ArticleHelper.ClearItemList(ArticleGlobals.ArticleInfoForm.grdRsn, ArticleGlobals.ArticleInfoForm.btnRsnSav, ArticleGlobals.ArticleInfoForm.txtRsnCnt, ArticleGlobals.ReasonInfoTable);
             // Lets the cleared grid and the wait cursor paint before the blocking web request.
             System.Windows.Forms.Application.DoEvents();
 
@@ -115,13 +115,13 @@ namespace ArticleInfo
 
                 // The dictionary is assigned even when the fetch or parse failed, so the table
                 // ends up empty rather than keeping old rows.
-                ArticleGlobals.ReasonTableAlt.Nodes = oNodDic;
-                ArticleHelper.ItmGet(ArticleGlobals.ReasonTableAlt);
+                ArticleGlobals.ReasonInfoTable.Nodes = oNodDic;
+                ArticleHelper.ItmGet(ArticleGlobals.ReasonInfoTable);
 
-                ArticleGlobals.ReasonOptions = ArticleHelper.ArtLstGet(ArticleGlobals.ReasonTableAlt, "ArticleId", "ArticleName");
+                ArticleGlobals.ReasonOptions = ArticleHelper.ArtLstGet(ArticleGlobals.ReasonInfoTable, "ArticleId", "ArticleName");
                 ArticleHelper.SelLstSet(ArticleGlobals.ReasonView.cmbArt, ArticleGlobals.ReasonOptions);
 
-                ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdRsn, ArticleGlobals.ArticleInfoForm.btnRsnSav, ArticleGlobals.ReasonTableAlt, "ダブルクリックで理由情報の詳細を表示します\r\nシングルクリックで理由を選択します", ArticleGlobals.INF_CNT_PAG);
+                ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdRsn, ArticleGlobals.ArticleInfoForm.btnRsnSav, ArticleGlobals.ReasonInfoTable, "ダブルクリックで理由情報の詳細を表示します\r\nシングルクリックで理由を選択します", ArticleGlobals.INF_CNT_PAG);
                 // The save target name combines the information kind with the product code, using
                 // a csv extension.
                 ArticleHelper.FldTblSet("理由情報", ArticleHelper.FilNamSet2("理由情報", cArtIdSel, "csv"), 1);
@@ -153,7 +153,7 @@ namespace ArticleInfo
                 // The selected combo text maps to a table key. Text that is not in the map throws,
                 // and the method returns false without changing the labels.
                 cRsnTblKey = ArticleGlobals.ReasonOptions[ArticleGlobals.ReasonView.cmbArt.Text];
-                oRsnTblDat = ArticleGlobals.ReasonTableAlt.ItemTables[cRsnTblKey];
+                oRsnTblDat = ArticleGlobals.ReasonInfoTable.ItemTables[cRsnTblKey];
 
                 ArticleHelper.DisplayInBrowser(ArticleGlobals.ReasonView.brwRsn, ArticleGlobals.ReasonView.lblRsn.Text, oRsnTblDat.Items["Text"]);
                 ArticleGlobals.ReasonView.lblGrpId2.Text = oRsnTblDat.Items["ArticleGroupId"];
@@ -191,7 +191,7 @@ namespace ArticleInfo
             Boolean bRet = false;
 
             ArticleGlobals.ArticleInfoForm.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            ArticleHelper.ClearItemList(ArticleGlobals.ArticleInfoForm.grdRvw, ArticleGlobals.ArticleInfoForm.btnRvwSav, ArticleGlobals.ArticleInfoForm.txtRvwCnt, ArticleGlobals.ReviewTableAlt);
+            ArticleHelper.ClearItemList(ArticleGlobals.ArticleInfoForm.grdRvw, ArticleGlobals.ArticleInfoForm.btnRvwSav, ArticleGlobals.ArticleInfoForm.txtRvwCnt, ArticleGlobals.ReviewInfoTable);
             System.Windows.Forms.Application.DoEvents();
 
             try
@@ -267,13 +267,13 @@ namespace ArticleInfo
 
                 // The result is stored even when the fetch failed, so an earlier product's reviews
                 // are not left in the table.
-                ArticleGlobals.ReviewTableAlt.Nodes = oNodDic;
-                ArticleHelper.ItmGet(ArticleGlobals.ReviewTableAlt);
+                ArticleGlobals.ReviewInfoTable.Nodes = oNodDic;
+                ArticleHelper.ItmGet(ArticleGlobals.ReviewInfoTable);
 
-                ArticleGlobals.ReviewOptions = ArticleHelper.ArtLstGet(ArticleGlobals.ReviewTableAlt, "ArticleId", "ArticleName");
+                ArticleGlobals.ReviewOptions = ArticleHelper.ArtLstGet(ArticleGlobals.ReviewInfoTable, "ArticleId", "ArticleName");
                 ArticleHelper.SelLstSet(ArticleGlobals.ReviewView.cmbArt, ArticleGlobals.ReviewOptions);
 
-                ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdRvw, ArticleGlobals.ArticleInfoForm.btnRvwSav, ArticleGlobals.ReviewTableAlt, "ダブルクリックで感想情報の詳細を表示します\r\nシングルクリックで感想を選択します", ArticleGlobals.INF_CNT_PAG);
+                ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdRvw, ArticleGlobals.ArticleInfoForm.btnRvwSav, ArticleGlobals.ReviewInfoTable, "ダブルクリックで感想情報の詳細を表示します\r\nシングルクリックで感想を選択します", ArticleGlobals.INF_CNT_PAG);
                 ArticleHelper.FldTblSet("感想情報", ArticleHelper.FilNamSet2("感想情報", cArtIdSel, "csv"), 1);
 
                 bRet = true;
@@ -302,7 +302,7 @@ namespace ArticleInfo
             {
                 // Text that is not in the options map throws, and the method returns false.
                 cRvwTblKey = ArticleGlobals.ReviewOptions[ArticleGlobals.ReviewView.cmbArt.Text];
-                oRvwTblDat = ArticleGlobals.ReviewTableAlt.ItemTables[cRvwTblKey];
+                oRvwTblDat = ArticleGlobals.ReviewInfoTable.ItemTables[cRvwTblKey];
 
                 ArticleHelper.DisplayInBrowser(ArticleGlobals.ReviewView.brwRvw, ArticleGlobals.ReviewView.lblRvw.Text, oRvwTblDat.Items["Text"]);
                 ArticleGlobals.ReviewView.lblGrpId2.Text = oRvwTblDat.Items["ArticleGroupId"];
@@ -347,7 +347,7 @@ namespace ArticleInfo
             Boolean bRet = false;
 
             ArticleGlobals.ArticleInfoForm.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            ArticleHelper.ClearItemList(ArticleGlobals.ArticleInfoForm.grdMat, ArticleGlobals.ArticleInfoForm.btnMatSav, ArticleGlobals.ArticleInfoForm.txtMatCnt, ArticleGlobals.MaterialTableAlt);
+            ArticleHelper.ClearItemList(ArticleGlobals.ArticleInfoForm.grdMat, ArticleGlobals.ArticleInfoForm.btnMatSav, ArticleGlobals.ArticleInfoForm.txtMatCnt, ArticleGlobals.MaterialInfoTable);
             System.Windows.Forms.Application.DoEvents();
 
             try
@@ -411,15 +411,15 @@ namespace ArticleInfo
 
                 // The result is stored even when the fetch failed, so earlier materials do not
                 // linger.
-                ArticleGlobals.MaterialTableAlt.Nodes = oNodDic;
-                ArticleHelper.ItmGet(ArticleGlobals.MaterialTableAlt);
+                ArticleGlobals.MaterialInfoTable.Nodes = oNodDic;
+                ArticleHelper.ItmGet(ArticleGlobals.MaterialInfoTable);
 
                 // Materials are listed by ArticleId only, with no name field, unlike reasons and
                 // reviews.
-                ArticleGlobals.MaterialOptions = ArticleHelper.ArtLstGet(ArticleGlobals.MaterialTableAlt, "ArticleId", "");
+                ArticleGlobals.MaterialOptions = ArticleHelper.ArtLstGet(ArticleGlobals.MaterialInfoTable, "ArticleId", "");
                 ArticleHelper.SelLstSet(ArticleGlobals.MaterialView.cmbArt, ArticleGlobals.MaterialOptions);
 
-                ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdMat, ArticleGlobals.ArticleInfoForm.btnMatSav, ArticleGlobals.MaterialTableAlt, "ダブルクリックで素材情報の詳細を表示します\r\nシングルクリックで素材を選択します", ArticleGlobals.INF_CNT_PAG);
+                ArticleHelper.DisplayItemList(ArticleGlobals.ArticleInfoForm.grdMat, ArticleGlobals.ArticleInfoForm.btnMatSav, ArticleGlobals.MaterialInfoTable, "ダブルクリックで素材情報の詳細を表示します\r\nシングルクリックで素材を選択します", ArticleGlobals.INF_CNT_PAG);
                 ArticleHelper.FldTblSet("素材情報", ArticleHelper.FilNamSet2("素材情報", cArtIdSel, "csv"), 1);
 
                 bRet = true;
@@ -459,7 +459,7 @@ namespace ArticleInfo
                 // Lookup is by the exact combo text. A missing entry throws, and the method
                 // returns false.
                 cMatTblKey = ArticleGlobals.MaterialOptions[ArticleGlobals.MaterialView.cmbArt.Text];
-                oMatTblDat = ArticleGlobals.MaterialTableAlt.ItemTables[cMatTblKey];
+                oMatTblDat = ArticleGlobals.MaterialInfoTable.ItemTables[cMatTblKey];
 
                 // The key is reused from here on to hold the code taken from the combo text. It
                 // goes into the file name below, while the table row stays the one already looked

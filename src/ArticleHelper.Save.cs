@@ -54,12 +54,12 @@ namespace ArticleInfo
                 dat = "";
                 foreach (DataGridViewColumn col in grd.Columns) dat += col.HeaderText + ",";
                 lin.Add(dat);
-                foreach (string cod in ArticleGlobals.CategoryTableAlt.Items.Keys.Where(k => k != "").OrderBy(k => k, StringComparer.Ordinal).Take(3000)) {
+                foreach (string cod in ArticleGlobals.AllCategoryTable.Items.Keys.Where(k => k != "").OrderBy(k => k, StringComparer.Ordinal).Take(3000)) {
                     dat = "";
                     for (int i = 0; i < ArticleGlobals.giCtgLblCnt; i++) {
                         key = (i + 1) * 2 <= cod.Length ? cod.Substring(0, (i + 1) * 2) : "";
                         dat += key + ",";
-                        dat += (key != "" && ArticleGlobals.CategoryTableAlt.Items.ContainsKey(key) ? ConvertData(ArticleGlobals.CategoryTableAlt.Items[key], ArticleGlobals.ConvertData.Replacements) : "") + ",";
+                        dat += (key != "" && ArticleGlobals.AllCategoryTable.Items.ContainsKey(key) ? ConvertData(ArticleGlobals.AllCategoryTable.Items[key], ArticleGlobals.ConvertData.Replacements) : "") + ",";
                     }
                     lin.Add(dat);
                 }

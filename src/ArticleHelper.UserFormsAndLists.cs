@@ -145,7 +145,7 @@ namespace ArticleInfo
             return bRet;
           }
 
-          ArticleGlobals.UserItemData = ConvertItemCodes(ArticleGlobals.UserTableAlt, ArticleGlobals.UserItemData);
+          ArticleGlobals.UserItemData = ConvertItemCodes(ArticleGlobals.UserInfoTable, ArticleGlobals.UserItemData);
           cnd = "command=select&file=shop_info&password=&item=value&where=shop_class='91'";
           switch (ttl)
           {
@@ -154,7 +154,7 @@ namespace ArticleInfo
               dat = "command=update&file=shop_info&password=&proc=change&item=value&where=shop_class= and shop_id=";
               if(ttl != "ユーザー情報変更 ") dat = dat.Replace("proc=change&", "");
               if (ttl == "ユーザー情報変更 ") cnd = "command=select&file=shop_info&password=&item=value&where=shop_class='91' and shop_id= and pass=";
-              foreach (String str in ArticleGlobals.UserItemAlt.Items.Keys)
+              foreach (String str in ArticleGlobals.UserItemChanges.Items.Keys)
               {
                 key = str;
                 shc += (shc == "" ? "" : "&")+ key + "=" + Uri.EscapeDataString(ArticleGlobals.UserItemData.Items[key]);
@@ -175,7 +175,7 @@ namespace ArticleInfo
               foreach (String str in ArticleGlobals.UserItemData.Items.Keys)
               {
                 key = str;
-                strAry = ArticleGlobals.UserTableAlt.Conversions[key].Split('?');
+                strAry = ArticleGlobals.UserInfoTable.Conversions[key].Split('?');
                 if(strAry[4] == "") shc += (shc == "" ? "" : "&") + key + "=" + Uri.EscapeDataString(ArticleGlobals.UserItemData.Items[key]);
               }
 
@@ -190,7 +190,7 @@ namespace ArticleInfo
             if (ttl != "ユーザー情報追加" && ttl != "ユーザー登録要求")
             {
               key = ArticleGlobals.UserOptions[ArticleGlobals.UserView.cmbUsr.Text];
-              oTbl = ArticleGlobals.UserTableAlt.ItemTables[key];
+              oTbl = ArticleGlobals.UserInfoTable.ItemTables[key];
               dat = dat.Replace("shop_class=", "shop_class='" + oTbl.Items["shop_class"] + "'");
               dat = dat.Replace("shop_id=", "shop_id='" + oTbl.Items["shop_id"] + "'");
             }
@@ -238,7 +238,7 @@ namespace ArticleInfo
                 case "ユーザー登録要求":
                     //select文を実行して、登録後のテーブルを登録する
                     UsrGet(cnd);
-                    ArticleGlobals.ArticleInfoForm.txtUsrCnt.Text = ItmGet2(ArticleGlobals.UserTableAlt, oItm).ToString();
+                    ArticleGlobals.ArticleInfoForm.txtUsrCnt.Text = ItmGet2(ArticleGlobals.UserInfoTable, oItm).ToString();
                     ArticleGlobals.UserView.Text = "ユーザー登録結果";
                     DisplayUserForm();
                     par = ArticleGlobals.ArticleInfoForm.txtUsrId.Text = ArticleGlobals.ArticleInfoForm.lblUsrId2.Text = ArticleGlobals.UserItemData.Items["shop_id"];
@@ -534,7 +534,7 @@ namespace ArticleInfo
             //初期設定
             if (oCtl.Parent.Name == "tabMat" && oCtl.Name == "cmbArt3"){
               wk = ArticleGlobals.ArticleOptions[strKey];
-              oTbl = ArticleGlobals.ArticleTableAlt.ItemTables[wk];
+              oTbl = ArticleGlobals.ArticleInfoTable.ItemTables[wk];
               if (oTbl.Items["HasMaterial"] != "1") bSet = false;
             }
             if(bSet) oCtl.Items.Add(strKey);

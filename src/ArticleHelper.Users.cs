@@ -48,17 +48,17 @@ namespace ArticleInfo
             Application.DoEvents();
 
             // Cleared before the request, so a failed or thrown request leaves the table empty.
-            FenleTro.ArticleGlobals.UserTableAlt.ItemTables.Clear();
+            FenleTro.ArticleGlobals.UserInfoTable.ItemTables.Clear();
 
             try
             {
-                foreach (String key in FenleTro.ArticleGlobals.UserTableAlt.Conversions.Keys)
+                foreach (String key in FenleTro.ArticleGlobals.UserInfoTable.Conversions.Keys)
                 {
                     // Each oCnv value is a '?'-separated record, and only keys whose fifth field
                     // (index 4) is empty are requested as columns. A value with fewer than five
                     // parts throws here, the catch below swallows it, and the method returns false
                     // without sending any request.
-                    iCls = FenleTro.ArticleGlobals.UserTableAlt.Conversions[key].Split('?');
+                    iCls = FenleTro.ArticleGlobals.UserInfoTable.Conversions[key].Split('?');
 
                     if (iCls[4] == "")
                     {
@@ -95,9 +95,9 @@ namespace ArticleInfo
 
                     oRes = ResGet(sRes);
 
-                    FenleTro.ArticleGlobals.ArticleInfoForm.txtUsrCnt.Text = ItmGet2(FenleTro.ArticleGlobals.UserTableAlt, oRes).ToString();
+                    FenleTro.ArticleGlobals.ArticleInfoForm.txtUsrCnt.Text = ItmGet2(FenleTro.ArticleGlobals.UserInfoTable, oRes).ToString();
 
-                    FenleTro.ArticleGlobals.UserOptions = ArtLstGet(FenleTro.ArticleGlobals.UserTableAlt, "shop_id", "");
+                    FenleTro.ArticleGlobals.UserOptions = ArtLstGet(FenleTro.ArticleGlobals.UserInfoTable, "shop_id", "");
                     SelLstSet(FenleTro.ArticleGlobals.UserView.cmbUsr, FenleTro.ArticleGlobals.UserOptions);
 
                     // The grid refresh and the CSV field table setup run only when cmd is exactly
@@ -105,7 +105,7 @@ namespace ArticleInfo
                     // user combo.
                     if (cmd == "command=select&file=shop_info&password=&item=value&where=shop_class='91'")
                     {
-                        DisplayItemList(FenleTro.ArticleGlobals.ArticleInfoForm.grdUsr, FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrSav, FenleTro.ArticleGlobals.UserTableAlt, "ダブルクリックでユーザー情報の詳細を表示します\r\nシングルクリックでユーザーを選択します", 5000);
+                        DisplayItemList(FenleTro.ArticleGlobals.ArticleInfoForm.grdUsr, FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrSav, FenleTro.ArticleGlobals.UserInfoTable, "ダブルクリックでユーザー情報の詳細を表示します\r\nシングルクリックでユーザーを選択します", 5000);
                         FldTblSet("ユーザー情報", FilNamSet2("ユーザー情報", "", "csv"), 1);
                     }
 
@@ -178,14 +178,14 @@ namespace ArticleInfo
                 // the edit colours (flg2 = 1).
                 if (sBtn != "ユーザー登録結果") SetUserControlsEnabled(sBtn, true, 1);
 
-                // Both item sets are recreated on every call. UserItemAlt receives only fields
+                // Both item sets are recreated on every call. UserItemChanges receives only fields
                 // changed through ChangeUserField, so it starts empty.
                 FenleTro.ArticleGlobals.UserItemData = FenleTro.ArticleGlobals.ItemTable.New();
-                FenleTro.ArticleGlobals.UserItemAlt = FenleTro.ArticleGlobals.ItemTable.New();
+                FenleTro.ArticleGlobals.UserItemChanges = FenleTro.ArticleGlobals.ItemTable.New();
 
                 if (sBtn == "ユーザー情報追加" || sBtn == "ユーザー登録要求")
                 {
-                    foreach (String key in FenleTro.ArticleGlobals.UserTableAlt.Conversions.Keys)
+                    foreach (String key in FenleTro.ArticleGlobals.UserInfoTable.Conversions.Keys)
                     {
                         sItm = key;
 
@@ -206,7 +206,7 @@ namespace ArticleInfo
                     }
 
                     // Blank fields are filled first so that ConvertItemCodes sees every known key.
-                    FenleTro.ArticleGlobals.UserItemData = ConvertItemCodes(FenleTro.ArticleGlobals.UserTableAlt, FenleTro.ArticleGlobals.UserItemData);
+                    FenleTro.ArticleGlobals.UserItemData = ConvertItemCodes(FenleTro.ArticleGlobals.UserInfoTable, FenleTro.ArticleGlobals.UserItemData);
                 }
                 else
                 {
@@ -215,11 +215,11 @@ namespace ArticleInfo
                     if (sBtn != "ユーザー登録結果") sKey = FenleTro.ArticleGlobals.UserOptions[FenleTro.ArticleGlobals.UserView.cmbUsr.Text];
                     else sKey = 1.ToString("000000");
 
-                    foreach (String key in FenleTro.ArticleGlobals.UserTableAlt.ItemTables[sKey].Items.Keys)
+                    foreach (String key in FenleTro.ArticleGlobals.UserInfoTable.ItemTables[sKey].Items.Keys)
                     {
                         sItm = key;
 
-                        FenleTro.ArticleGlobals.UserItemData.Items[sItm] = FenleTro.ArticleGlobals.UserTableAlt.ItemTables[sKey].Items[sItm];
+                        FenleTro.ArticleGlobals.UserItemData.Items[sItm] = FenleTro.ArticleGlobals.UserInfoTable.ItemTables[sKey].Items[sItm];
                     }
                 }
 
@@ -318,8 +318,8 @@ namespace ArticleInfo
             try
             {
                 // The value is written to both sets. UserItemData holds the full record, and
-                // UserItemAlt collects only the edits.
-                FenleTro.ArticleGlobals.UserItemAlt.Items[key] = FenleTro.ArticleGlobals.UserItemData.Items[key] = dat;
+                // UserItemChanges collects only the edits.
+                FenleTro.ArticleGlobals.UserItemChanges.Items[key] = FenleTro.ArticleGlobals.UserItemData.Items[key] = dat;
 
                 // Red marks an edited label. SetUserControlsEnabled with flg2 = 1 resets it to
                 // ControlText.

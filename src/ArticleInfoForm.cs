@@ -355,9 +355,9 @@ namespace ArticleInfo
                 }
                 else
                 {
-                    // This assigns the reference, so CategoryTableAlt and CategoryTableData point
+                    // This assigns the reference, so AllCategoryTable and CategoryTableData point
                     // to the same table after this line.
-                    ArticleGlobals.CategoryTableAlt = ArticleGlobals.CategoryTableData;
+                    ArticleGlobals.AllCategoryTable = ArticleGlobals.CategoryTableData;
                     ArticleHelper.CtgAllSav();
 
                 }
@@ -456,7 +456,7 @@ namespace ArticleInfo
             {
                 // InfoTableData is passed by ref, so InfSav may replace the shared table that the
                 // output dialog reads later.
-                ArticleHelper.InfSav(this, grdArt, "商品情報", ArticleGlobals.ArticleTableAlt, ref ArticleGlobals.InfoTableData, 1);
+                ArticleHelper.InfSav(this, grdArt, "商品情報", ArticleGlobals.ArticleInfoTable, ref ArticleGlobals.InfoTableData, 1);
 
             }
             catch (Exception Ex)
@@ -475,7 +475,7 @@ namespace ArticleInfo
             //出力
             try
             {
-                if (ArticleHelper.InfSav(this, null, "商品情報", ArticleGlobals.ArticleTableAlt, ref ArticleGlobals.InfoTableData, 0))
+                if (ArticleHelper.InfSav(this, null, "商品情報", ArticleGlobals.ArticleInfoTable, ref ArticleGlobals.InfoTableData, 0))
                 {
                     // The same InfoReplaceForm is reused for every tab, so its caption has to be
                     // set again on each call.
@@ -531,7 +531,7 @@ namespace ArticleInfo
             //保存
             try
             {
-                ArticleHelper.InfSav(this, grdRsn, "理由情報", ArticleGlobals.ReasonTableAlt, ref ArticleGlobals.InfoTableData, 1);
+                ArticleHelper.InfSav(this, grdRsn, "理由情報", ArticleGlobals.ReasonInfoTable, ref ArticleGlobals.InfoTableData, 1);
 
             }
             catch (Exception Ex)
@@ -546,7 +546,7 @@ namespace ArticleInfo
             //出力
             try
             {
-                if (ArticleHelper.InfSav(this, null, "理由情報", ArticleGlobals.ReasonTableAlt, ref ArticleGlobals.InfoTableData, 0))
+                if (ArticleHelper.InfSav(this, null, "理由情報", ArticleGlobals.ReasonInfoTable, ref ArticleGlobals.InfoTableData, 0))
                 {
                     ArticleGlobals.InfoReplaceForm.Text = ((Button)sender).Text;
                     ArticleGlobals.InfoReplaceForm.ShowDialog();
@@ -596,7 +596,7 @@ namespace ArticleInfo
             //保存
             try
             {
-                ArticleHelper.InfSav(this, grdRvw, "感想情報", ArticleGlobals.ReviewTableAlt, ref ArticleGlobals.InfoTableData, 1);
+                ArticleHelper.InfSav(this, grdRvw, "感想情報", ArticleGlobals.ReviewInfoTable, ref ArticleGlobals.InfoTableData, 1);
 
             }
             catch (Exception Ex)
@@ -611,7 +611,7 @@ namespace ArticleInfo
             //出力
             try
             {
-                if (ArticleHelper.InfSav(this, null, "感想情報", ArticleGlobals.ReviewTableAlt, ref ArticleGlobals.InfoTableData, 0))
+                if (ArticleHelper.InfSav(this, null, "感想情報", ArticleGlobals.ReviewInfoTable, ref ArticleGlobals.InfoTableData, 0))
                 {
                     ArticleGlobals.InfoReplaceForm.Text = ((Button)sender).Text;
                     ArticleGlobals.InfoReplaceForm.ShowDialog();
@@ -661,7 +661,7 @@ namespace ArticleInfo
             //保存
             try
             {
-                ArticleHelper.InfSav(this, grdMat, "素材情報", ArticleGlobals.MaterialTableAlt, ref ArticleGlobals.InfoTableData, 1);
+                ArticleHelper.InfSav(this, grdMat, "素材情報", ArticleGlobals.MaterialInfoTable, ref ArticleGlobals.InfoTableData, 1);
 
             }
             catch (Exception Ex)
@@ -676,7 +676,7 @@ namespace ArticleInfo
             //出力
             try
             {
-                if (ArticleHelper.InfSav(this, null, "素材情報", ArticleGlobals.MaterialTableAlt, ref ArticleGlobals.InfoTableData, 0))
+                if (ArticleHelper.InfSav(this, null, "素材情報", ArticleGlobals.MaterialInfoTable, ref ArticleGlobals.InfoTableData, 0))
                 {
                     ArticleGlobals.InfoReplaceForm.Text = ((Button)sender).Text;
                     ArticleGlobals.InfoReplaceForm.ShowDialog();
@@ -851,7 +851,7 @@ namespace ArticleInfo
             //保存
             try
             {
-                ArticleHelper.InfSav(this, grdUsr, "ユーザー情報", ArticleGlobals.UserTableAlt, ref ArticleGlobals.InfoTableData, 1);
+                ArticleHelper.InfSav(this, grdUsr, "ユーザー情報", ArticleGlobals.UserInfoTable, ref ArticleGlobals.InfoTableData, 1);
 
             }
             catch (Exception Ex)
@@ -1143,7 +1143,7 @@ namespace ArticleInfo
             //入力
             try
             {
-                ArticleHelper.ClearItemList(grdRsn, btnRsnSav, txtRsnCnt, ArticleGlobals.ReasonTableAlt);
+                ArticleHelper.ClearItemList(grdRsn, btnRsnSav, txtRsnCnt, ArticleGlobals.ReasonInfoTable);
 
             }
             catch (Exception Ex)
@@ -1161,7 +1161,7 @@ namespace ArticleInfo
             //入力
             try
             {
-                ArticleHelper.ClearItemList(grdRvw, btnRvwSav, txtRvwCnt, ArticleGlobals.ReviewTableAlt);
+                ArticleHelper.ClearItemList(grdRvw, btnRvwSav, txtRvwCnt, ArticleGlobals.ReviewInfoTable);
 
             }
             catch (Exception Ex)
@@ -1179,7 +1179,7 @@ namespace ArticleInfo
             //入力
             try
             {
-                ArticleHelper.ClearItemList(grdMat, btnMatSav, txtMatCnt, ArticleGlobals.MaterialTableAlt);
+                ArticleHelper.ClearItemList(grdMat, btnMatSav, txtMatCnt, ArticleGlobals.MaterialInfoTable);
 
             }
             catch (Exception Ex)

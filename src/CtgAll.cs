@@ -51,7 +51,7 @@ namespace ArticleInfo {
         private void btnCtgSav2_Click(object sender, EventArgs e) {
             try {
                 //全カテゴリ保存
-                FenleTro.ArticleGlobals.CategoryTableAlt = FenleTro.ArticleGlobals.CategoryTable.New();
+                FenleTro.ArticleGlobals.AllCategoryTable = FenleTro.ArticleGlobals.CategoryTable.New();
                 ArticleHelper.CtgAllGet();
             } catch (Exception er) {
                 Console.WriteLine("err:" + er.Message);

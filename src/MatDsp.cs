@@ -263,7 +263,7 @@ namespace ArticleInfo
 			{
 				// The combo is set from the main form's grid first, and DisplayMaterial runs after
 				// it so that it shows that product.
-				ArticleHelper.SelectArticleFromGrid(ArticleGlobals.ArticleInfoForm.grdMat, cmbArt, tipExp, ArticleGlobals.MaterialTableAlt, ArticleGlobals.MaterialOptions);
+				ArticleHelper.SelectArticleFromGrid(ArticleGlobals.ArticleInfoForm.grdMat, cmbArt, tipExp, ArticleGlobals.MaterialInfoTable, ArticleGlobals.MaterialOptions);
 				ArticleHelper.DisplayMaterial();
 			}
 			catch (Exception _e_Exception)
@@ -351,7 +351,7 @@ namespace ArticleInfo
 			{
 				// This runs on every product change: it refreshes the name tooltip, then redraws
 				// the material.
-				ArticleHelper.SetArticleNameTip((ComboBox)eventSender, tipExp, ArticleGlobals.MaterialTableAlt, ArticleGlobals.MaterialOptions);
+				ArticleHelper.SetArticleNameTip((ComboBox)eventSender, tipExp, ArticleGlobals.MaterialInfoTable, ArticleGlobals.MaterialOptions);
 
 				ArticleHelper.DisplayMaterial();
 			}

@@ -18,7 +18,7 @@ namespace ArticleInfo
 			{
 				// Selects the combo item matching the grid row first, so DisplayReason shows that
 				// product.
-				ArticleHelper.SelectArticleFromGrid(FenleTro.ArticleGlobals.ArticleInfoForm.grdRsn, this.cmbArt, this.tipExp, FenleTro.ArticleGlobals.ReasonTableAlt, FenleTro.ArticleGlobals.ReasonOptions);
+				ArticleHelper.SelectArticleFromGrid(FenleTro.ArticleGlobals.ArticleInfoForm.grdRsn, this.cmbArt, this.tipExp, FenleTro.ArticleGlobals.ReasonInfoTable, FenleTro.ArticleGlobals.ReasonOptions);
 				ArticleHelper.DisplayReason();
 			}
 			catch (Exception ex)
@@ -76,7 +76,7 @@ namespace ArticleInfo
 		{
 			try
 			{
-				ArticleHelper.SetArticleNameTip(((ComboBox)sender), this.tipExp, FenleTro.ArticleGlobals.ReasonTableAlt, FenleTro.ArticleGlobals.ReasonOptions);
+				ArticleHelper.SetArticleNameTip(((ComboBox)sender), this.tipExp, FenleTro.ArticleGlobals.ReasonInfoTable, FenleTro.ArticleGlobals.ReasonOptions);
 				ArticleHelper.DisplayReason();
 			}
 			catch (Exception ex)

@@ -22,7 +22,7 @@ namespace ArticleInfo
             try
             {
                 // 商品情報をコンボボックスにセットする
-                ArticleHelper.SelectArticleFromGrid(FenleTro.ArticleGlobals.ArticleInfoForm.grdRvw, cmbArt, tipExp, FenleTro.ArticleGlobals.ReviewTableAlt, FenleTro.ArticleGlobals.ReviewOptions);
+                ArticleHelper.SelectArticleFromGrid(FenleTro.ArticleGlobals.ArticleInfoForm.grdRvw, cmbArt, tipExp, FenleTro.ArticleGlobals.ReviewInfoTable, FenleTro.ArticleGlobals.ReviewOptions);
 
                 // 感想画面表示
                 ArticleHelper.DisplayReview();
@@ -102,7 +102,7 @@ namespace ArticleInfo
             try
             {
                 // 商品名のツールチップ編集
-                ArticleHelper.SetArticleNameTip((ComboBox)sender, tipExp, FenleTro.ArticleGlobals.ReviewTableAlt, FenleTro.ArticleGlobals.ReviewOptions);
+                ArticleHelper.SetArticleNameTip((ComboBox)sender, tipExp, FenleTro.ArticleGlobals.ReviewInfoTable, FenleTro.ArticleGlobals.ReviewOptions);
 
                 // 感想画面表示
                 ArticleHelper.DisplayReview();

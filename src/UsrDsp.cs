@@ -23,7 +23,7 @@ namespace ArticleInfo {
                 // ユーザー情報変更の場合
                 if ((Text == "ユーザー情報変更") || (Text == "ユーザー情報削除")) {
                     // ユーザー名からコンボボックスへの設定
-                    ArticleHelper.SelectArticleFromGrid(ArticleGlobals.ArticleInfoForm.grdUsr, cmbUsr, tipExp, ArticleGlobals.UserTableAlt, ArticleGlobals.UserOptions);
+                    ArticleHelper.SelectArticleFromGrid(ArticleGlobals.ArticleInfoForm.grdUsr, cmbUsr, tipExp, ArticleGlobals.UserInfoTable, ArticleGlobals.UserOptions);
                 } else if (Text == "ユーザー情報変更 ") {
                     // コンボボックスに先頭の項目を設定
                     cmbUsr.SelectedIndex = 0;
@@ -655,7 +655,7 @@ namespace ArticleInfo {
             Cursor = Cursors.WaitCursor;
             try {
                 // コンボボックスからテキストボックスへの設定
-                ArticleHelper.SetArticleNameTip((ComboBox)sender, tipExp, ArticleGlobals.UserTableAlt, ArticleGlobals.UserOptions);
+                ArticleHelper.SetArticleNameTip((ComboBox)sender, tipExp, ArticleGlobals.UserInfoTable, ArticleGlobals.UserOptions);
                 // 各項目の表示
                 ArticleHelper.DisplayUserForm();
             } catch (Exception ex) {

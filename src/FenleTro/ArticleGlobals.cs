@@ -524,7 +524,7 @@ namespace FenleTro
 		public static  CategoryTable
 		               CategoryTableData= new CategoryTable( );//カテゴリテーブル
 		public static  CategoryTable
-		               CategoryTableAlt= new CategoryTable( );//カテゴリテーブル２
+		               AllCategoryTable= new CategoryTable( );//カテゴリテーブル２
 		public static  IEnumerator
 		               CategoryEnumerator;//カテゴリのＩＥｎｕｍｅｒａｔｏｒ
 //商品情報
@@ -533,23 +533,23 @@ namespace FenleTro
 		public static  ArticleTable
 		               ArticleTableData= new ArticleTable( );//商品情報テーブル
 		public static  InfoTable
-		               ArticleTableAlt= new InfoTable( );//商品情報テーブル
+		               ArticleInfoTable= new InfoTable( );//商品情報テーブル
 //理由情報
 		public static  ReasonTable
 		               ReasonTableData= new ReasonTable( );//理由情報テーブル
 		public static  InfoTable
-		               ReasonTableAlt= new InfoTable( );//理由情報テーブル
+		               ReasonInfoTable= new InfoTable( );//理由情報テーブル
 //感想情報
 		public static  ReviewTable
 		               ReviewTableData= new ReviewTable( );//感想情報テーブル
 		public static  InfoTable
-		               ReviewTableAlt= new InfoTable( );//感想情報テーブル
+		               ReviewInfoTable= new InfoTable( );//感想情報テーブル
 //素材情報
 		public static  string  MaterialData;//素材データ
 		public static  MaterialTable
 		               MaterialTableData= new MaterialTable( );//素材情報テーブル
 		public static  InfoTable
-		               MaterialTableAlt= new InfoTable( );//素材情報テーブル
+		               MaterialInfoTable= new InfoTable( );//素材情報テーブル
 //素材文書
 		public const   string  IMG_NAM= "画像";//画像
 		public const   string  DOC_NAM= "文書";//文書
@@ -561,11 +561,11 @@ namespace FenleTro
 		public static  UserTable
 		               UserTableData= new UserTable( );//ユーザー情報テーブル
 		public static  InfoTable
-		               UserTableAlt= new InfoTable( );//ユーザー情報テーブル
+		               UserInfoTable= new InfoTable( );//ユーザー情報テーブル
 		public static  ItemTable
 		               UserItemData= new ItemTable( );//ユーザー情報項目
 		public static  ItemTable
-		               UserItemAlt= new ItemTable( );//ユーザー情報項目
+		               UserItemChanges= new ItemTable( );//ユーザー情報項目
 		public static  string  [ ]
 		               UserData= new string [ CFG_DAT_MAX ];//ユーザー情報データ
 //問い合わせメール
@@ -977,43 +977,44 @@ namespace FenleTro
 				// left as they were. With 20 grid columns the label count is 10.
 				giCtgLblCnt= ArticleInfoForm.grdCtg.Columns.Count /2;//ラベル数／２
 				CategoryTableData= CategoryTable.New( );//カテゴリテーブル
-				CategoryTableAlt= CategoryTable.New( );//カテゴリテーブル
+				AllCategoryTable= CategoryTable.New( );//カテゴリテーブル
 
 				ArticleTableData= ArticleTable.New( );//商品情報テーブル
-				// Each Alt table is a plain InfoTable that gets the Conversions, ConversionTables
-				// and oIdx2 dictionaries of its typed table by reference. So its typed table must
-				// be rebuilt first, and a change to one is seen through the other.
-				ArticleTableAlt= InfoTable.New( );//商品情報テーブル
+				// Each info table (ArticleInfoTable and the rest) is a plain InfoTable that gets the
+				// Conversions, ConversionTables and oIdx2 dictionaries of its typed table by
+				// reference. So its typed table must be rebuilt first, and a change to one is seen
+				// through the other.
+				ArticleInfoTable= InfoTable.New( );//商品情報テーブル
 				// Assigns the same dictionary instance, not a copy.
-				ArticleTableAlt.Conversions= ArticleTableData.Conversions;
-				ArticleTableAlt.ConversionTables= ArticleTableData.ConversionTables;
-				ArticleTableAlt.oIdx2= ArticleTableData.oIdx2;
+				ArticleInfoTable.Conversions= ArticleTableData.Conversions;
+				ArticleInfoTable.ConversionTables= ArticleTableData.ConversionTables;
+				ArticleInfoTable.oIdx2= ArticleTableData.oIdx2;
 				SearchConditionData= SearchConditionTable.New( );//検索条件テーブル
 				ReasonTableData= ReasonTable.New( );//理由情報テーブル
-				ReasonTableAlt= InfoTable.New( );//理由情報テーブル
-				ReasonTableAlt.Conversions= ReasonTableData.Conversions;
-				ReasonTableAlt.ConversionTables= ReasonTableData.ConversionTables;
-				ReasonTableAlt.oIdx2= ReasonTableData.oIdx2;
+				ReasonInfoTable= InfoTable.New( );//理由情報テーブル
+				ReasonInfoTable.Conversions= ReasonTableData.Conversions;
+				ReasonInfoTable.ConversionTables= ReasonTableData.ConversionTables;
+				ReasonInfoTable.oIdx2= ReasonTableData.oIdx2;
 				ReviewTableData= ReviewTable.New( );//感想情報テーブル
-				ReviewTableAlt= InfoTable.New( );//感想情報テーブル
-				ReviewTableAlt.Conversions= ReviewTableData.Conversions;
-				ReviewTableAlt.ConversionTables= ReviewTableData.ConversionTables;
-				ReviewTableAlt.oIdx2= ReviewTableData.oIdx2;
+				ReviewInfoTable= InfoTable.New( );//感想情報テーブル
+				ReviewInfoTable.Conversions= ReviewTableData.Conversions;
+				ReviewInfoTable.ConversionTables= ReviewTableData.ConversionTables;
+				ReviewInfoTable.oIdx2= ReviewTableData.oIdx2;
 				// Material data starts as the image kind; MAT_DOC_FIL is the other name used for
 				// material files.
 				MaterialData= MAT_IMG_FIL;//素材データ
 				MaterialTableData= MaterialTable.New( );//素材情報テーブル
-				MaterialTableAlt= InfoTable.New( );//素材情報テーブル
-				MaterialTableAlt.Conversions= MaterialTableData.Conversions;
-				MaterialTableAlt.ConversionTables= MaterialTableData.ConversionTables;
-				MaterialTableAlt.oIdx2= MaterialTableData.oIdx2;
+				MaterialInfoTable= InfoTable.New( );//素材情報テーブル
+				MaterialInfoTable.Conversions= MaterialTableData.Conversions;
+				MaterialInfoTable.ConversionTables= MaterialTableData.ConversionTables;
+				MaterialInfoTable.oIdx2= MaterialTableData.oIdx2;
 				UserTableData= UserTable.New( );//ユーザー情報テーブル
-				UserTableAlt= InfoTable.New( );//ユーザー情報テーブル
+				UserInfoTable= InfoTable.New( );//ユーザー情報テーブル
 				UserItemData= ItemTable.New( );//ユーザー情報項目
-				UserItemAlt= ItemTable.New( );//ユーザー情報項目
-				UserTableAlt.Conversions= UserTableData.Conversions;
-				UserTableAlt.ConversionTables= UserTableData.ConversionTables;
-				UserTableAlt.oIdx2= UserTableData.oIdx2;
+				UserItemChanges= ItemTable.New( );//ユーザー情報項目
+				UserInfoTable.Conversions= UserTableData.Conversions;
+				UserInfoTable.ConversionTables= UserTableData.ConversionTables;
+				UserInfoTable.oIdx2= UserTableData.oIdx2;
 
 				// A new empty dictionary per initialisation; any earlier inquiry items are
 				// discarded.

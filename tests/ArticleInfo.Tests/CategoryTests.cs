@@ -102,7 +102,7 @@ namespace ArticleInfo.Tests
                 app.SaveAs(app.File("all.csv"));
                 app.Post(() => ArticleGlobals.goCtgAll.btnCtgSav2.PerformClick());
                 app.WaitFor(() => !ArticleGlobals.goCtgAll.Visible && File.Exists(app.File("all.csv")));
-                Assert.True(ArticleGlobals.CategoryTableAlt.Flags.Values.All(f => f == 1));
+                Assert.True(ArticleGlobals.AllCategoryTable.Flags.Values.All(f => f == 1));
                 var lines = File.ReadAllLines(app.File("all.csv"), TestApp.SJIS);
                 Assert.Equal(11, lines.Length);
                 Assert.Equal("01,食品,0101,お菓子,010102,クッキー," + string.Concat(Enumerable.Repeat(",", 14)), lines[4]);
