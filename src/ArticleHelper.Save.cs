@@ -54,7 +54,7 @@ namespace ArticleInfo
                 dat = "";
                 foreach (DataGridViewColumn col in grd.Columns) dat += col.HeaderText + ",";
                 lin.Add(dat);
-                foreach (string cod in ArticleGlobals.AllCategoryTable.Items.Keys.Where(k => k != "").OrderBy(k => k, StringComparer.Ordinal).Take(3000)) {
+                foreach (string cod in ArticleGlobals.AllCategoryTable.Items.Keys.Where(k => k != "").OrderBy(k => k, StringComparer.Ordinal).Take(ArticleGlobals.CTG_MAX)) {
                     dat = "";
                     for (int i = 0; i < ArticleGlobals.giCtgLblCnt; i++) {
                         key = (i + 1) * 2 <= cod.Length ? cod.Substring(0, (i + 1) * 2) : "";
