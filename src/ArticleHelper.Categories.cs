@@ -234,7 +234,7 @@ namespace ArticleInfo
                         ctg.Flags[key] = 0;
                     }
                     if (!ctg.Flags.ContainsKey(cod)) ctg.Items[cod] = wrk;
-                    if (!ArticleGlobals.gsErrTbl.oErr["サーバーロック中(2)"].HasError && !ArticleGlobals.gsErrTbl.oErr["サーバー接続不可(2)"].HasError) ctg.Flags[cod] = 1;
+                    if (!ArticleGlobals.gsErrTbl.Errors["サーバーロック中(2)"].HasError && !ArticleGlobals.gsErrTbl.Errors["サーバー接続不可(2)"].HasError) ctg.Flags[cod] = 1;
                     flg = true;
                 }
             } catch (Exception ex) {

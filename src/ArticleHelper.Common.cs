@@ -333,9 +333,9 @@ namespace ArticleInfo
                 {
                     item = inf.ItemTables[key];
                     row[0] = key;
-                    foreach (string name in inf.oIdx2.Keys)
+                    foreach (string name in inf.GridColumns.Keys)
                     {
-                        int col = inf.oIdx2[name];
+                        int col = inf.GridColumns[name];
                         string code = ConvertCode(name, item, inf.ConversionTables);
                         if (code != null)
                         {
@@ -346,7 +346,7 @@ namespace ArticleInfo
                             row[col] = item.Items[name];
                         }
                     }
-                    // The same row array is reused for every item; cells not named in oIdx2 keep
+                    // The same row array is reused for every item; cells not named in GridColumns keep
                     // the previous item's values.
                     oCtl.Rows.Add(row);
                     if (tip != "")
@@ -409,7 +409,7 @@ namespace ArticleInfo
             try
             {
                 condition = ArticleGlobals.SearchConditionData.Conditions[key];
-                condition.cVal = val;
+                condition.Value = val;
                 ArticleGlobals.SearchConditionData.Conditions[key] = condition;
                 result = true;
             }
@@ -446,7 +446,7 @@ namespace ArticleInfo
                 dialog.InitialDirectory = GetExistingFolder(ArticleGlobals.FolderSettingData.Folders[ttl].Folder);
                 if (flg == 1)
                 {
-                    dialog.FileName = ArticleGlobals.FolderSettingData.Folders[ttl].cFilOut;
+                    dialog.FileName = ArticleGlobals.FolderSettingData.Folders[ttl].OutputFile;
                 }
                 else
                 {
@@ -492,7 +492,7 @@ namespace ArticleInfo
                 // flg 1 sets only the output name, 0 only the input name, any other value both;
                 // spaces are removed either way.
                 if (flg != 1) folder.InputFile = nam.Replace(" ", "");
-                if (flg != 0) folder.cFilOut = nam.Replace(" ", "");
+                if (flg != 0) folder.OutputFile = nam.Replace(" ", "");
                 ArticleGlobals.FolderSettingData.Folders[ttl] = folder;
                 result = true;
             }
@@ -574,9 +574,9 @@ namespace ArticleInfo
                     if (ArticleGlobals.FolderSettingData.Folders[ttl].Folder != fld)
                     {
                         FldTblSet2(ttl, fld);
-                        // Each folder owns a fixed line, iIdx, stored as its Name prefix followed
+                        // Each folder owns a fixed line, Index, stored as its Name prefix followed
                         // by the folder path.
-                        lines[ArticleGlobals.FolderSettingData.Folders[ttl].iIdx] = ArticleGlobals.FolderSettingData.Folders[ttl].Name + fld;
+                        lines[ArticleGlobals.FolderSettingData.Folders[ttl].Index] = ArticleGlobals.FolderSettingData.Folders[ttl].Name + fld;
                         filOut(fileName, lines, count, "Shift_JIS", "\r\n");
                     }
                 }
@@ -587,7 +587,7 @@ namespace ArticleInfo
                         folder = ArticleGlobals.FolderSettingData.Folders[key];
                         // Loading strips the Name prefix to recover the path; the whole table is
                         // then rebuilt before default file names are set.
-                        folder.Folder = lines[folder.iIdx].Replace(folder.Name, "");
+                        folder.Folder = lines[folder.Index].Replace(folder.Name, "");
                         table.Folders[key] = folder;
                     }
                     ArticleGlobals.FolderSettingData = table;

@@ -217,7 +217,7 @@ namespace ArticleInfo
                 else
                 {
                     // 検索条件画面にセット
-                    val = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&article_category_code="].cVal;
+                    val = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&article_category_code="].Value;
              // A category code found in the category table comes back as "code：label", but an
              // empty code or "?" shows only the label. A code not in the table is shown as it is,
              // so a stored code that no longer exists still appears.
@@ -225,46 +225,46 @@ namespace ArticleInfo
                     // Every key read here must have been stored by the flg 1 branch or elsewhere;
                     // the dictionary indexer throws for a missing key, and the catch then leaves
                     // the form partly filled.
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtArtId.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&article_id="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtGrpId.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&article_group_id="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtWrd.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&words="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtWrd2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&words_2="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtArtId.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&article_id="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtGrpId.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&article_group_id="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtWrd.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&words="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtWrd2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&words_2="].Value;
                     // Combo boxes are restored by text through SelLstKey, which maps the stored
                     // value back to its list entry; the flg 1 branch turns that entry back into
                     // the value, so a save and restore gives the same result.
-                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbWrd.Text = SelLstKey(FenleTro.ArticleGlobals.WordOptions, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&field="].cVal);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtTag.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&tags="].cVal;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbWrd.Text = SelLstKey(FenleTro.ArticleGlobals.WordOptions, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&field="].Value);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtTag.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&tags="].Value;
                     // Any stored value other than exactly "1", empty included, leaves the check
                     // box clear.
-                    FenleTro.ArticleGlobals.ArticleSearchForm.chkTag.Checked = (FenleTro.ArticleGlobals.SearchConditionData.Conditions["&require_tag_list=1"].cVal == "1" ? true : false);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.chkNew.Checked = (FenleTro.ArticleGlobals.SearchConditionData.Conditions["&is_newly=1"].cVal == "1" ? true : false);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.chkHit.Checked = (FenleTro.ArticleGlobals.SearchConditionData.Conditions["&is_salable=1"].cVal == "1" ? true : false);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.chkDlv.Checked = (FenleTro.ArticleGlobals.SearchConditionData.Conditions["&is_delivery_sameday=1"].cVal == "1" ? true : false);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.chkCar.Checked = (FenleTro.ArticleGlobals.SearchConditionData.Conditions["&is_free_shipping=1"].cVal == "1" ? true : false);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbStkExs.Text = SelLstKey(FenleTro.ArticleGlobals.StockExistsOptions, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&exists_stock="].cVal);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbStkSts.Text = SelLstKey(FenleTro.ArticleGlobals.StockStatusOptions, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&stock_status="].cVal);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbPay.Text = SelLstKey(FenleTro.ArticleGlobals.goLstPay, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&payment_type="].cVal);
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtJan.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&jan_code="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtImg.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&image_count_from="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtImg2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&image_count_to="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtTim.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&start_date_from="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtTim2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&start_date_to="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtFixPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&fixed_price_from="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtFixPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&fixed_price_to="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtMinPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&minimum_price_from="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtMinPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&minimum_price_to="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtRcmPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&recommended_sales_price_from="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtRcmPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&recommended_sales_price_to="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtWhoPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&wholesale_price_from="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtWhoPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&wholesale_price_to="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtDefPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&default_profit_price_from="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtDefPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&default_profit_price_to="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtDefRat.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&default_profit_rate_from="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.txtDefRat2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&default_profit_rate_to="].cVal;
-                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbPrcSet.Text = SelLstKey(FenleTro.ArticleGlobals.goLstPrcSet, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&has_shop_price="].cVal);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.chkTag.Checked = (FenleTro.ArticleGlobals.SearchConditionData.Conditions["&require_tag_list=1"].Value == "1" ? true : false);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.chkNew.Checked = (FenleTro.ArticleGlobals.SearchConditionData.Conditions["&is_newly=1"].Value == "1" ? true : false);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.chkHit.Checked = (FenleTro.ArticleGlobals.SearchConditionData.Conditions["&is_salable=1"].Value == "1" ? true : false);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.chkDlv.Checked = (FenleTro.ArticleGlobals.SearchConditionData.Conditions["&is_delivery_sameday=1"].Value == "1" ? true : false);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.chkCar.Checked = (FenleTro.ArticleGlobals.SearchConditionData.Conditions["&is_free_shipping=1"].Value == "1" ? true : false);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbStkExs.Text = SelLstKey(FenleTro.ArticleGlobals.StockExistsOptions, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&exists_stock="].Value);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbStkSts.Text = SelLstKey(FenleTro.ArticleGlobals.StockStatusOptions, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&stock_status="].Value);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbPay.Text = SelLstKey(FenleTro.ArticleGlobals.goLstPay, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&payment_type="].Value);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtJan.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&jan_code="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtImg.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&image_count_from="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtImg2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&image_count_to="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtTim.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&start_date_from="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtTim2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&start_date_to="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtFixPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&fixed_price_from="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtFixPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&fixed_price_to="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtMinPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&minimum_price_from="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtMinPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&minimum_price_to="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtRcmPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&recommended_sales_price_from="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtRcmPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&recommended_sales_price_to="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtWhoPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&wholesale_price_from="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtWhoPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&wholesale_price_to="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtDefPrc.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&default_profit_price_from="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtDefPrc2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&default_profit_price_to="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtDefRat.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&default_profit_rate_from="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.txtDefRat2.Text = FenleTro.ArticleGlobals.SearchConditionData.Conditions["&default_profit_rate_to="].Value;
+                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbPrcSet.Text = SelLstKey(FenleTro.ArticleGlobals.goLstPrcSet, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&has_shop_price="].Value);
                     // The sort order is restored to the search form only; CndSet copies it on to
                     // the other views.
-                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbSrt.Text = SelLstKey(FenleTro.ArticleGlobals.SortOptions, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&sort_order="].cVal);
+                    FenleTro.ArticleGlobals.ArticleSearchForm.cmbSrt.Text = SelLstKey(FenleTro.ArticleGlobals.SortOptions, FenleTro.ArticleGlobals.SearchConditionData.Conditions["&sort_order="].Value);
                 }
                 ret = true;
             }

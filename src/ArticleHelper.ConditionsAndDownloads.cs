@@ -184,7 +184,7 @@ namespace ArticleInfo
                         wDat[0] += FenleTro.ArticleGlobals.SearchConditionData.Conditions[wNam].Name+",";
                         // A value holding a comma or a quote is quoted as in CSV, so it loads back
                         // as one field.
-                        string wTxt = FenleTro.ArticleGlobals.SearchConditionData.Conditions[wNam].cVal ?? "";
+                        string wTxt = FenleTro.ArticleGlobals.SearchConditionData.Conditions[wNam].Value ?? "";
                         wDat[1] += (wTxt.IndexOfAny(new[] { ',', '"' }) < 0 ? wTxt : "\"" + wTxt.Replace("\"", "\"\"") + "\"") + ",";
                     }
                     FilDlgSet("検索条件", 1);
@@ -220,7 +220,7 @@ namespace ArticleInfo
                                 // IndexOutOfRange, the method returns false, and
                                 // SearchConditionData is left unchanged because wCndTbl is only
                                 // assigned after the loop completes.
-                                wCnd.cVal = wVal[wCnt];
+                                wCnd.Value = wVal[wCnt];
                                 wCndTbl.Conditions[wNam] = wCnd;
                                 wCnt++;
                             }

@@ -378,7 +378,7 @@ namespace ArticleInfo
 						WK.ArticleGlobals.ArticleInfoForm.lblUse2.Text = "使用不可";
 						WK.ArticleGlobals.ArticleInfoForm.lblUse2.ForeColor = Color.FromKnownColor(KnownColor.Red);
 						WK.ArticleGlobals.ArticleInfoForm.lblUse2.BackColor = Color.FromArgb(255, 255, 192);
-						WK.ArticleGlobals.ArticleInfoForm.tipExp.SetToolTip(WK.ArticleGlobals.ArticleInfoForm.lblUse2, WK.ArticleGlobals.gsErrTbl.oErr["プログラム使用不可"].cSub + WK.ArticleGlobals.gsErrTbl.oErr["プログラム使用不可"].Reason);
+						WK.ArticleGlobals.ArticleInfoForm.tipExp.SetToolTip(WK.ArticleGlobals.ArticleInfoForm.lblUse2, WK.ArticleGlobals.gsErrTbl.Errors["プログラム使用不可"].Subtitle + WK.ArticleGlobals.gsErrTbl.Errors["プログラム使用不可"].Reason);
 					}
 
 					if (!flg)

@@ -305,17 +305,17 @@ namespace ArticleInfo
                 // error replaces them.
                 if (!((err == "ＦＴＰ失敗") || (err == "ファイル入出力異常")) || !flg)
                 {
-                    errStr = gsErrTbl.oErr[err];
+                    errStr = gsErrTbl.Errors[err];
                     errStr.HasError = flg;
                     errStr.Reason = rsn;
-                    gsErrTbl.oErr[err] = errStr;
+                    gsErrTbl.Errors[err] = errStr;
                 }
 
                 if (flg)
                 {
-                    // The tooltip text is the table entry's cSub prefix followed by the caller's
+                    // The tooltip text is the table entry's Subtitle prefix followed by the caller's
                     // reason.
-                    errStrg = gsErrTbl.oErr[err].cSub + rsn;
+                    errStrg = gsErrTbl.Errors[err].Subtitle + rsn;
                     // The label and tooltip are rewritten only when the text or the full message
                     // differs, so repeating the same error returns false and leaves the UI as it
                     // is.
@@ -340,13 +340,13 @@ namespace ArticleInfo
                         // After clearing the shown error, the label falls back to the first other
                         // entry still flagged in the table, in key enumeration order, so one
                         // active error stays visible.
-                        foreach (string errKey in gsErrTbl.oErr.Keys)
+                        foreach (string errKey in gsErrTbl.Errors.Keys)
                         {
-                            if ((errKey != err) && (gsErrTbl.oErr[errKey].HasError))
+                            if ((errKey != err) && (gsErrTbl.Errors[errKey].HasError))
                             {
                                 FenleTro.ArticleGlobals.ArticleInfoForm.lblErr.Visible = true;
                                 FenleTro.ArticleGlobals.ArticleInfoForm.lblErr.Text = errKey;
-                                FenleTro.ArticleGlobals.ArticleInfoForm.tipExp.SetToolTip(FenleTro.ArticleGlobals.ArticleInfoForm.lblErr, gsErrTbl.oErr[errKey].cSub + gsErrTbl.oErr[errKey].Reason);
+                                FenleTro.ArticleGlobals.ArticleInfoForm.tipExp.SetToolTip(FenleTro.ArticleGlobals.ArticleInfoForm.lblErr, gsErrTbl.Errors[errKey].Subtitle + gsErrTbl.Errors[errKey].Reason);
                                 break;
                             }
                         }

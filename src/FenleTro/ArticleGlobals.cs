@@ -981,25 +981,25 @@ namespace FenleTro
 
 				ArticleTableData= ArticleTable.New( );//商品情報テーブル
 				// Each info table (ArticleInfoTable and the rest) is a plain InfoTable that gets the
-				// Conversions, ConversionTables and oIdx2 dictionaries of its typed table by
+				// Conversions, ConversionTables and GridColumns dictionaries of its typed table by
 				// reference. So its typed table must be rebuilt first, and a change to one is seen
 				// through the other.
 				ArticleInfoTable= InfoTable.New( );//商品情報テーブル
 				// Assigns the same dictionary instance, not a copy.
 				ArticleInfoTable.Conversions= ArticleTableData.Conversions;
 				ArticleInfoTable.ConversionTables= ArticleTableData.ConversionTables;
-				ArticleInfoTable.oIdx2= ArticleTableData.oIdx2;
+				ArticleInfoTable.GridColumns= ArticleTableData.GridColumns;
 				SearchConditionData= SearchConditionTable.New( );//検索条件テーブル
 				ReasonTableData= ReasonTable.New( );//理由情報テーブル
 				ReasonInfoTable= InfoTable.New( );//理由情報テーブル
 				ReasonInfoTable.Conversions= ReasonTableData.Conversions;
 				ReasonInfoTable.ConversionTables= ReasonTableData.ConversionTables;
-				ReasonInfoTable.oIdx2= ReasonTableData.oIdx2;
+				ReasonInfoTable.GridColumns= ReasonTableData.GridColumns;
 				ReviewTableData= ReviewTable.New( );//感想情報テーブル
 				ReviewInfoTable= InfoTable.New( );//感想情報テーブル
 				ReviewInfoTable.Conversions= ReviewTableData.Conversions;
 				ReviewInfoTable.ConversionTables= ReviewTableData.ConversionTables;
-				ReviewInfoTable.oIdx2= ReviewTableData.oIdx2;
+				ReviewInfoTable.GridColumns= ReviewTableData.GridColumns;
 				// Material data starts as the image kind; MAT_DOC_FIL is the other name used for
 				// material files.
 				MaterialData= MAT_IMG_FIL;//素材データ
@@ -1007,14 +1007,14 @@ namespace FenleTro
 				MaterialInfoTable= InfoTable.New( );//素材情報テーブル
 				MaterialInfoTable.Conversions= MaterialTableData.Conversions;
 				MaterialInfoTable.ConversionTables= MaterialTableData.ConversionTables;
-				MaterialInfoTable.oIdx2= MaterialTableData.oIdx2;
+				MaterialInfoTable.GridColumns= MaterialTableData.GridColumns;
 				UserTableData= UserTable.New( );//ユーザー情報テーブル
 				UserInfoTable= InfoTable.New( );//ユーザー情報テーブル
 				UserItemData= ItemTable.New( );//ユーザー情報項目
 				UserItemChanges= ItemTable.New( );//ユーザー情報項目
 				UserInfoTable.Conversions= UserTableData.Conversions;
 				UserInfoTable.ConversionTables= UserTableData.ConversionTables;
-				UserInfoTable.oIdx2= UserTableData.oIdx2;
+				UserInfoTable.GridColumns= UserTableData.GridColumns;
 
 				// A new empty dictionary per initialisation; any earlier inquiry items are
 				// discarded.
@@ -1159,7 +1159,7 @@ namespace FenleTro
 			public Dictionary < string, ItemTable > ItemTables;//
 			public Dictionary < string, string > Conversions;//
 			public Dictionary < string, Dictionary < string, string > > ConversionTables;//
-			public Dictionary < string, int > oIdx2;//
+			public Dictionary < string, int > GridColumns;//
 
 			public  static  ArticleTable  New( )
 			{
@@ -1218,7 +1218,7 @@ namespace FenleTro
 				                            { REQ_RES_BND_FLG, BundleCodes },
 				                            { REQ_RES_MAT_EXS, MaterialExistsCodes },
 				                          },
-				                          oIdx2= new Dictionary < string, int >
+				                          GridColumns= new Dictionary < string, int >
 				                          { { REQ_RES_ART_ID, 1 },
 				                            { REQ_RES_ART_NAM, 2 },
 				                            { REQ_RES_CTG_CHD_COD_S, 3 },
@@ -1274,7 +1274,7 @@ namespace FenleTro
 			public Dictionary < string, ItemTable > ItemTables;//
 			public Dictionary < string, string > Conversions;//
 			public Dictionary < string, Dictionary < string, string > > ConversionTables;//
-			public Dictionary < string, int > oIdx2;//
+			public Dictionary < string, int > GridColumns;//
 
 			public  static  ReasonTable  New( )
 			{
@@ -1297,7 +1297,7 @@ namespace FenleTro
 				                          { { REQ_RES_AGE, goCodAge },
 				                            { REQ_RES_SEX, GenderCodes },
 				                          },
-				                          oIdx2= new Dictionary < string, int >
+				                          GridColumns= new Dictionary < string, int >
 				                          { { REQ_RES_ART_ID, 1 },
 				                            { REQ_RES_GRP_ID_2, 3 },
 				                            { REQ_RES_ART_NAM_2, 2 },
@@ -1317,7 +1317,7 @@ namespace FenleTro
 			public Dictionary < string, ItemTable > ItemTables;//
 			public Dictionary < string, string > Conversions;//
 			public Dictionary < string, Dictionary < string, string > > ConversionTables;//
-			public Dictionary < string, int > oIdx2;//
+			public Dictionary < string, int > GridColumns;//
 
 			public  static  ReviewTable  New( )
 			{
@@ -1341,7 +1341,7 @@ namespace FenleTro
 				                          { { REQ_RES_AGE, goCodAge },
 				                            { REQ_RES_SEX, GenderCodes },
 				                          },
-				                          oIdx2= new Dictionary < string, int >
+				                          GridColumns= new Dictionary < string, int >
 				                          { { REQ_RES_ART_ID, 1 },
 				                            { REQ_RES_GRP_ID_2, 3 },
 				                            { REQ_RES_ART_NAM_2, 2 },
@@ -1362,7 +1362,7 @@ namespace FenleTro
 			public Dictionary < string, ItemTable > ItemTables;//
 			public Dictionary < string, string > Conversions;//
 			public Dictionary < string, Dictionary < string, string > > ConversionTables;//
-			public Dictionary < string, int > oIdx2;//
+			public Dictionary < string, int > GridColumns;//
 
 			public  static  MaterialTable  New( )
 			{
@@ -1381,7 +1381,7 @@ namespace FenleTro
 				                            { REQ_RES_MAT, MaterialTypeCodes },
 				                            { REQ_RES_UPD_TIM, UpdateTimeCodes },
 				                          },
-				                          oIdx2= new Dictionary < string, int >
+				                          GridColumns= new Dictionary < string, int >
 				                          { { REQ_RES_ART_ID, 1 },
 				                            { REQ_RES_MAT_WRD, 2 },
 				                            { REQ_RES_UPD_TIM, 3 },
@@ -1397,7 +1397,7 @@ namespace FenleTro
 			public Dictionary < string, ItemTable > ItemTables;//
 			public Dictionary < string, string > Conversions;//
 			public Dictionary < string, Dictionary < string, string > > ConversionTables;//
-			public Dictionary < string, int > oIdx2;//
+			public Dictionary < string, int > GridColumns;//
 
 			public  static  UserTable  New( )
 			{
@@ -1442,7 +1442,7 @@ namespace FenleTro
 				                            { REQ_ITM_SVC_STS, ServiceStateNames },
 				                            { REQ_ITM_PAY_MTD, goCodPayMtd },
 				                          },
-				                          oIdx2= new Dictionary < string, int >
+				                          GridColumns= new Dictionary < string, int >
 				                          { { REQ_ITM_USR_ID, 1 },
 				                            { REQ_ITM_PAS, 2 },
 				                            { REQ_ITM_SVC_STS_WRD, 3 },
@@ -1481,7 +1481,7 @@ namespace FenleTro
 			public Dictionary < string, ItemTable > ItemTables;//
 			public Dictionary < string, string > Conversions;//
 			public Dictionary < string, Dictionary < string, string > > ConversionTables;//
-			public Dictionary < string, int > oIdx2;//
+			public Dictionary < string, int > GridColumns;//
 
 			public  static  InfoTable  New( )
 			{
@@ -1490,7 +1490,7 @@ namespace FenleTro
 				                          ItemTables= new Dictionary < string, ItemTable > ( ),
 				                          Conversions= new Dictionary < string, string > ( ),
 				                          ConversionTables= new Dictionary < string, Dictionary < string, string > > ( ),
-				                          oIdx2= new Dictionary < string, int > ( ),
+				                          GridColumns= new Dictionary < string, int > ( ),
 				                        };
 			}
 		}
@@ -1499,13 +1499,13 @@ namespace FenleTro
 		public struct  SearchCondition
 		{
 			public string  Name;//名称
-			public string  cVal;//値
+			public string  Value;//値
 
 			public  static  SearchCondition  New( string  nam )
 			{
 				return  new SearchCondition ( ){
 				                        Name= nam,
-				                        cVal= "",
+				                        Value= "",
 				                      };
 			}
 		}
@@ -1564,22 +1564,22 @@ namespace FenleTro
 /// フォルダ
 		public struct  FolderSetting
 		{
-			public int     iIdx;//番号
+			public int     Index;//番号
 			public string  Name;//名称
 			public string  Folder;//フォルダ
 			public string  InputFile;//入力フォルダ
-			public string  cFilOut;//出力フォルダ
+			public string  OutputFile;//出力フォルダ
 			public string  FileFilter;//フィルター
 
 			public  static  FolderSetting  New
 			( int  idx, string  nam, string  flt )
 			{
 				return  new FolderSetting ( ){
-				                      iIdx= idx,
+				                      Index= idx,
 				                      Name= nam,
 				                      Folder= "",
 				                      InputFile= "",
-				                      cFilOut= "",
+				                      OutputFile= "",
 				                      FileFilter= flt,
 				                    };
 			}
@@ -1650,7 +1650,7 @@ namespace FenleTro
 		public struct  tsErr
 		{
 			public bool    HasError;//エラーフラグ
-			public string  cSub;//エラーサブ
+			public string  Subtitle;//エラーサブ
 			public string  Reason;//エラー理由
 
 			public  static  tsErr  New( string  sub )
@@ -1659,7 +1659,7 @@ namespace FenleTro
 				// nothing.
 				return  new tsErr ( ){
 				                      HasError= false,
-				                      cSub= sub,
+				                      Subtitle= sub,
 				                      Reason= "",
 				                    };
 			}
@@ -1668,14 +1668,14 @@ namespace FenleTro
 /// エラーテーブル
 		public struct  tsErrTbl
 		{
-			public Dictionary < string, tsErr > oErr;//エラー
+			public Dictionary < string, tsErr > Errors;//エラー
 
 			public  static  tsErrTbl  New( )
 			{
 				// Both lock errors share one subtitle, and so do both connection errors. The key
 				// tells them apart, and Reason supplies the detail.
 				return  new tsErrTbl ( ){
-				                          oErr= new Dictionary < string, tsErr >
+				                          Errors= new Dictionary < string, tsErr >
 				                                { { ERR_USE, tsErr.New ( ERR_SUB_USE ) },
 				                                  { ERR_FTP, tsErr.New ( ERR_SUB_FTP ) },
 				                                  { ERR_LCK_1, tsErr.New ( ERR_SUB_LCK ) },

@@ -45,7 +45,7 @@ namespace ArticleInfo.Tests
                 Assert.Equal("3", app.Get(() => app.Form.txtArtCnt2.Text));
                 Assert.Equal("3", app.Get(() => app.Form.txtArtCnt.Text));
                 // The conditions view shows what was searched.
-                Assert.Equal("0101", ArticleGlobals.SearchConditionData.Conditions["&article_category_code="].cVal);
+                Assert.Equal("0101", ArticleGlobals.SearchConditionData.Conditions["&article_category_code="].Value);
                 Assert.Contains("0101", app.Get(() => ArticleGlobals.ConditionView.cmbCtgCod.Text));
 
                 // Words with an excluded word, a price range and stock: checked against the stand-in data.
@@ -134,7 +134,7 @@ namespace ArticleInfo.Tests
             using (var app = Started())
             {
                 Search(app, f => { f.cmbCtgCod.Text = "0101"; f.txtWrd.Text = "チョコ"; f.chkNew.Checked = true; f.txtImg.Text = "1"; f.txtTim.Text = "2026/01/01"; f.txtTag.Text = "ギフト,チョコ"; });
-                var saved = ArticleGlobals.SearchConditionData.Conditions.ToDictionary(c => c.Key, c => c.Value.cVal);
+                var saved = ArticleGlobals.SearchConditionData.Conditions.ToDictionary(c => c.Key, c => c.Value.Value);
                 app.Post(() => app.Form.btnCndDsp.PerformClick());
                 app.WaitFor(() => ArticleGlobals.ConditionView.Visible);
                 app.SaveAs(app.File("cond.csv"));
@@ -157,7 +157,7 @@ namespace ArticleInfo.Tests
                 Assert.True(app.Get(() => ArticleGlobals.ArticleSearchForm.chkNew.Checked));
                 Assert.Equal("2026/01/01", app.Get(() => ArticleGlobals.ArticleSearchForm.txtTim.Text));
                 Assert.Equal("ギフト,チョコ", app.Get(() => ArticleGlobals.ArticleSearchForm.txtTag.Text));
-                Assert.Equal(saved, ArticleGlobals.SearchConditionData.Conditions.ToDictionary(c => c.Key, c => c.Value.cVal));
+                Assert.Equal(saved, ArticleGlobals.SearchConditionData.Conditions.ToDictionary(c => c.Key, c => c.Value.Value));
                 app.Run(() => ArticleGlobals.ArticleSearchForm.btnArtFnd.PerformClick());
                 app.WaitFor(() => !ArticleGlobals.ArticleSearchForm.Visible);
                 Assert.Equal(new[] { "1001" }, Ids(app));
@@ -201,7 +201,7 @@ namespace ArticleInfo.Tests
             using (var app = Started())
             {
                 Search(app, f => { f.cmbCtgCod.Text = "0101"; f.cmbSrt.Text = "新着順"; });
-                Assert.Equal("商品情報_0101_0_0_1.csv", ArticleGlobals.FolderSettingData.Folders["商品情報"].cFilOut);
+                Assert.Equal("商品情報_0101_0_0_1.csv", ArticleGlobals.FolderSettingData.Folders["商品情報"].OutputFile);
                 app.SaveAs(app.File("articles.csv"));
                 app.Run(() => app.Form.btnArtSav.PerformClick());
                 var lines = File.ReadAllLines(app.File("articles.csv"), TestApp.SJIS);

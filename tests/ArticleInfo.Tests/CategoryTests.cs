@@ -61,7 +61,7 @@ namespace ArticleInfo.Tests
                 Assert.Equal("01,食品,0101,お菓子," + string.Concat(Enumerable.Repeat(",", 16)), lines[1]);
                 Assert.Equal(20, lines[2].Count(c => c == ','));
                 Assert.Contains(File.ReadAllLines(app.File("Fld.ini"), TestApp.SJIS), l => l.EndsWith("out") && l.Contains("Category"));
-                Assert.Equal("カテゴリ_01.csv", ArticleGlobals.FolderSettingData.Folders["カテゴリ"].cFilOut);
+                Assert.Equal("カテゴリ_01.csv", ArticleGlobals.FolderSettingData.Folders["カテゴリ"].OutputFile);
             }
         }
 
@@ -72,7 +72,7 @@ namespace ArticleInfo.Tests
             using (var app = new TestApp(TestApp.User()))
             {
                 app.PassUseCheck(app.Form.tabCtg);
-                Assert.Equal("全カテゴリ.csv", ArticleGlobals.FolderSettingData.Folders["全カテゴリ"].cFilOut);
+                Assert.Equal("全カテゴリ.csv", ArticleGlobals.FolderSettingData.Folders["全カテゴリ"].OutputFile);
                 app.SaveAs(app.File("全カテゴリ.csv"));
                 app.Run(() => app.Form.btnCtgSav2.PerformClick());
                 saved = File.ReadAllText(app.File("全カテゴリ.csv"), TestApp.SJIS);

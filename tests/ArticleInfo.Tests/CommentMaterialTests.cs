@@ -43,7 +43,7 @@ namespace ArticleInfo.Tests
                 app.Run(() => v.btnCls.PerformClick());
                 Assert.Equal(1, app.Get(() => f.grdRsn.CurrentCell.RowIndex));
 
-                Assert.Equal("理由情報_1001.csv", ArticleGlobals.FolderSettingData.Folders["理由情報"].cFilOut);
+                Assert.Equal("理由情報_1001.csv", ArticleGlobals.FolderSettingData.Folders["理由情報"].OutputFile);
                 app.SaveAs(app.File("理由情報_1001.csv"));
                 app.Run(() => f.btnRsnSav.PerformClick());
                 var lines = File.ReadAllLines(app.File("理由情報_1001.csv"), TestApp.SJIS);

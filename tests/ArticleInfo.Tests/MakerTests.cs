@@ -94,7 +94,7 @@ namespace ArticleInfo.Tests
             using (var app = Maker())
             {
                 int users = app.Get(() => app.Form.grdUsr.Rows.Count);
-                Assert.Equal("ユーザー情報.csv", ArticleGlobals.FolderSettingData.Folders["ユーザー情報"].cFilOut);
+                Assert.Equal("ユーザー情報.csv", ArticleGlobals.FolderSettingData.Folders["ユーザー情報"].OutputFile);
                 app.SaveAs(app.File("ユーザー情報.csv"));
                 app.Run(() => app.Form.btnUsrSav.PerformClick());
                 var lines = File.ReadAllLines(app.File("ユーザー情報.csv"), TestApp.SJIS);

@@ -23,7 +23,7 @@ namespace ArticleInfo.Tests
                 // The category list file came from the server and fills the top level.
                 Assert.Equal(3, app.Get(() => app.Form.grdCtg.Rows.Count));
                 Assert.False(File.Exists(app.File("AllCategory.csv")));
-                Assert.Equal("カテゴリ_0.csv", ArticleGlobals.FolderSettingData.Folders["カテゴリ"].cFilOut);
+                Assert.Equal("カテゴリ_0.csv", ArticleGlobals.FolderSettingData.Folders["カテゴリ"].OutputFile);
                 Assert.Equal(20, File.ReadAllLines(app.File("Fld.ini")).Length);
             }
         }
