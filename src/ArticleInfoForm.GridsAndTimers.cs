@@ -153,7 +153,7 @@ namespace ArticleInfo
             try
             {
                 // 変更画面表示
-                FenleTro.ArticleGlobals.DuplicateFlag = true;
+                FenleTro.ArticleGlobals.DoubleClickFlag = true;
                 FenleTro.ArticleGlobals.ArticleView.ShowDialog();
             }
             catch (Exception ex)
@@ -168,13 +168,13 @@ namespace ArticleInfo
             try
             {
                 // ダブルクリックのマウスアップはスルー
-                if (!FenleTro.ArticleGlobals.DuplicateFlag)
+                if (!FenleTro.ArticleGlobals.DoubleClickFlag)
                 {
                     ArticleHelper.HandleGridSelection((DataGridView)sender, this.btnArtDsp, e.RowIndex, e.ColumnIndex);
                 }
                 else
                 {
-                    FenleTro.ArticleGlobals.DuplicateFlag = false;
+                    FenleTro.ArticleGlobals.DoubleClickFlag = false;
                 }
             }
             catch (Exception ex)
@@ -224,7 +224,7 @@ namespace ArticleInfo
             try
             {
                 // 理由画面表示
-                FenleTro.ArticleGlobals.DuplicateFlag = true;
+                FenleTro.ArticleGlobals.DoubleClickFlag = true;
                 FenleTro.ArticleGlobals.ReasonView.ShowDialog();
             }
             catch (Exception ex)
@@ -239,13 +239,13 @@ namespace ArticleInfo
             try
             {
                 // ダブルクリックのマウスアップはスルー
-                if (!FenleTro.ArticleGlobals.DuplicateFlag)
+                if (!FenleTro.ArticleGlobals.DoubleClickFlag)
                 {
                     ArticleHelper.HandleGridSelection((DataGridView)sender, this.btnRsnDsp, e.RowIndex, e.ColumnIndex);
                 }
                 else
                 {
-                    FenleTro.ArticleGlobals.DuplicateFlag = false;
+                    FenleTro.ArticleGlobals.DoubleClickFlag = false;
                 }
             }
             catch (Exception ex)
@@ -295,7 +295,7 @@ namespace ArticleInfo
             try
             {
                 // レビュー画面表示
-                FenleTro.ArticleGlobals.DuplicateFlag = true;
+                FenleTro.ArticleGlobals.DoubleClickFlag = true;
                 FenleTro.ArticleGlobals.ReviewView.ShowDialog();
             }
             catch (Exception ex)
@@ -310,13 +310,13 @@ namespace ArticleInfo
             try
             {
                 // ダブルクリックのマウスアップはスルー
-                if (!FenleTro.ArticleGlobals.DuplicateFlag)
+                if (!FenleTro.ArticleGlobals.DoubleClickFlag)
                 {
                     ArticleHelper.HandleGridSelection((DataGridView)sender, this.btnRvwDsp, e.RowIndex, e.ColumnIndex);
                 }
                 else
                 {
-                    FenleTro.ArticleGlobals.DuplicateFlag = false;
+                    FenleTro.ArticleGlobals.DoubleClickFlag = false;
                 }
             }
             catch (Exception ex)
@@ -366,7 +366,7 @@ namespace ArticleInfo
             try
             {
                 // 素材画面表示
-                FenleTro.ArticleGlobals.DuplicateFlag = true;
+                FenleTro.ArticleGlobals.DoubleClickFlag = true;
                 FenleTro.ArticleGlobals.MaterialView.ShowDialog();
             }
             catch (Exception ex)
@@ -381,13 +381,13 @@ namespace ArticleInfo
             try
             {
                 // ダブルクリックのマウスアップはスルー
-                if (!FenleTro.ArticleGlobals.DuplicateFlag)
+                if (!FenleTro.ArticleGlobals.DoubleClickFlag)
                 {
                     ArticleHelper.HandleGridSelection((DataGridView)sender, this.btnMatDsp, e.RowIndex, e.ColumnIndex);
                 }
                 else
                 {
-                    FenleTro.ArticleGlobals.DuplicateFlag = false;
+                    FenleTro.ArticleGlobals.DoubleClickFlag = false;
                 }
             }
             catch (Exception ex)
@@ -438,7 +438,7 @@ namespace ArticleInfo
             try
             {
                 // ユーザー変更画面表示
-                FenleTro.ArticleGlobals.DuplicateFlag = true;
+                FenleTro.ArticleGlobals.DoubleClickFlag = true;
                 // The title is set on every open because UserView is a shared global form that may
                 // be shown elsewhere under a different title.
                 FenleTro.ArticleGlobals.UserView.Text = "ユーザー情報変更";
@@ -456,7 +456,7 @@ namespace ArticleInfo
             try
             {
                 // ダブルクリックのマウスアップはスルー
-                if (!FenleTro.ArticleGlobals.DuplicateFlag)
+                if (!FenleTro.ArticleGlobals.DoubleClickFlag)
                 {
                     // Change and delete buttons share one selection, so each is updated for the
                     // same cell.
@@ -465,7 +465,7 @@ namespace ArticleInfo
                 }
                 else
                 {
-                    FenleTro.ArticleGlobals.DuplicateFlag = false;
+                    FenleTro.ArticleGlobals.DoubleClickFlag = false;
                 }
             }
             catch (Exception ex)

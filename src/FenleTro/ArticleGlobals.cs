@@ -461,8 +461,8 @@ namespace FenleTro
 
 		public static  bool    IniLoaded= false;//初期化フラグ
 		public static  bool    gbCanFlg= false;//キャンセルフラグ
-		public static  bool    LockedFlag= false;//フリッカーフラグ
-		public static  bool    DuplicateFlag= false;//ダブルクリックフラグ
+		public static  bool    FlickerFlag= false;//フリッカーフラグ
+		public static  bool    DoubleClickFlag= false;//ダブルクリックフラグ
 		public static  bool    FoundFlag= false;//検索フラグ
 		public static  bool    QueryFlag= false;//問い合わせフラグ
 		public static  bool    ChangeFlag= false;//変更フラグ
@@ -953,8 +953,8 @@ namespace FenleTro
 				OwnPassword= "";//自作ユーザーのパスワード
 				IniLoaded= false;//初期化フラグ
 				gbCanFlg= false;//キャンセルフラグ
-				LockedFlag= false;//フリッカーフラグ
-				DuplicateFlag= false;//ダブルクリックフラグ
+				FlickerFlag= false;//フリッカーフラグ
+				DoubleClickFlag= false;//ダブルクリックフラグ
 				FoundFlag= false;//検索フラグ
 				QueryFlag= false;//問い合わせフラグ
 				ChangeFlag= false;//変更フラグ
