@@ -86,7 +86,7 @@ namespace FenleTro
 		/// Record sizes for up to 100 handles, matching the 1 to 100 handle range used by the
 		/// byte/struct copy methods.
 		/// </summary>
-		public static  int  []  glRecSiz= new int [ 100 ];
+		public static  int  []  glRecSiz= new int [ ValroNexApi.FIL_MAX ];
 		public const   string  USR_ID= "";//ユーザーＩＤ
 		public const   string  PAS= "";//パスワード
 		public const   string  SHP_ID= "";//もしものショップＩＤ
@@ -1061,8 +1061,8 @@ namespace FenleTro
 				// Handle numbers run from 1 to 100 and map to FileInfos at index hNo - 1. Any
 				// other handle leaves the record size at 0, and the method returns false without
 				// copying.
-				if( hNo >= 1 && hNo <= 100 ) {
-					lRecCnt= ( int ) ValroNexApi.FileInfos [ hNo - 1 ].lRec;
+				if( hNo >= 1 && hNo <= ValroNexApi.FIL_MAX ) {
+					lRecCnt= ( int ) ValroNexApi.FileInfos [ hNo - 1 ].RecordSize;
 				}
 				// A record size of zero or less means nothing is copied and the result is false.
 				// With iCnt of 0 or less the loop does nothing, yet the result is still true.
@@ -1105,8 +1105,8 @@ namespace FenleTro
 			{
 // 項目からバイト配列cDatに転写
 				lRecCnt= 0;
-				if( hNo >= 1 && hNo <= 100 ) {
-					lRecCnt= ( int ) ValroNexApi.FileInfos [ hNo - 1 ].lRec;
+				if( hNo >= 1 && hNo <= ValroNexApi.FIL_MAX ) {
+					lRecCnt= ( int ) ValroNexApi.FileInfos [ hNo - 1 ].RecordSize;
 				}
 				if( lRecCnt > 0 )
 				{

@@ -195,35 +195,23 @@ namespace ValroNex
 		public static int		MyTaskIndex;
 		public static int		MyHandle;
 		public static uint	giMyMsg;
-		/// <summary>
-		/// Dimensions are LIN_MAX 1000 by ITM_MAX 100 by ITM_SIZ 64. Keep them in step with those
-		/// constants if either side changes.
-		/// </summary>
-		public static byte[,,]	CellData=new byte[1000,100,64];
-		/// <summary>
-		/// Dimensions are FIL_DIR_MAX 3 by NAM_SIZ 32. The directory buffers below are likewise
-		/// NAM_SIZ bytes.
-		/// </summary>
-		public static byte[,]	gcFilDir=new byte[3,32];
-		public static byte[]	gcExeDir=new byte[32];
-		public static byte[]	gcLogDir=new byte[32];
-		public static byte[]	gcTxtDir=new byte[32];
-		/// <summary>
-		/// Lengths are CPU_MAX, FIL_MAX and TSK_MAX. The handle, view and lock arrays below share
-		/// the same lengths (100 files, 50 tasks), indexed the same way.
-		/// </summary>
-		public static ValroNexApi.tsCpuInf[]	gsCpuInf	= new ValroNexApi.tsCpuInf[20];
-		public static ValroNexApi.FileInfo[]	FileInfos	= new ValroNexApi.FileInfo[100];
-		public static ValroNexApi.TaskInfo[]	TaskInfos	= new ValroNexApi.TaskInfo[50];
+		public static byte[,,]	CellData=new byte[LIN_MAX,ITM_MAX,ITM_SIZ];
+		public static byte[,]	gcFilDir=new byte[FIL_DIR_MAX,NAM_SIZ];
+		public static byte[]	gcExeDir=new byte[NAM_SIZ];
+		public static byte[]	gcLogDir=new byte[NAM_SIZ];
+		public static byte[]	gcTxtDir=new byte[NAM_SIZ];
+		public static ValroNexApi.tsCpuInf[]	gsCpuInf	= new ValroNexApi.tsCpuInf[CPU_MAX];
+		public static ValroNexApi.FileInfo[]	FileInfos	= new ValroNexApi.FileInfo[FIL_MAX];
+		public static ValroNexApi.TaskInfo[]	TaskInfos	= new ValroNexApi.TaskInfo[TSK_MAX];
 		
-		public static byte[]	MyCpuName=new byte[32];
-		public static byte[]	MyTaskName=new byte[32];
-		public static int[,]	FileHandles=new int[100,2];
-		public static int[]	FileViews=new int[100];
-		public static int[,]	FileLocks=new int[100,2];
-		public static int[]	TaskHandles=new int[50];
-		public static int[]	TaskLocks=new int[50];
-		public static int[]	giTskMsg=new int[50];
+		public static byte[]	MyCpuName=new byte[NAM_SIZ];
+		public static byte[]	MyTaskName=new byte[NAM_SIZ];
+		public static int[,]	FileHandles=new int[FIL_MAX,2];
+		public static int[]	FileViews=new int[FIL_MAX];
+		public static int[,]	FileLocks=new int[FIL_MAX,2];
+		public static int[]	TaskHandles=new int[TSK_MAX];
+		public static int[]	TaskLocks=new int[TSK_MAX];
+		public static int[]	giTskMsg=new int[TSK_MAX];
 		/// <summary>
 		/// The layout is shared with native code. Array fields must hold exactly the SizeConst
 		/// element count, which is why New is used rather than default construction.
@@ -233,7 +221,7 @@ namespace ValroNex
 			public int ItemCount;
 			[MarshalAs(UnmanagedType.ByValArray, SizeConst=ITM_CPU)]
 			public byte[] Types; 
-			public ValroNexApi.tsPos	sPos;
+			public ValroNexApi.tsPos	Position;
 			public ValroNexApi.Size2	Size;
 			[MarshalAs(UnmanagedType.ByValArray, SizeConst=3*NAM_SIZ)]
 			public byte[,] Ranges;
@@ -266,7 +254,7 @@ namespace ValroNex
 				Reserved = new byte[3],
 				Name = new byte[NAM_SIZ],
 				Reserved2 = new byte[3],
-				IpAddresses = new uint[3],
+				IpAddresses = new uint[CPU_IP_MAX],
 				};
 			}
 		}
@@ -281,11 +269,11 @@ namespace ValroNex
 			public byte[] Reserved; 
 			[MarshalAs(UnmanagedType.ByValArray, SizeConst=NAM_SIZ)]
 			public byte[] Name; 
-			public byte cDir;
+			public byte DirectoryIndex;
 			[MarshalAs(UnmanagedType.ByValArray, SizeConst=3)]
 			public byte[] Reserved2; 
 			public uint Length;
-			public uint lRec;
+			public uint RecordSize;
 			[MarshalAs(UnmanagedType.ByValArray, SizeConst=8)]
 			public byte[] Extra; 
 		public static FileInfo New()
@@ -528,7 +516,7 @@ namespace ValroNex
 		public struct MemoryHeader
 		{
 			public int EntryCount;
-			public int iRed;
+			public int ReadCount;
 			public int WriteCount;
 		}
 		//'	  宣言
