@@ -508,7 +508,7 @@ namespace ArticleInfo
                 cKey = "Category/Parents/Parent?PAR?Code";
                 prmAry = cKey.Split('?');
                 //--
-                for (i = 0; i < 10; i++)
+                for (i = 0; i < FenleTro.ArticleGlobals.CTG_LBL_MAX; i++)
                 {
                     // Parent keys are numbered from 1, for example
                     // "Category/Parents/Parent?PAR1?Code". The path ends at the first empty code,
@@ -551,9 +551,9 @@ namespace ArticleInfo
 
                 // Only ten picture boxes, picImg1 to picImg10, exist, so the count is clamped to
                 // 10.
-                if (iImgCnt > 10) iImgCnt = 10;
+                if (iImgCnt > FenleTro.ArticleGlobals.IMG_MAX) iImgCnt = FenleTro.ArticleGlobals.IMG_MAX;
                 //--
-                for (i = 0; i < 10; i++)
+                for (i = 0; i < FenleTro.ArticleGlobals.IMG_MAX; i++)
                 {
                     picBox = (PictureBox)FenleTro.ArticleGlobals.ArticleView.Controls["picImg" + (i + 1)];
                     // Every box is cleared first, and its image released, so images from a

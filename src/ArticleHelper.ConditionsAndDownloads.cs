@@ -265,9 +265,9 @@ namespace ArticleInfo
                     wCnt = Convert.ToInt32(FenleTro.ArticleGlobals.ArticleView.lblImgCnt2.Text);
                     // At most 10 images are saved, and they must sit in controls picImg1 to
                     // picImg10. A count above that is clamped after the warning.
-                    if (wCnt > 10)
+                    if (wCnt > FenleTro.ArticleGlobals.IMG_MAX)
                     {
-                        ShowMessage("画像枚数" + wCnt.ToString("(0)") + "は保存制限数" + (10).ToString("(0)") + "を越えています！\r\n" + (10).ToString() + "件まで保存します！", "警告", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); wCnt = 10;
+                        ShowMessage("画像枚数" + wCnt.ToString("(0)") + "は保存制限数" + FenleTro.ArticleGlobals.IMG_MAX.ToString("(0)") + "を越えています！\r\n" + FenleTro.ArticleGlobals.IMG_MAX.ToString() + "件まで保存します！", "警告", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); wCnt = FenleTro.ArticleGlobals.IMG_MAX;
                     }
                     wFileName = FilNamGet2(1);
                     for (int i = 0; i < wCnt; i++)
@@ -444,7 +444,7 @@ namespace ArticleInfo
                         // non-empty ID, so each row adds one entry, its deepest category level.
                         // For example, a row with pairs 1 to 3 filled adds only the pair in
                         // columns 4 and 5, then breaks.
-                        for (int i = 10; i > 0; i--)
+                        for (int i = FenleTro.ArticleGlobals.CTG_LBL_MAX; i > 0; i--)
                         {
                             wKey = wDat[index, (i - 1) * 2];    //key=カテゴリID
                             wVal = wDat[index, (i - 1) * 2 + 1];    //検索条件用の表示

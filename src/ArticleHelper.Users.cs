@@ -105,7 +105,7 @@ namespace ArticleInfo
                     // user combo.
                     if (cmd == "command=select&file=shop_info&password=&item=value&where=shop_class='91'")
                     {
-                        DisplayItemList(FenleTro.ArticleGlobals.ArticleInfoForm.grdUsr, FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrSav, FenleTro.ArticleGlobals.UserInfoTable, "ダブルクリックでユーザー情報の詳細を表示します\r\nシングルクリックでユーザーを選択します", 5000);
+                        DisplayItemList(FenleTro.ArticleGlobals.ArticleInfoForm.grdUsr, FenleTro.ArticleGlobals.ArticleInfoForm.btnUsrSav, FenleTro.ArticleGlobals.UserInfoTable, "ダブルクリックでユーザー情報の詳細を表示します\r\nシングルクリックでユーザーを選択します", FenleTro.ArticleGlobals.ZENTALIX_USR_MAX);
                         FldTblSet("ユーザー情報", FilNamSet2("ユーザー情報", "", "csv"), 1);
                     }
 

@@ -202,7 +202,7 @@ namespace ArticleInfo
 
                 // Collects picImg1 through picImg10 in order. Their position in goArtImg is the
                 // index picImg_MouseHover searches.
-                for (int i = 0; i < 10; i++)
+                for (int i = 0; i < FenleTro.ArticleGlobals.IMG_MAX; i++)
                 {
                     FenleTro.ArticleGlobals.goArtImg.Add(FenleTro.ArticleGlobals.ArticleView.Controls["picImg" + (i + 1).ToString()]);
                     ((PictureBox)FenleTro.ArticleGlobals.goArtImg[i]).MouseHover += new System.EventHandler(picImg_MouseHover);
